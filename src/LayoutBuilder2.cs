@@ -1,0 +1,450 @@
+/// <summary>
+/// Builds one fixed layout with no inputs. Every call constructs a new Report with the same
+/// structure, so each caller gets its own instance rather than a shared one.
+/// </summary>
+public sealed class LayoutBuilder2
+{
+	/// <summary>
+	/// The result holds exactly one section with 63 layers. The first 15 are hidden single-cell
+	/// rows and the other 48 are non-selectable rows of four cells each, 192 cells in those rows.
+	/// All shown text comes from StringTable keys, so changing a key changes the text but not the
+	/// layout. To add or remove a row, add or remove a whole block, from new Layer through
+	/// AddLayer.
+	/// </summary>
+	public Report BuildLayout()
+	{
+		// The second argument is an offset of 30 from TimeoutLimits.BaseIndex, so it moves
+		// whenever BaseIndex changes. For example, with BaseIndex at 100 it would be 130.
+		Report report = new Report(StringTable.Get(916906294), TimeoutLimits.BaseIndex + 30);
+		report.Mode = 1;
+		// This uses the same key as the constructor's first argument, so both places show the same
+		// text. To change the title, change both keys together.
+		report.SetTitle(StringTable.Get(916906294));
+		Section section = new Section("");
+		// The section's constructor gets an empty string, and the caption is set here from its own
+		// key, separate from the report title key.
+		section.Caption = StringTable.Get(916912370);
+		section.Subtitle = "";
+		// Columns is a fixed value. Nothing here derives it from the one or four cells that the
+		// rows below add.
+		section.Columns = 2;
+		section.IsEnabled = true;
+		// Each hidden row sets only IsVisible to false and leaves IsSelectable at Layer's default.
+		// Their keys are reused among the four-cell rows below; for example, 916912276 appears
+		// here and in several later rows. Changing the string behind such a key changes both kinds
+		// of row.
+		Layer layer = new Layer();
+		layer.IsVisible = false;
+		// Each Cell takes a looked-up string followed by two empty strings, and every cell in this
+		// method follows that same shape.
+		layer.AddPrimary(new Cell(StringTable.Get(916912237), "", ""));
+		section.AddLayer(layer);
+		// A new Layer is created for every row before it is configured. The variable is only a
+		// reused name, so each AddLayer call receives a distinct instance.
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912268), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912290), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912483), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912504), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912946), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsVisible = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912953), "", ""));
+		section.AddLayer(layer);
+		// From here on, each row sets IsSelectable to false and leaves IsVisible at Layer's
+		// default, the reverse of the hidden rows above. Each row gets four AddPrimary calls, and
+		// its cells are added in the order written.
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916913198), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912640), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		section.AddLayer(layer);
+		// Rows also share keys with one another; for example, 916912283 appears in this row and in
+		// many later ones. The string table entries are shared across rows, not held per row.
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912268), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912756), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912312), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912748), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912290), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912762), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912677), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916913244), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913256), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912201), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912640), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913001), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912483), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912312), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912690), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912504), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912677), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912201), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916911939), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912483), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912195), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912861), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912290), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912762), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912268), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912741), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912756), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913361), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912290), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912640), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913256), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912756), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912312), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913001), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912762), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912677), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913256), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913285), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912201), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912483), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913001), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912483), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912696), "", ""));
+		section.AddLayer(layer);
+		// This row begins with the same key as the first four-cell row but differs in the other
+		// three cells, so rows cannot be told apart by their first key alone.
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916913198), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913244), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912268), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912756), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912748), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912640), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912290), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912762), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912312), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916913244), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913250), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913001), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912640), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913256), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912312), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912201), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913001), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912483), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912677), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912690), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912504), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912861), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912268), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912756), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912268), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912748), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912741), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912290), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912762), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912290), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912276), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913244), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913256), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912756), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912298), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912640), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913001), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912762), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912312), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912283), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912462), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912305), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913250), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913001), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913285), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912512), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912469), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912483), "", ""));
+		section.AddLayer(layer);
+		layer = new Layer();
+		layer.IsSelectable = false;
+		layer.AddPrimary(new Cell(StringTable.Get(916912625), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916913256), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912476), "", ""));
+		layer.AddPrimary(new Cell(StringTable.Get(916912696), "", ""));
+		section.AddLayer(layer);
+		// The section is attached only after all 63 layers are added, and report.Sections receives
+		// this one section and no other.
+		report.Sections.Add(section);
+
+		// The report is fully built at this point; nothing further is set on it in this method.
+		return report;
+	}
+}

@@ -1,0 +1,46 @@
+/// <summary>
+/// Builds one preset score report layout per game mode, selected by maxpts.
+/// </summary>
+public sealed class ReportFactory
+{
+    public Report CreateReport(int maxpts)
+    {
+        RequestBuilder builder = new RequestBuilder();
+        Report baseReport = builder.ji(maxpts);
+        Cell[] cells = new Cell[4];
+        cells[0] = new Cell(StringTable.aln(916912195), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.aln(916912201), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.aln(916912223), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.aln(916912690), string.Empty, string.Empty);
+        PanelFactory panelFactory = new PanelFactory();
+        Report report = null;
+        int count = 4;
+        int step = 2;
+        // maxpts must be 0, 1 or 2. Any other value leaves report null, so the first bhu call
+        // below throws NullReferenceException.
+        if (maxpts == 0)
+        {
+            report = panelFactory.ala(baseReport, count, step, cells, maxpts);
+            report.bhu(MessageCodes.aba + 115);
+        }
+        else if (maxpts == 1)
+        {
+            // Mode 1 alone passes count -8 and step -5; modes 0 and 2 keep 4 and 2.
+            count = -8;
+            step = -5;
+            report = panelFactory.ala(baseReport, count, step, cells, maxpts);
+            report.bhu(MessageCodes.aba + 116);
+        }
+        else if (maxpts == 2)
+        {
+            report = panelFactory.ala(baseReport, count, step, cells, maxpts);
+            report.bhu(MessageCodes.aba + 117);
+        }
+        // These settings run after the mode branch, so every mode gets them.
+        report.bhu(StringTable.aln(916907019));
+        report.bhr = 1;
+        report.bhv(StringTable.aln(916907042));
+
+        return report;
+    }
+}

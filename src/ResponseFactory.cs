@@ -1,0 +1,52 @@
+using System.Windows.Forms;
+
+public sealed class ResponseFactory
+{
+	public ResponseFactory()
+	{
+	}
+
+	/// <summary>
+	/// Only modes 0, 1 and 2 are handled. Any other mode leaves gameData null, so the first bhu
+	/// call below throws NullReferenceException.
+	/// </summary>
+	public Report CreateResponse(int mode)
+	{
+		RequestBuilder requestBuilder = new RequestBuilder();
+		Report dataFile = requestBuilder.ji(mode);
+		// Each cell gets a label and two empty strings.
+		Cell[] cells = new Cell[5];
+		cells[0] = new Cell(StringTable.aln(916913001), string.Empty, string.Empty);
+		cells[1] = new Cell(StringTable.aln(916912696), string.Empty, string.Empty);
+		cells[2] = new Cell(StringTable.aln(916913256), string.Empty, string.Empty);
+		cells[3] = new Cell(StringTable.aln(916913285), string.Empty, string.Empty);
+		cells[4] = new Cell(StringTable.aln(916913250), string.Empty, string.Empty);
+		PanelFactory panelFactory = new PanelFactory();
+		Report gameData = null;
+		int seqCount = 1;
+		int variableSet = 1;
+		if (mode == 0)
+		{
+			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
+			// The mode-specific code is added before the fixed texts below. It is aba plus 109
+			// plus the mode, so mode 2 gives aba + 111.
+			gameData.bhu(MessageCodes.aba + 109);
+		}
+		else if (mode == 1)
+		{
+			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
+			gameData.bhu(MessageCodes.aba + 110);
+		}
+		else if (mode == 2)
+		{
+			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
+			gameData.bhu(MessageCodes.aba + 111);
+		}
+		gameData.bhu(StringTable.aln(916908212));
+		gameData.bhr = 1;
+		gameData.bhv(StringTable.aln(916908364));
+		return gameData;
+
+	}
+
+}

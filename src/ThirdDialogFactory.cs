@@ -1,0 +1,123 @@
+using System;
+
+
+/// <summary>
+/// Builds the third fixed report: the same section setup as the others, with its own twelve
+/// four-cell layers.
+/// </summary>
+public sealed class ThirdDialogFactory
+{
+#region Fields (1) 
+
+
+#endregion Fields 
+
+#region Constructors (1) 
+
+	public ThirdDialogFactory()
+	{
+	}
+
+
+#endregion Constructors 
+
+#region Methods (1) 
+
+// Public Methods (1) 
+
+    public Report CreateDialog()
+    {
+        Report report;
+        Section section;
+        Layer layer;
+        // The second argument is TimeoutLimits.MaxWaitMs plus 28, one more than the second
+        // factory.
+        report = new Report(StringTable.GetString(916906332), TimeoutLimits.MaxWaitMs + 28);
+        report.Version = 1;
+        report.SetDescription(StringTable.GetString(916906358));
+        section = new Section(StringTable.GetString(916912355));
+        section.Caption = StringTable.GetString(916912370);
+        section.Style = StringTable.GetString(916913227);
+        // Each layer still gets four cells even though the section sets two columns.
+        section.ColumnCount = 2;
+        layer = new Layer();
+        // Every cell carries only a label; its other two values are left empty.
+        layer.AddPrimary(new Cell(StringTable.GetString(916912861), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912290), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912762), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912512), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912268), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912276), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912283), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912625), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912748), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916913244), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912305), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916913256), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912290), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912298), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912512), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912462), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912276), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912640), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912625), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916913001), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912756), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912283), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912312), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912469), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912298), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912305), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912462), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912476), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912640), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916913250), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916913001), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916913285), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912283), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912625), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912469), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912483), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912305), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916913256), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912476), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912696), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912512), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912462), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912201), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912504), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        layer = new Layer();
+        layer.AddPrimary(new Cell(StringTable.GetString(916912625), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916913001), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912483), string.Empty, string.Empty));
+        layer.AddPrimary(new Cell(StringTable.GetString(916912946), string.Empty, string.Empty));
+        section.AddLayer(layer);
+        // The section is added after all its layers are filled.
+        report.Sections.Add(section);
+        return report;
+    }
+
+
+#endregion Methods 
+}
