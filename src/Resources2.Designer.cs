@@ -24,7 +24,7 @@ internal sealed class Resources2 {
     /// </summary>
     internal static global::System.Resources.ResourceManager GetResourceManager() {
         if (object.ReferenceEquals(resourceMan, null)) {
-            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Zenvaria_Soccer_bot.Properties.Resources", typeof(Resources2).Assembly);
+            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Resources2", typeof(Resources2).Assembly);
             resourceMan = temp;
         }
         return resourceMan;
