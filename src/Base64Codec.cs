@@ -647,18 +647,21 @@ public sealed class Base64Codec
 		double secondTangent = secondSpeed * Math.Sin(secondDirection - angle);
 		double firstMass = first.GetThreshold();
 		double secondMass = second.GetThreshold();
-		// When exactly one body is visible, that body's mass becomes double.MaxValue and only the
-		// invisible body's velocity is written below. When both are invisible, both keep their
-		// GetThreshold masses and both velocities are written.
+		// When exactly one body is visible, that body is immovable: its mass counts as 1 against 0,
+		// the limit of an infinite mass, so the other body's normal speed becomes twice the fixed
+		// body's minus its own. Only the invisible body's velocity is written below. When both are
+		// invisible, both keep their GetThreshold masses and both velocities are written.
 		if (!first.GetIsVisible() || !second.GetIsVisible())
 		{
 			if (first.GetIsVisible())
 			{
-				firstMass = double.MaxValue;
+				firstMass = 1.0;
+				secondMass = 0.0;
 			}
 			if (second.GetIsVisible())
 			{
-				secondMass = double.MaxValue;
+				firstMass = 0.0;
+				secondMass = 1.0;
 			}
 		}
 		// Worked example with equal masses m, firstNormal 3 and secondNormal -1: first gets (0*3 +

@@ -3,7 +3,6 @@ using System.IO.Compression;
 using System.Media;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using irrKlang;
 
 /// <summary>
 /// Builds the second grid. It starts with the same 15 hidden headers, then the rows copied from the

@@ -184,14 +184,14 @@ public sealed class HardwareFingerprint
         System.Security.Cryptography.HashAlgorithm shaM;
         shaM = new System.Security.Cryptography.SHA256Managed();
         HashValue = shaM.ComputeHash(ByteValue);
-        string outp=Base64Codec.alc(HashValue).Substring(0, 12);
+        string outp=Base64Codec.BytesToHex(HashValue).Substring(0, 12);
         return  outp;
     }
 
 
     public static string DecryptText(String cipherText, byte[] key, byte[] iv)
     {
-        Byte [ ] encrypted = Base64Codec.bos(cipherText);
+        Byte [ ] encrypted = Base64Codec.HexToBytes(cipherText);
         // Declare the RijndaelManaged object
         // used to decrypt the data.
         RijndaelManaged aesAlg = new RijndaelManaged();
@@ -227,7 +227,7 @@ public sealed class HardwareFingerprint
             for (int i = 0; i < 6; i++)
             {
                 rn.GetBytes(b);
-                string hex = Base64Codec.alc(b[0]);
+                string hex = Base64Codec.ByteToHex(b[0]);
                 stre += hex;
             }
         }
@@ -246,14 +246,14 @@ public sealed class HardwareFingerprint
     static string changeText(String str)
     {
       string hex = null;
-        byte[] buffer = Base64Codec.bos(str);
+        byte[] buffer = Base64Codec.HexToBytes(str);
         byte temp = buffer[0];
         for(int i=0; i < buffer.Length - 1; i++)
         {
             buffer[i] = buffer[i + 1];
         }
         buffer[buffer.Length - 1] = temp;
-            hex = Base64Codec.alc(buffer);
+            hex = Base64Codec.BytesToHex(buffer);
         return hex;
 
     }
@@ -263,11 +263,18 @@ public sealed class HardwareFingerprint
         {
             return false;
         }
-      
-        byte[] iv = Base64Codec.bos(stringPass);
+        try
+        {
+            byte[] iv = Base64Codec.HexToBytes(stringPass);
 
-        string decrypted = DecryptText(key, intialization(iv), new byte[16]);
-        decrypted=changeText(decrypted);
-        return id == decrypted;
+            string decrypted = DecryptText(key, intialization(iv), new byte[16]);
+            decrypted=changeText(decrypted);
+            return id == decrypted;
+        }
+        catch (Exception)
+        {
+            // A code that cannot be decoded or decrypted is a wrong code.
+            return false;
+        }
     }
 } 

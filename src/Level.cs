@@ -12,6 +12,12 @@ public sealed class Level
     public double Decay = 0.9;
     public double Cutoff = 0.5;
 
+    // The names the game reads the profile under.
+    public double BallSpeedFactor { get { return SpawnRate; } }
+    public double PaddleSpeedFactor { get { return Strength; } }
+    public double ComputerSpeedFactor { get { return Decay; } }
+    public double ComputerReach { get { return Cutoff; } }
+
     public Level()
     {
 

@@ -49,7 +49,7 @@ public sealed class MapRenderer : IDisposable
 		penBrilloAzul = new Pen(gameModel.GetRightPaddle().ColorBrillo);
 		penMovimientoAzul = new Pen(Color.FromArgb(255, 0, 20, 80));
 
-		penColorFrases = new Pen( gameModel.GetBall().Color);
+		penColorFrases = new Pen( gameModel.GetBall().GetAccentColor());
 
 		fuenteFrase = new Font("Consolas", 18, FontStyle.Bold, GraphicsUnit.Point );
 	}
@@ -86,28 +86,28 @@ public sealed class MapRenderer : IDisposable
 		gr.SmoothingMode = SmoothingMode.Default;
 
 		// Las palas
-		if (gameModel.GetLeftPaddle().Forma is PointCluster)
+		if (gameModel.GetLeftPaddle().Document().GetSource() is PointCluster)
 		{
-			rectCampo = new Rectangle( ((int)gameModel.GetLeftPaddle().PosPartePlana.X), ((int)gameModel.GetLeftPaddle().PosPartePlana.Y), (int)gameModel.GetLeftPaddle().TamPartePlana.Width, (int)gameModel.GetLeftPaddle().TamPartePlana.Height);
-			if (gameModel.GetLeftPaddle().DesplazamientoActual > 0 && gameModel.GetLeftPaddle().VelocidadActual>1)
+			rectCampo = new Rectangle( ((int)gameModel.GetLeftPaddle().Location().X), ((int)gameModel.GetLeftPaddle().Location().Y), (int)gameModel.GetLeftPaddle().Size().Width, (int)gameModel.GetLeftPaddle().Size().Height);
+			if (gameModel.GetLeftPaddle().Layer > 0 && gameModel.GetLeftPaddle().ScaleX>1)
 				FillRoundedRectangle(gr, rectCampo, 7, penMovimientoRojo, penColorRojo.Color, 360);
 			else
 				FillRoundedRectangle(gr, rectCampo, 7, penBrilloRojo, penColorRojo.Color, 360);
 		}
-		if (gameModel.GetRightPaddle().Forma is PointCluster)
+		if (gameModel.GetRightPaddle().Document().GetSource() is PointCluster)
 		{
-			rectCampo = new Rectangle( ((int)gameModel.GetRightPaddle().PosPartePlana.X), ((int)gameModel.GetRightPaddle().PosPartePlana.Y), (int)gameModel.GetRightPaddle().TamPartePlana.Width, (int)gameModel.GetRightPaddle().TamPartePlana.Height);
-			if (gameModel.GetRightPaddle().DesplazamientoActual > 0 && gameModel.GetRightPaddle().VelocidadActual>1)
+			rectCampo = new Rectangle( ((int)gameModel.GetRightPaddle().Location().X), ((int)gameModel.GetRightPaddle().Location().Y), (int)gameModel.GetRightPaddle().Size().Width, (int)gameModel.GetRightPaddle().Size().Height);
+			if (gameModel.GetRightPaddle().Layer > 0 && gameModel.GetRightPaddle().ScaleX>1)
 				FillRoundedRectangle(gr, rectCampo, 7, penMovimientoAzul, penColorAzul.Color, 360);
 			else
 				FillRoundedRectangle(gr, rectCampo, 7, penBrilloAzul, penColorAzul.Color, 180);
 		}
 		// La pelota
-		BoxShape cuerpo = gameModel.GetBall().Forma as BoxShape;
-		rectCampo = new Rectangle((int)(cuerpo.Posicion.X - cuerpo.RadioX), (int)(cuerpo.Posicion.Y - cuerpo.RadioY), (int)(cuerpo.RadioX * 2), (int)(cuerpo.RadioY * 2));
+		BoxShape cuerpo = gameModel.GetBall().GetRootElement() as BoxShape;
+		rectCampo = new Rectangle((int)(cuerpo.GetCenter().X - cuerpo.GetRadiusX()), (int)(cuerpo.GetCenter().Y - cuerpo.GetRadiusY()), (int)(cuerpo.GetRadiusX() * 2), (int)(cuerpo.GetRadiusY() * 2));
 		Level fig = Levels.Profiles[gameModel.GetLevel() - 1];
 		double tope = gameModel.GetScreen().GetWidth() / 700.0f;
-		if (Math.Abs(gameModel.GetBall().Velocidad) > 1.2 * gameModel.GetBallSpeed()*tope*fig.Velocidad)
+		if (Math.Abs(gameModel.GetBall().GetWidth()) > 1.2 * gameModel.GetBallSpeed()*tope*fig.BallSpeedFactor)
 			gr.DrawImage(Resources2.GetAlternateMarker(), rectCampo);
 		else
 			gr.DrawImage(Resources2.GetStandardMarker(), rectCampo);
@@ -119,7 +119,7 @@ public sealed class MapRenderer : IDisposable
 			BoxShape c = f.GetSource() as BoxShape;
 			if (c != null)
 			{
-				rectCampo = new Rectangle((int)(c.Posicion.X - c.RadioX), (int)(c.Posicion.Y - c.RadioY), (int)(c.RadioX * 2), (int)(c.RadioY * 2));
+				rectCampo = new Rectangle((int)(c.GetCenter().X - c.GetRadiusX()), (int)(c.GetCenter().Y - c.GetRadiusY()), (int)(c.GetRadiusX() * 2), (int)(c.GetRadiusY() * 2));
 				gr.DrawImage(Resources2.GetStopMarker(), rectCampo);
 			}
 		}

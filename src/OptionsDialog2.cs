@@ -62,7 +62,7 @@ public sealed class OptionsDialog2 : Form
 		}
 		foreach (Level level in Levels.Profiles)
 		{
-			this.levelComboBox.Items.Add(level.Name);
+			this.levelComboBox.Items.Add(level.Title);
 		}
 		if (this.levelComboBox.Items.Count > 0)
 		{

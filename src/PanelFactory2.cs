@@ -1,6 +1,5 @@
 using System.Media;
 using System.Windows.Forms;
-using irrKlang;
 
 /// <summary>
 /// Every panel built here offers the same five choices. Only the source table, the title text and

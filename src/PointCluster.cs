@@ -87,7 +87,7 @@ public sealed class PointCluster : DataSource
         {
             for (int j = 0; j < this.PointCount(); j++)
             {
-                double distance = Base64Codec.alc(this.centroid, this.Points[j]);
+                double distance = Base64Codec.DistanceBetweenPoints(this.centroid, this.Points[j]);
                 if (distance > this.maxRadius)
                 {
                     this.maxRadius = distance;

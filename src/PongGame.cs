@@ -1214,12 +1214,12 @@ public sealed class PongGame : IDisposable
 		// that has stopped making progress.
 		if (this.distanceHistory.Count < 50)
 		{
-			this.distanceHistory.Add(Base64Codec.Distance(previous, current));
+			this.distanceHistory.Add(Base64Codec.DistanceBetweenPoints(previous, current));
 		}
 		else
 		{
 			this.distanceHistory.RemoveAt(0);
-			this.distanceHistory.Add(Base64Codec.Distance(previous, current));
+			this.distanceHistory.Add(Base64Codec.DistanceBetweenPoints(previous, current));
 		}
 		if (this.distanceHistory.Count >= 50)
 		{
@@ -1406,7 +1406,7 @@ public sealed class PongGame : IDisposable
 					{
 						fingerprint = RegistrySettings.GetEncryptedToken();
 					}
-					if (LicenseValidator.Verify(fingerprint, code))
+					if (HardwareFingerprint.IsValidFingerprint(fingerprint, code))
 					{
 						this.licenseVerified = true;
 					}

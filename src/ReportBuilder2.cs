@@ -3,7 +3,6 @@ using System.IO.Compression;
 using System.Media;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using irrKlang;
 
 /// <summary>
 /// Builds the first grid in a single section. It holds 15 hidden header layers followed by 48

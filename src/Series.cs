@@ -186,21 +186,21 @@ public sealed class Series
             for (int i = 0; i < cluster.PointCount(); i++)
             {
                 PointD point = cluster.ReadPoint(i);
-                sumX += point.act;
+                sumX += point.X;
                 sumY += point.Y;
             }
             // An empty cluster divides 0.0 by 0.0, so both coordinates become NaN rather than
             // throwing. Example: points (1,2) and (3,6) give (2,4).
-            this.averagePoint.act = sumX / ((double)cluster.PointCount());
+            this.averagePoint.X = sumX / ((double)cluster.PointCount());
             this.averagePoint.Y = sumY / ((double)cluster.PointCount());
             return this.averagePoint;
         }
         BoxShape box = this.source as BoxShape;
         if (box != null)
         {
-            // A box uses xo() directly as its average point; its coordinates are cast to double.
-            this.averagePoint.act = (double)box.xo().act;
-            this.averagePoint.Y = (double)box.xo().acu;
+            // A box uses its centre directly as its average point; its coordinates are cast to double.
+            this.averagePoint.X = (double)box.GetCenter().X;
+            this.averagePoint.Y = (double)box.GetCenter().Y;
         }
         // A null source or another shape type returns the previous average unchanged; that is
         // (0,0) if nothing set it earlier.

@@ -239,11 +239,11 @@ public sealed class Simulation
 						PointD otherCenter = otherCluster.ComputeCentroid();
 						// Cheap skip before the full test: centres more than both radii plus 30
 						// apart can't touch.
-						if (Base64Codec.Distance(center, otherCenter) > cluster.GetMaxRadius() + otherCluster.GetMaxRadius() + 30)
+						if (Base64Codec.DistanceBetweenPoints(center, otherCenter) > cluster.GetMaxRadius() + otherCluster.GetMaxRadius() + 30)
 						    continue; // Too far away hardly makes a point of calculating
 						// Calculate collision information.
 						ViewState info = null;
-						if (Base64Codec.Intersects(body, other, ref  info)) {
+						if (Base64Codec.FindPolygonIntersection(body, other, ref  info)) {
 							// Move the shapes into position checker.
 							TranslateCluster(cluster, -deltaX, -deltaY);
 							// Transfer the velocity.
@@ -264,10 +264,10 @@ public sealed class Simulation
 
 							// The box reach used here is only its half width, so its height plays
 							// no part in this skip.
-							if (Base64Codec.Distance(center, otherCenter) > cluster.GetMaxRadius() + otherBox.GetHalfWidth() + 30) 
+							if (Base64Codec.DistanceBetweenPoints(center, otherCenter) > cluster.GetMaxRadius() + otherBox.GetHalfWidth() + 30) 
 								continue; // Too far away hardly makes a point of calculating									
 							ViewState info = null;
-							if (Base64Codec.IntersectsBox(body, other, ref  info)) {
+							if (Base64Codec.FindLineCircleIntersection(body, other, ref  info)) {
 								// Move the shapes into position checker.
 								TranslateCluster(cluster, -deltaX, -deltaY);
 								// Transfer the velocity.
@@ -361,12 +361,12 @@ public sealed class Simulation
 						// the center of the circles.
 						// Get the center of the circles.
 						PointD otherCenter = otherCluster.ComputeCentroid();
-						if (Base64Codec.Distance(box.GetCenter(), otherCenter) > box.GetHalfWidth() + otherCluster.GetMaxRadius() + 30)
+						if (Base64Codec.DistanceBetweenPoints(box.GetCenter(), otherCenter) > box.GetHalfWidth() + otherCluster.GetMaxRadius() + 30)
 							continue; // Too far away hardly makes a point of calculating									
 						ViewState info = null;
 						// Round body comes first here, matching the argument order of
 						// IntersectsBox in MoveCluster.
-						if (Base64Codec.IntersectsBox(other, body, ref  info)) {
+						if (Base64Codec.FindLineCircleIntersection(other, body, ref  info)) {
 							// Move the shapes into position checker.
 							TranslateBox(box, -deltaX, -deltaY);
 							// Transfer the velocity.
@@ -382,7 +382,7 @@ public sealed class Simulation
 						BoxShape otherBox = other.GetSource() as BoxShape;
 						if (otherBox != null) {
 							// Simple distance check, no rotation...
-							double distance = Base64Codec.Distance(box.GetCenter(), otherBox.GetCenter());
+							double distance = Base64Codec.DistanceBetweenPoints(box.GetCenter(), otherBox.GetCenter());
 							double reach = box.GetHalfWidth() + otherBox.GetHalfWidth();
 							if (distance <= reach) {
 								// Move the shapes into position checker.

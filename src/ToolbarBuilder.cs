@@ -2,7 +2,6 @@ using System.Drawing.Imaging;
 using System.Management;
 
 using System.Windows.Forms;
-using irrKlang;
 
 /// <summary>
 /// Builds the fixed layouts for the three tabs. Every tab gets the same four sections, added in

@@ -896,30 +896,3 @@ public sealed class ModeItemFactory2
         return tmpa1;
     }
 }
-/// <summary>
-/// A plain holder with public fields and no constructor. Every field starts at its default, so
-/// IsEnabled is false and Limit and Offset are 0 until assigned.
-/// </summary>
-public sealed class ViewState
-{
-    public PointD Context;
-    public CommandPair Provider; 
-    public bool IsEnabled;
-    public int Limit;
-    public int Offset;
-}
-/// <summary>
-/// A name paired with an integer weight. Both values come only from the constructor arguments, and
-/// neither is checked, so a null name or a negative weight is stored as given.
-/// </summary>
-public sealed class NamedWeight
-{
-    public NamedWeight ( string p1 , int p2 )
-	{
-        Name = p1;
-        Weight = p2;
-    }
-
-    public string Name;
-	public int Weight;
-}

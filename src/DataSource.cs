@@ -1,0 +1,9 @@
+/// <summary>
+/// A body's shape: PointCluster (a polygon) or BoxShape (a round body), with a name.
+/// </summary>
+public abstract class DataSource
+{
+    public string xg;
+
+    public abstract DataSource Clone();
+}

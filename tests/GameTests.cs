@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using Xunit;
+
+public sealed class GameTests
+{
+	private static PongGame NewMatch(ConnectionMode mode, int level)
+	{
+		PongGame game = new PongGame();
+		game.SetMode(mode);
+		game.SetLevel(level);
+		game.ResetGame();
+		game.InitializeRound();
+		return game;
+	}
+
+	[Fact]
+	public void ARallyBouncesOffBothPaddlesWithoutNaN()
+	{
+		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
+		game.SetServingSide(1);
+		game.InitializeRound();
+		List<int> directions = new List<int>();
+		for (int i = 0; i < 600; i++)
+		{
+			game.UpdateBall();
+			Assert.False(double.IsNaN(game.GetBall().GetPosition().X) || double.IsNaN(game.GetBall().GetWidth()));
+			int direction = Math.Sign(game.GetBall().GetWidth());
+			if (directions.Count == 0 || directions[directions.Count - 1] != direction)
+			{
+				directions.Add(direction);
+			}
+		}
+		Assert.Equal(new[] { 1, -1, 1 }, directions.GetRange(0, 3));
+		Assert.Equal(0, game.GetLeftScore().GetPoints() + game.GetRightScore().GetPoints());
+	}
+
+	[Fact]
+	public void AGoalPastTheLeftPaddleScoresForTheRightAndTellsTheListenerTheLeftConceded()
+	{
+		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
+		List<int> sides = new List<int>();
+		game.AddScoreListener(side => sides.Add(side));
+		game.GetBall().SetWidth(-game.GetBall().GetWidth() * Math.Sign(game.GetBall().GetWidth()));
+		game.GetLeftPaddle().Location(new PointD(game.paddleMargin, 3));
+		for (int i = 0; i < 400 && sides.Count == 0; i++)
+		{
+			game.UpdateBall();
+		}
+		Assert.Equal(new[] { 1 }, sides);
+		Assert.Equal(1, game.GetRightScore().GetPoints());
+		Assert.Equal(1, game.GetLeftScore().GetMisses());
+		Assert.Equal(2, game.GetLastScoringSide());
+		Assert.Equal(2, game.GetServingSide());
+	}
+
+	[Fact]
+	public void TheComputerMovesTheRightPaddleInSinglePlayer()
+	{
+		PongGame game = NewMatch(ConnectionMode.VersusComputer, 1);
+		Assert.Equal(ConnectionMode.SinglePlayer, game.GetMode());
+		DrawingElement right = game.GetRightPaddle();
+		right.Location(new PointD(right.Location().X, 3));
+		game.StartGameThread();
+		try
+		{
+			for (int i = 0; i < 100 && right.Location().Y < 50; i++)
+			{
+				Thread.Sleep(20);
+			}
+		}
+		finally
+		{
+			game.StopGameThread();
+		}
+		Assert.True(right.Location().Y >= 50, "right paddle at " + right.Location().Y);
+	}
+
+	[Fact]
+	public void LevelsThreeAndFiveHavePostsThatTheBallBouncesOff()
+	{
+		Assert.Empty(NewMatch(ConnectionMode.TwoPlayers, 1).GetObstacles());
+		Assert.Equal(2, NewMatch(ConnectionMode.TwoPlayers, 5).GetObstacles().Count);
+		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 3);
+		Series post = Assert.Single(game.GetObstacles());
+		post.SetOffsetY(0);
+		game.GetBall().SetPosition(new PointD(100, ((BoxShape) post.GetSource()).GetCenter().Y));
+		game.GetBall().SetWidth(Math.Abs(game.GetBall().GetWidth()));
+		for (int i = 0; i < 100 && game.GetBall().GetWidth() > 0; i++)
+		{
+			game.UpdateBall();
+		}
+		Assert.True(game.GetBall().GetWidth() < 0);
+		Assert.False(double.IsNaN(game.GetBall().GetPosition().X));
+	}
+
+	[Fact]
+	public void WithNoLicenceStoredTheCheckStopsPlayAndTellsTheListener()
+	{
+		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
+		ManualResetEvent told = new ManualResetEvent(false);
+		game.AddMessageListener(message => told.Set());
+		game.SetPhysicsStep(0);
+		game.StartGameThread();
+		Assert.True(told.WaitOne(30000));
+		Thread.Sleep(200);
+		Assert.False(game.IsRunning());
+		Assert.Equal(DisplayMode.Idle, game.GetState());
+	}
+
+	[Fact]
+	public void AFixedBodyReflectsAMovingOneAlongTheContactLine()
+	{
+		Series moving = new Series(new BoxShape());
+		Series fixedBody = new Series(new BoxShape());
+		((BoxShape) fixedBody.GetSource()).SetCenter(new PointD(10, 0));
+		fixedBody.SetIsVisible(true);
+		fixedBody.SetThreshold(1);
+		moving.SetThreshold(1);
+		moving.SetOffsetX(5);
+		moving.SetOffsetY(0);
+		Base64Codec.ResolveCollision(moving, fixedBody, null);
+		Assert.Equal(-5, moving.GetOffsetX(), 6);
+		Assert.Equal(0, moving.GetOffsetY(), 6);
+		Assert.Equal(0, fixedBody.GetOffsetX());
+	}
+
+	[Fact]
+	public void TheLevelProfileSetsPaddleComputerAndBallSpeeds()
+	{
+		PongGame game = NewMatch(ConnectionMode.SinglePlayer, 4);
+		double paddle = 25 * (1.9 * 0.4 * 300 / 400.0);
+		Assert.Equal(paddle, game.GetLeftPaddle().HorizontalGap, 6);
+		Assert.Equal(paddle * 0.7, game.GetRightPaddle().HorizontalGap, 6);
+		Assert.Equal(1.9 * paddle * 0.75, game.GetLeftPaddle().VerticalGap, 6);
+		Assert.Equal(1.5 * 25 * (500 / 700f), game.GetBall().GetWidth(), 4);
+	}
+}
