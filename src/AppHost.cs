@@ -1,23 +1,70 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 /// <summary>
-/// The program's main form: shows the splash at start, then the main window with its menu bar.
+/// The program's main form: shows the splash at start, then the main window with its menu bar and
+/// the game's field. The game runs on its own thread; its listeners hand their work to this
+/// form's thread.
 /// </summary>
 public sealed class AppHost : Form
 {
+	private const string LicenceMessage = "No valid licence is stored for this program, so play has stopped.";
 	private readonly SplashForm splash;
 	private MenuStrip menuBar;
+	private ToolStripMenuItem pauseItem;
+	private Label scoreLabel;
+	private FieldPanel field;
+	private PongGame game;
+	private MapRenderer renderer;
+	private FormHost notice;
+	private System.Windows.Forms.Timer listenerTimer;
+	private volatile bool repaintWanted;
+	private volatile bool licenceStopped;
+	private int goalsPending;
 
 	public AppHost()
 	{
 		this.splash = new SplashForm();
 		this.menuBar = new MenuStrip();
+		this.scoreLabel = new Label();
+		this.field = new FieldPanel();
+		this.game = new PongGame();
+		this.renderer = new MapRenderer(this.game);
+		ToolStripMenuItem gameMenu = new ToolStripMenuItem("&Game");
+		gameMenu.DropDownItems.Add(new ToolStripMenuItem("&New match...", null, (s, e) => this.NewMatch(), Keys.Control | Keys.N));
+		this.pauseItem = new ToolStripMenuItem("&Pause", null, (s, e) => this.TogglePause());
+		gameMenu.DropDownItems.Add(this.pauseItem);
+		ToolStripMenuItem soundItem = new ToolStripMenuItem("&Sound", null, (s, e) => ViewSettings.IsEnabled = !ViewSettings.IsEnabled);
+		soundItem.CheckOnClick = true;
+		soundItem.Checked = ViewSettings.IsEnabled;
+		gameMenu.DropDownItems.Add(soundItem);
+		gameMenu.DropDownItems.Add(new ToolStripSeparator());
+		gameMenu.DropDownItems.Add(new ToolStripMenuItem("&Quit", null, (s, e) => this.Close()));
+		this.menuBar.Items.Add(gameMenu);
+		this.scoreLabel.Dock = DockStyle.Top;
+		this.scoreLabel.Font = new Font(FontFamily.GenericSansSerif, 12F, FontStyle.Bold);
+		this.scoreLabel.Height = 26;
+		this.scoreLabel.TextAlign = ContentAlignment.MiddleCenter;
+		this.field.Dock = DockStyle.Fill;
+		this.field.Click += (s, e) => this.field.Focus();
+		this.field.Paint += (s, e) => this.renderer.Draw(e.Graphics, this.game);
+		this.field.Resize += (s, e) => this.ResizeField();
 		this.Text = Launcher.DefaultName;
 		this.ClientSize = new Size(800, 600);
 		this.MainMenuStrip = this.menuBar;
+		this.Controls.Add(this.field);
+		this.Controls.Add(this.scoreLabel);
 		this.Controls.Add(this.menuBar);
+		this.game.AddTickListener(() => this.repaintWanted = true);
+		this.game.AddScoreListener(side => Interlocked.Increment(ref this.goalsPending));
+		this.game.AddMessageListener(message => this.licenceStopped = true);
+		this.listenerTimer = new System.Windows.Forms.Timer();
+		this.listenerTimer.Interval = 15;
+		this.listenerTimer.Tick += (s, e) => this.OnListenerTimer();
+		this.listenerTimer.Start();
+		this.ShowScore();
 	}
 
 	internal SplashForm Splash
@@ -30,10 +77,233 @@ public sealed class AppHost : Form
 		get { return this.menuBar; }
 	}
 
+	internal PongGame Game
+	{
+		get { return this.game; }
+	}
+
+	internal FormHost Notice
+	{
+		get { return this.notice; }
+	}
+
+	internal string ScoreText
+	{
+		get { return this.scoreLabel.Text; }
+	}
+
 	protected override void OnLoad(EventArgs e)
 	{
 		this.splash.ShowDialog();
 		this.splash.Dispose();
 		base.OnLoad(e);
+		this.ActiveControl = this.field;
+	}
+
+	/// <summary>
+	/// Asks before leaving a running match, then sets the match up in the options dialog and
+	/// starts it.
+	/// </summary>
+	internal void NewMatch()
+	{
+		if (!this.ConfirmLeaving())
+		{
+			return;
+		}
+		this.game.PauseGameThread();
+		using (OptionsDialog2 options = new OptionsDialog2(this.game))
+		{
+			if (options.ShowDialog(this) == DialogResult.OK)
+			{
+				this.StartMatch();
+				return;
+			}
+		}
+		this.game.ResumeGameThread();
+	}
+
+	/// <summary>
+	/// Starts a match with the settings the game holds: the serving player lines up and serves.
+	/// </summary>
+	internal void StartMatch()
+	{
+		this.game.StopGameThread();
+		this.game.ResetGame();
+		this.game.InitializeRound();
+		this.game.EnterAttractState();
+		this.ShowScore();
+		this.field.Invalidate();
+	}
+
+	/// <summary>
+	/// Left player: W, S and D (dash). Right player: Up, Down and Left (dash). Space serves, P
+	/// pauses and resumes.
+	/// </summary>
+	internal bool GameKeyDown(Keys key)
+	{
+		switch (key)
+		{
+			case Keys.W: this.game.NudgePaddleUp(1); break;
+			case Keys.S: this.game.NudgePaddleDown(1); break;
+			case Keys.D: this.game.DashPaddle(1); break;
+			case Keys.Up: this.game.NudgePaddleUp(2); break;
+			case Keys.Down: this.game.NudgePaddleDown(2); break;
+			case Keys.Left: this.game.DashPaddle(2); break;
+			case Keys.P: this.TogglePause(); break;
+			case Keys.Space:
+				if (this.game.GetState() == DisplayMode.Attract)
+				{
+					this.game.StartGameThread();
+				}
+				break;
+			default: return false;
+		}
+		this.field.Invalidate();
+		return true;
+	}
+
+	internal void GameKeyUp(Keys key)
+	{
+		if (key == Keys.W || key == Keys.S)
+		{
+			this.game.StopPaddle(1);
+		}
+		else if (key == Keys.Up || key == Keys.Down)
+		{
+			this.game.StopPaddle(2);
+		}
+	}
+
+	protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+	{
+		return this.GameKeyDown(keyData) || base.ProcessCmdKey(ref msg, keyData);
+	}
+
+	protected override void OnKeyUp(KeyEventArgs e)
+	{
+		this.GameKeyUp(e.KeyCode);
+		base.OnKeyUp(e);
+	}
+
+	protected override void OnFormClosing(FormClosingEventArgs e)
+	{
+		e.Cancel = !this.ConfirmLeaving();
+		base.OnFormClosing(e);
+	}
+
+	protected override void OnFormClosed(FormClosedEventArgs e)
+	{
+		this.listenerTimer.Dispose();
+		this.game.StopGameThread();
+		this.renderer.Dispose();
+		base.OnFormClosed(e);
+	}
+
+	private bool ConfirmLeaving()
+	{
+		if (!this.game.IsRunning())
+		{
+			return true;
+		}
+		using (ConfirmDialog confirm = new ConfirmDialog(Launcher.DefaultName, "Leave the running match?"))
+		{
+			return confirm.ShowDialog(this) == DialogResult.Yes;
+		}
+	}
+
+	private void TogglePause()
+	{
+		if (this.game.GetState() == DisplayMode.Paused)
+		{
+			this.game.ResumeGameThread();
+		}
+		else
+		{
+			this.game.PauseGameThread();
+		}
+		this.pauseItem.Checked = this.game.GetState() == DisplayMode.Paused;
+		this.field.Invalidate();
+	}
+
+	private void ResizeField()
+	{
+		if (this.field.ClientSize.Width > 0 && this.field.ClientSize.Height > 0)
+		{
+			this.game.Resize(this.field.ClientSize.Width, this.field.ClientSize.Height);
+			this.field.Invalidate();
+		}
+	}
+
+	/// <summary>
+	/// The game's listeners run on the game thread or a pool thread and only leave a mark; this
+	/// form's thread picks the marks up here: repaints, goals and the licence stop.
+	/// </summary>
+	private void OnListenerTimer()
+	{
+		if (this.repaintWanted)
+		{
+			this.repaintWanted = false;
+			this.field.Invalidate();
+		}
+		if (Interlocked.Exchange(ref this.goalsPending, 0) > 0)
+		{
+			this.OnScored();
+		}
+		if (this.licenceStopped)
+		{
+			// Shown after this tick ends: a dialog opened inside a timer's tick would hold every
+			// timer until it closes.
+			this.licenceStopped = false;
+			this.BeginInvoke((MethodInvoker) this.ShowLicenceNotice);
+		}
+	}
+
+	/// <summary>
+	/// Runs on this form's thread after a goal, since restarting the round waits for the game
+	/// thread to end. The match ends when a player reaches the target score.
+	/// </summary>
+	private void OnScored()
+	{
+		this.ShowScore();
+		int target = this.game.GetTargetScore();
+		if (this.game.GetLeftScore().GetPoints() >= target || this.game.GetRightScore().GetPoints() >= target)
+		{
+			this.game.StopGameThread();
+			this.game.SetState(DisplayMode.FINAL);
+		}
+		else
+		{
+			this.game.RestartGame();
+		}
+		this.field.Invalidate();
+	}
+
+	private void ShowLicenceNotice()
+	{
+		this.ShowScore();
+		this.field.Invalidate();
+		this.notice = new FormHost(LicenceMessage);
+		this.notice.GetForm().ShowDialog(this);
+	}
+
+	private void ShowScore()
+	{
+		Counter left = this.game.GetLeftScore();
+		Counter right = this.game.GetRightScore();
+		this.scoreLabel.Text = left.GetPlayerName() + "  " + left.GetPoints() + " : " + right.GetPoints() + "  " + right.GetPlayerName();
+	}
+
+	/// <summary>
+	/// The field, painted without flicker. It takes the keyboard focus, so the game keys reach the
+	/// form.
+	/// </summary>
+	private sealed class FieldPanel : Panel
+	{
+		public FieldPanel()
+		{
+			this.DoubleBuffered = true;
+			this.SetStyle(ControlStyles.Selectable, true);
+			this.TabStop = true;
+		}
 	}
 }

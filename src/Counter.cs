@@ -16,6 +16,11 @@ public sealed class Counter
         this.playerName = playerName;
     }
 
+    public string GetPlayerName()
+    {
+        return this.playerName;
+    }
+
     public void SetPlayerName(string value)
     {
         this.playerName = value;
