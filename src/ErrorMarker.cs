@@ -9,4 +9,8 @@ public sealed class ErrorMarker
 	{
 	}
 
+	// The three source reports have no builder in the sources.
+	public Report GetFirstSet() { throw new AppException("ErrorMarker.GetFirstSet"); }
+	public Report GetSecondSet() { throw new AppException("ErrorMarker.GetSecondSet"); }
+	public Report GetThirdSet() { throw new AppException("ErrorMarker.GetThirdSet"); }
 }

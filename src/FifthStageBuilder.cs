@@ -19,7 +19,7 @@ public sealed class FifthStageBuilder
         Section section = new Section(StringTable.Get(916912355));
         section.Title = StringTable.Get(916912370);
         section.Subtitle = StringTable.Get(916913227);
-        section.Style = 2;
+        section.Columns = 2;
         section.AddLayer(CreateLayer(916912861, 916912290, 916913361));
         section.AddLayer(CreateLayer(916912268, 916912276, 916912512));
         section.AddLayer(CreateLayer(916912748, 916913244, 916912625));

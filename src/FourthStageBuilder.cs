@@ -19,7 +19,7 @@ public sealed class FourthStageBuilder
         Section section = new Section(StringTable.Get(916912355));
         section.Title = StringTable.Get(916912370);
         section.Subtitle = StringTable.Get(916913227);
-        section.Style = 2;
+        section.Columns = 2;
         // Twelve rows of three ids each. Ids repeat across rows, and every use is looked up again.
         section.AddLayer(CreateLayer(916912861, 916912290, 916912283));
         section.AddLayer(CreateLayer(916912268, 916912276, 916912305));

@@ -21,7 +21,7 @@ public sealed class OpeningStageBuilder
         Section section = new Section(StringTable.Get(916912355));
         section.Title = StringTable.Get(916912370);
         section.Subtitle = StringTable.Get(916913227);
-        section.Style = 2;
+        section.Columns = 2;
         section.AddLayer(CreateLayer(916913198, 916912276, 916912640));
         section.AddLayer(CreateLayer(916912268, 916912756, 916912283));
         section.AddLayer(CreateLayer(916912748, 916912298, 916912305));

@@ -358,7 +358,7 @@ public sealed class ReportBuilder
     /// <summary>
     /// Builds four sections with the same headers, styles, column count and compact flag as
     /// BuildLayoutA, in the same order. It appends without clearing and needs a non-null _obj in
-    /// the same way. CreateReport does not call it.
+    /// the same way. CreateReport uses it for code 1.
     /// </summary>
     public void BuildLayoutB( Report _obj )
     {
@@ -675,7 +675,7 @@ public sealed class ReportBuilder
     /// <summary>
     /// This is the largest of the three layouts. Sections one and two have fifteen rows each,
     /// section three has thirty-five, and section four has fifteen selectable rows followed by ten
-    /// that are not. Like BuildLayoutB, CreateReport does not call it.
+    /// that are not. CreateReport uses it for code 2.
     /// </summary>
     public void BuildLayoutC( Report _obj )
     {
@@ -1234,9 +1234,9 @@ public sealed class ReportBuilder
         _obj.Sections.Add(anim);
     }
     /// <summary>
-    /// Builds a report for codes 0, 1 and 2 only. All three use BuildLayoutA and AddSecondaryCells,
-    /// and the same title string. The only difference is the message code given to the Report
-    /// constructor, which works out as MessageCodes.Base + 19 + code: 0 gives Base + 19, 1 gives
+    /// Builds a report for codes 0, 1 and 2 only, with BuildLayoutA, BuildLayoutB and BuildLayoutC
+    /// respectively, then AddSecondaryCells, and the same title string. Besides the layout, the
+    /// message code given to the Report constructor differs: it works out as MessageCodes.Base + 19 + code: 0 gives Base + 19, 1 gives
     /// Base + 20 and 2 gives Base + 21. Any other value, negative ones included, returns null with
     /// nothing built, so callers must check the result before using it.
     /// </summary>
@@ -1255,13 +1255,13 @@ public sealed class ReportBuilder
         else if( _cahActiveWeapon == 1 )
         {
             obj = new Report(StringTable.Get(916907241), MessageCodes.Base + 20);
-            BuildLayoutA(obj);
+            BuildLayoutB(obj);
             AddSecondaryCells(obj);
         }
         else if (_cahActiveWeapon == 2)
         {
             obj = new Report(StringTable.Get(916907241), MessageCodes.Base + 21);
-            BuildLayoutA(obj);
+            BuildLayoutC(obj);
             AddSecondaryCells(obj);
         }
         else

@@ -19,7 +19,7 @@ public sealed class SecondStageBuilder
         Section section = new Section(StringTable.Get(916912355));
         section.Title = StringTable.Get(916912370);
         section.Subtitle = StringTable.Get(916913227);
-        section.Style = 2;
+        section.Columns = 2;
         // An id may appear in several rows and columns. Each use calls StringTable.Get again
         // rather than reusing an earlier result.
         section.AddLayer(CreateLayer(916912861, 916912290, 916912762));

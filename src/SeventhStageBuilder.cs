@@ -19,7 +19,7 @@ public sealed class SeventhStageBuilder
         Section section = new Section(StringTable.Get(916912355));
         section.Title = StringTable.Get(916912370);
         section.Subtitle = StringTable.Get(916913227);
-        section.Style = 2;
+        section.Columns = 2;
         section.AddLayer(CreateLayer(916912861, 916912276, 916912283));
         section.AddLayer(CreateLayer(916912268, 916913244, 916912305));
         section.AddLayer(CreateLayer(916912741, 916912298, 916912512));

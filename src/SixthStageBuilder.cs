@@ -18,7 +18,7 @@ public sealed class SixthStageBuilder
         Section section = new Section(StringTable.Get(916912355));
         section.Title = StringTable.Get(916912370);
         section.Subtitle = StringTable.Get(916913227);
-        section.Style = 2;
+        section.Columns = 2;
         // Row order matches the order of the AddLayer calls. Ids repeat across rows, and each use
         // is fetched again from StringTable.
         section.AddLayer(CreateLayer(916913198, 916912276, 916912305));

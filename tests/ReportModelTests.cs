@@ -1,0 +1,162 @@
+using Xunit;
+
+public sealed class ReportModelTests
+{
+	private static Report NoteReport(params string[] notes)
+	{
+		Report report = new Report("source", 7);
+		Section section = new Section("section");
+		Layer layer = new Layer();
+		foreach (string note in notes)
+		{
+			layer.AddPrimary(new Cell(note, string.Empty, string.Empty));
+		}
+		layer.AddSecondary(new Cell("f#4", string.Empty, string.Empty));
+		section.AddLayer(layer);
+		report.Sections.Add(section);
+		return report;
+	}
+
+	private static string Text(Report report, int layer, int cell)
+	{
+		return report.Sections.At(0).GetLayer(layer).GetPrimary(cell).GetText();
+	}
+
+	[Fact]
+	public void ABuilderReportHoldsItsSectionsLayersAndCellTexts()
+	{
+		Report report = new FifthStageBuilder().Create();
+		Assert.Equal(TimeoutLimits.MaxWaitMs + 45, report.GetId());
+		Assert.Equal(StringTable.Get(916909459), report.GetName());
+		Assert.Equal(StringTable.Get(916909482), report.GetTitle());
+		Assert.Equal(1, report.Sections.Count());
+		Section section = report.bpt();
+		Assert.Equal(StringTable.Get(916912370), section.Caption);
+		Assert.Equal(2, section.ze);
+		Assert.Equal(StringTable.Get(916912861), section.zj(0).GetPrimary(0).GetText());
+		Assert.Equal(StringTable.Get(916912504), section.GetLayer(section.LayerCount() - 1).GetPrimary(2).GetText());
+	}
+
+	[Fact]
+	public void EachReportBuilderCodeHasItsOwnLayout()
+	{
+		ReportBuilder builder = new ReportBuilder();
+		Report first = builder.CreateReport(0);
+		Report second = builder.CreateReport(1);
+		Report third = builder.CreateReport(2);
+		Assert.Equal(MessageCodes.Base + 20, second.GetId());
+		string[] texts = new string[3];
+		Report[] reports = { first, second, third };
+		for (int i = 0; i < 3; i++)
+		{
+			for (int s = 0; s < reports[i].Sections.Count(); s++)
+			{
+				for (int l = 0; l < reports[i].Sections.At(s).LayerCount(); l++)
+				{
+					texts[i] += reports[i].Sections.At(s).GetLayer(l).GetPrimary(0).GetText() + ",";
+				}
+			}
+		}
+		Assert.NotEqual(texts[0], texts[1]);
+		Assert.NotEqual(texts[0], texts[2]);
+		Assert.NotEqual(texts[1], texts[2]);
+		Assert.Equal(2, second.Sections.At(0).GetLayer(0).SecondaryCount());
+		Assert.Null(builder.CreateReport(3));
+	}
+
+	[Fact]
+	public void PanelFactoryMovesNotesBySemitonesAndStepsAndSetsTheSecondaryCells()
+	{
+		Cell[] cells = { new Cell("key", string.Empty, string.Empty) };
+		PanelFactory factory = new PanelFactory();
+		Report source = NoteReport("c4", "f#4", "bb3", "rest");
+		Report octave = factory.Build(source, 12, 7, cells);
+		Assert.Equal(new[] { "c5", "f#5", "bb4", "rest" }, new[] { Text(octave, 0, 0), Text(octave, 0, 1), Text(octave, 0, 2), Text(octave, 0, 3) });
+		Report third = factory.ala(source, 4, 2, cells, 0);
+		Assert.Equal(new[] { "e4", "a#4", "d4" }, new[] { Text(third, 0, 0), Text(third, 0, 1), Text(third, 0, 2) });
+		Report minor = factory.Compose(source, 3, 2, cells);
+		Assert.Equal("eb4", Text(minor, 0, 0));
+		Report chained = factory.CreatePanel(factory.Create(source, 1, 1, cells), 3, 1, cells);
+		Assert.Equal(Text(factory.Build(source, 4, 2, cells), 0, 1), Text(chained, 0, 1));
+		Assert.Equal(1, octave.Sections.At(0).GetLayer(0).SecondaryCount());
+		Assert.Equal("key", octave.Sections.At(0).GetLayer(0).GetSecondary(0).GetText());
+		Assert.Equal("c4", Text(source, 0, 0));
+		Assert.Equal(7, octave.GetId());
+	}
+
+	[Fact]
+	public void DerivingALayerRespellsItsNotesAtTheSamePitch()
+	{
+		Layer original = NoteReport("c#4", "e4").Sections.At(0).GetLayer(0);
+		PanelFactory factory = new PanelFactory();
+		Layer copy = factory.DeriveLayer(original, -1);
+		Assert.Equal(0, copy.PrimaryCount());
+		factory.MergeLayer(copy, original);
+		Assert.Equal("b##3", copy.GetPrimary(0).GetText());
+		Assert.Equal(original.GetPrimary(1).bmj(), copy.GetPrimary(1).bmj());
+		Assert.Equal(original.SecondaryCount(), copy.SecondaryCount());
+	}
+
+	[Fact]
+	public void ASourceClassYieldsItsTwinBuildersReport()
+	{
+		Report page = new PageBuilder().CreatePage(1);
+		Report source = new ColumnSource().GetSecondSource();
+		Assert.Equal(page.GetId(), source.GetId());
+		Assert.Equal(page.Sections.Count(), source.Sections.Count());
+		Assert.Equal(page.Sections.At(0).LayerCount(), source.Sections.At(0).LayerCount());
+		Assert.Equal(Text(page, 0, 0), Text(source, 0, 0));
+		Assert.Throws<AppException>(() => new ResponseFactory().CreateResponse(0));
+	}
+
+	[Fact]
+	public void NoteCellsReadStepPitchAccidentalAndOctaveFromTheirText()
+	{
+		Cell sharp = new Cell("f#4", "label", string.Empty);
+		Assert.Equal(3, sharp.bmd());
+		Assert.Equal(66, sharp.bmj());
+		Assert.True(sharp.bme());
+		Assert.Equal("label", sharp.sl());
+		Cell flat = new Cell("bb3", string.Empty, string.Empty);
+		Assert.Equal(-1, flat.bmd());
+		Assert.Equal(58, flat.bmj());
+		Assert.True(flat.bmh());
+		Assert.Null(flat.sl());
+		Assert.Equal("b", flat.so());
+		Assert.Equal(3, flat.bmf());
+		Assert.True(new Cell("gx5", string.Empty, string.Empty).bmg());
+		Assert.True(new Cell("ebb", string.Empty, string.Empty).sp());
+		Assert.Equal(64 - 2, new Cell("ebb", string.Empty, string.Empty).bmj());
+		Assert.True(new Cell("916912861", string.Empty, string.Empty).sb);
+		Assert.False(sharp.sb);
+	}
+
+	[Fact]
+	public void EveryNameOfAValueReadsWhatAnotherNameSet()
+	{
+		Section section = new Section("key");
+		section.HeaderStyle = "head";
+		section.Placement = "body";
+		section.ColumnCount = 2;
+		section.midfield = true;
+		Assert.Equal("head", section.zh);
+		Assert.Equal("body", section.Hint);
+		Assert.Equal(2, section.ze);
+		Assert.True(section.IsLocked);
+		Cell cell = new Cell("c4", string.Empty, string.Empty);
+		cell.RepeatCount = 4;
+		cell.IsDefault = true;
+		cell.IsStretched = true;
+		Cell copy = Cell.bml(cell);
+		Assert.Equal(4, copy.sk);
+		Assert.True(copy.rw);
+		Assert.True(copy.rz);
+		Report report = new Report("name", 1);
+		report.map_Type = 1;
+		report.bhu(5);
+		report.AssignMapMusic("title");
+		Assert.Equal(1, report.GetFlag());
+		Assert.Equal(5, report.GetId());
+		Assert.Equal("title", report.GetTitle());
+	}
+}
