@@ -1,0 +1,6 @@
+/// <summary>
+/// The base of the program's two catalogs of exercises.
+/// </summary>
+public abstract class CatalogBase
+{
+}
