@@ -23,6 +23,17 @@ public sealed class AppHost : Form
 	private volatile bool repaintWanted;
 	private volatile bool licenceStopped;
 	private int goalsPending;
+	private FlowLayoutPanel catalogBar;
+	private ComboBox catalogBox;
+	private ComboBox kindBox;
+	private ComboBox groupBox;
+	private ComboBox variantBox;
+	private ComboBox entryBox;
+	private FieldPanel staffView;
+	private Config staffConfig;
+	private TileRowPanel tileRow;
+	private ItemCatalog itemCatalog;
+	private CatalogBuilder catalogBuilder;
 
 	public AppHost()
 	{
@@ -43,6 +54,11 @@ public sealed class AppHost : Form
 		gameMenu.DropDownItems.Add(new ToolStripSeparator());
 		gameMenu.DropDownItems.Add(new ToolStripMenuItem("&Quit", null, (s, e) => this.Close()));
 		this.menuBar.Items.Add(gameMenu);
+		ToolStripMenuItem viewMenu = new ToolStripMenuItem("&View");
+		viewMenu.DropDownItems.Add(new ToolStripMenuItem("&Game", null, (s, e) => this.ShowStaffView(false)));
+		viewMenu.DropDownItems.Add(new ToolStripMenuItem("&Catalog", null, (s, e) => this.ShowStaffView(true)));
+		this.menuBar.Items.Add(viewMenu);
+		this.CreateStaffView();
 		this.scoreLabel.Dock = DockStyle.Top;
 		this.scoreLabel.Font = new Font(FontFamily.GenericSansSerif, 12F, FontStyle.Bold);
 		this.scoreLabel.Height = 26;
@@ -55,6 +71,8 @@ public sealed class AppHost : Form
 		this.ClientSize = new Size(800, 600);
 		this.MainMenuStrip = this.menuBar;
 		this.Controls.Add(this.field);
+		this.Controls.Add(this.staffView);
+		this.Controls.Add(this.catalogBar);
 		this.Controls.Add(this.scoreLabel);
 		this.Controls.Add(this.menuBar);
 		this.game.AddTickListener(() => this.repaintWanted = true);
@@ -90,6 +108,16 @@ public sealed class AppHost : Form
 	internal string ScoreText
 	{
 		get { return this.scoreLabel.Text; }
+	}
+
+	internal TileRowPanel TileRow
+	{
+		get { return this.tileRow; }
+	}
+
+	internal Config StaffConfig
+	{
+		get { return this.staffConfig; }
 	}
 
 	protected override void OnLoad(EventArgs e)
@@ -276,6 +304,128 @@ public sealed class AppHost : Form
 			this.game.RestartGame();
 		}
 		this.field.Invalidate();
+	}
+
+	/// <summary>
+	/// The catalog bar (catalog, kind, group, variant and entry) above the staff view, which draws
+	/// the chosen entry's report.
+	/// </summary>
+	private void CreateStaffView()
+	{
+		this.itemCatalog = new ItemCatalog();
+		this.catalogBuilder = new CatalogBuilder();
+		this.staffConfig = new Config();
+		this.tileRow = new TileRowPanel(this.staffConfig);
+		this.staffView = new FieldPanel();
+		this.staffView.BackColor = Color.White;
+		this.staffView.Dock = DockStyle.Fill;
+		this.staffView.Visible = false;
+		this.staffView.Paint += (s, e) =>
+		{
+			if (this.staffConfig.ble() != null)
+			{
+				this.tileRow.DrawRow(e.Graphics, this.staffConfig.rj(), this.staffView.ClientSize.Width, this.staffView.ClientSize.Height);
+			}
+		};
+		this.staffView.Resize += (s, e) => { this.tileRow.ResetLayout(); this.staffView.Invalidate(); };
+		this.catalogBar = new FlowLayoutPanel();
+		this.catalogBar.Dock = DockStyle.Top;
+		this.catalogBar.Height = 30;
+		this.catalogBar.Visible = false;
+		this.catalogBox = this.AddChoice("Catalog", 120, "ItemCatalog", "CatalogBuilder");
+		this.kindBox = this.AddChoice("Kind", 45, "0", "1", "2");
+		this.groupBox = this.AddChoice("Group", 45, "0", "1");
+		this.variantBox = this.AddChoice("Variant", 45, "0", "1", "2");
+		this.entryBox = this.AddChoice("Entry", 200);
+		this.catalogBox.SelectedIndexChanged += (s, e) => this.FillEntries();
+		this.kindBox.SelectedIndexChanged += (s, e) => this.FillEntries();
+		this.groupBox.SelectedIndexChanged += (s, e) => this.FillEntries();
+		this.variantBox.SelectedIndexChanged += (s, e) => this.FillEntries();
+		this.entryBox.SelectedIndexChanged += (s, e) => this.LoadEntry();
+	}
+
+	private ComboBox AddChoice(string caption, int width, params string[] items)
+	{
+		Label label = new Label();
+		label.AutoSize = true;
+		label.Margin = new Padding(6, 8, 0, 0);
+		label.Text = caption;
+		ComboBox box = new ComboBox();
+		box.DropDownStyle = ComboBoxStyle.DropDownList;
+		box.Width = width;
+		box.Items.AddRange(items);
+		this.catalogBar.Controls.Add(label);
+		this.catalogBar.Controls.Add(box);
+		return box;
+	}
+
+	private void ShowStaffView(bool staff)
+	{
+		if (staff)
+		{
+			this.game.PauseGameThread();
+		}
+		this.field.Visible = !staff;
+		this.scoreLabel.Visible = !staff;
+		this.staffView.Visible = staff;
+		this.catalogBar.Visible = staff;
+	}
+
+	/// <summary>
+	/// Sets the chosen catalog's kind, group and variant and lists its entries.
+	/// </summary>
+	internal void ChooseCatalog(int catalog, int kind, int group, int variant)
+	{
+		this.ShowStaffView(true);
+		this.catalogBox.SelectedIndex = catalog;
+		this.kindBox.SelectedIndex = kind;
+		this.groupBox.SelectedIndex = group;
+		this.variantBox.SelectedIndex = variant;
+	}
+
+	internal ComboBox EntryBox
+	{
+		get { return this.entryBox; }
+	}
+
+	private void FillEntries()
+	{
+		if (this.catalogBox.SelectedIndex < 0 || this.kindBox.SelectedIndex < 0 || this.groupBox.SelectedIndex < 0 || this.variantBox.SelectedIndex < 0)
+		{
+			return;
+		}
+		this.entryBox.Items.Clear();
+		if (this.catalogBox.SelectedIndex == 0)
+		{
+			ItemCatalog.SetKind((byte) this.kindBox.SelectedIndex);
+			ItemCatalog.SetVariantGroup((byte) this.groupBox.SelectedIndex);
+			ItemCatalog.SetVariantIndex((byte) this.variantBox.SelectedIndex);
+			ItemCatalog.LoadKeys();
+			this.entryBox.Items.AddRange(ItemCatalog.Keys.ToArray());
+		}
+		else
+		{
+			CatalogBuilder.SetKind(this.kindBox.SelectedIndex);
+			CatalogBuilder.SetGroup(this.groupBox.SelectedIndex);
+			CatalogBuilder.SetVariant(this.variantBox.SelectedIndex);
+			CatalogBuilder.FillEntries();
+			this.entryBox.Items.AddRange(CatalogBuilder.Entries.ToArray());
+		}
+	}
+
+	/// <summary>
+	/// Loads the chosen entry and draws it; an entry that cannot be loaded leaves the view as it was.
+	/// </summary>
+	private void LoadEntry()
+	{
+		int index = this.entryBox.SelectedIndex;
+		Report report = this.catalogBox.SelectedIndex == 0 ? this.itemCatalog.LoadItem(index) : this.catalogBuilder.LoadItem(index);
+		if (report != null && report != this.staffConfig.ble() && report.Sections.Count() > 0)
+		{
+			this.staffConfig.SetReport(report);
+			this.tileRow.ResetLayout();
+		}
+		this.staffView.Invalidate();
 	}
 
 	private void ShowLicenceNotice()

@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+
 /// <summary>
-/// The program's settings.
+/// The program's settings and the staff view's state: the report it draws, the selected bar, the
+/// alteration previewed on that bar, and the two lists of bars its comparison row compares.
 /// </summary>
 public sealed class Config
 {
@@ -7,4 +10,73 @@ public sealed class Config
     /// -1 turns some cells of the catalog builder's default table off.
     /// </summary>
     public static int Mode;
+
+    /// <summary>
+    /// -1 draws every bar with its notes in reverse order.
+    /// </summary>
+    public static int qg;
+
+    /// <summary>
+    /// The clef: 0 draws the first clef image, any other value the second, with the notes moved.
+    /// </summary>
+    public static int qh;
+
+    /// <summary>
+    /// Shows the comparison row for a single reference bar that the other list does not match.
+    /// </summary>
+    public static bool ql;
+
+    private static iu current;
+    private Report report;
+    private int selected = -1;
+    private int alteration;
+    private readonly List<Layer> entered = new List<Layer>();
+    private readonly List<Layer> reference = new List<Layer>();
+
+    public static iu re()
+    {
+        return current;
+    }
+
+    public Report ble()
+    {
+        return this.report;
+    }
+
+    /// <summary>
+    /// Draws the given report from its first section, with no bar selected.
+    /// </summary>
+    public void SetReport(Report value)
+    {
+        this.report = value;
+        this.selected = -1;
+    }
+
+    public int rj()
+    {
+        return this.selected;
+    }
+
+    public void ri(int index)
+    {
+        this.selected = index;
+    }
+
+    /// <summary>
+    /// The alteration, -2 to 2, previewed on the selected bar.
+    /// </summary>
+    public int ri()
+    {
+        return this.alteration;
+    }
+
+    public List<Layer> blo()
+    {
+        return this.entered;
+    }
+
+    public List<Layer> bli()
+    {
+        return this.reference;
+    }
 }

@@ -165,26 +165,26 @@ public sealed class TileRowPanel : IDisposable
         bool flag = this.TileFaceImage != null;
         if (flag)
         {
-            this.TileFaceImage = Base64Codec.alc(this.TileFaceImage, scale);
+            this.TileFaceImage = Base64Codec.ScaleImage(this.TileFaceImage, scale);
         }
         this.TileFaceImageAlt = Theme.ts();
         flag = (this.TileFaceImageAlt != null);
         if (flag)
         {
-            this.TileFaceImageAlt = Base64Codec.alc(this.TileFaceImageAlt, scale);
+            this.TileFaceImageAlt = Base64Codec.ScaleImage(this.TileFaceImageAlt, scale);
         }
         Theme.tp(this.focusColor);
         this.SelectedTileFaceImage = Theme.tr();
         flag = (this.SelectedTileFaceImage != null);
         if (flag)
         {
-            this.SelectedTileFaceImage = Base64Codec.alc(this.SelectedTileFaceImage, scale);
+            this.SelectedTileFaceImage = Base64Codec.ScaleImage(this.SelectedTileFaceImage, scale);
         }
         this.SelectedTileFaceImageAlt = Theme.ts();
         flag = (this.SelectedTileFaceImageAlt != null);
         if (flag)
         {
-            this.SelectedTileFaceImageAlt = Base64Codec.alc(this.SelectedTileFaceImageAlt, scale);
+            this.SelectedTileFaceImageAlt = Base64Codec.ScaleImage(this.SelectedTileFaceImageAlt, scale);
         }
         // Set before the TileIcons images below are built.
         TileIcons.bjs = true;
@@ -193,82 +193,82 @@ public sealed class TileRowPanel : IDisposable
         flag = (this.SideTileImage != null);
         if (flag)
         {
-            this.SideTileImage = Base64Codec.alc(this.SideTileImage, scale);
+            this.SideTileImage = Base64Codec.ScaleImage(this.SideTileImage, scale);
         }
         TileIcons.bjq = this.focusColor;
         this.SideTileImageSelected = TileIcons.bju();
         flag = (this.SideTileImageSelected != null);
         if (flag)
         {
-            this.SideTileImageSelected = Base64Codec.alc(this.SideTileImageSelected, scale);
+            this.SideTileImageSelected = Base64Codec.ScaleImage(this.SideTileImageSelected, scale);
         }
         TileIcons.bjq = this.normalColor;
         this.MarkedTileImage = TileIcons.bjy();
         flag = (this.MarkedTileImage != null);
         if (flag)
         {
-            this.MarkedTileImage = Base64Codec.alc(this.MarkedTileImage, scale);
+            this.MarkedTileImage = Base64Codec.ScaleImage(this.MarkedTileImage, scale);
         }
         TileIcons.bjq = this.focusColor;
         this.MarkedTileImageSelected = TileIcons.bjy();
         flag = (this.MarkedTileImageSelected != null);
         if (flag)
         {
-            this.MarkedTileImageSelected = Base64Codec.alc(this.MarkedTileImageSelected, scale);
+            this.MarkedTileImageSelected = Base64Codec.ScaleImage(this.MarkedTileImageSelected, scale);
         }
         TileIcons.bjq = this.normalColor;
         this.FlagImage = TileIcons.bkb();
         flag = (this.FlagImage != null);
         if (flag)
         {
-            this.FlagImage = Base64Codec.alc(this.FlagImage, scale);
+            this.FlagImage = Base64Codec.ScaleImage(this.FlagImage, scale);
         }
         TileIcons.bjq = this.focusColor;
         this.FlagImageSelected = TileIcons.bkb();
         flag = (this.FlagImageSelected != null);
         if (flag)
         {
-            this.FlagImageSelected = Base64Codec.alc(this.FlagImageSelected, scale);
+            this.FlagImageSelected = Base64Codec.ScaleImage(this.FlagImageSelected, scale);
         }
         TileIcons.bjq = this.normalColor;
         this.RiichiImage = TileIcons.bka();
         flag = (this.RiichiImage != null);
         if (flag)
         {
-            this.RiichiImage = Base64Codec.alc(this.RiichiImage, scale);
+            this.RiichiImage = Base64Codec.ScaleImage(this.RiichiImage, scale);
         }
         TileIcons.bjq = this.focusColor;
         this.RiichiImageSelected = TileIcons.bka();
         flag = (this.RiichiImageSelected != null);
         if (flag)
         {
-            this.RiichiImageSelected = Base64Codec.alc(this.RiichiImageSelected, scale);
+            this.RiichiImageSelected = Base64Codec.ScaleImage(this.RiichiImageSelected, scale);
         }
         this.ListMarkImage = Resources2.GetSymbolImage14();
         flag = (this.ListMarkImage != null);
         if (flag)
         {
-            this.ListMarkImage = Base64Codec.alc(this.ListMarkImage, scale);
+            this.ListMarkImage = Base64Codec.ScaleImage(this.ListMarkImage, scale);
         }
         this.ListMarkImageAlt = Resources2.GetSymbolImage02();
         flag = (this.ListMarkImageAlt != null);
         if (flag)
         {
-            this.ListMarkImageAlt = Base64Codec.alc(this.ListMarkImageAlt, scale);
+            this.ListMarkImageAlt = Base64Codec.ScaleImage(this.ListMarkImageAlt, scale);
         }
         TileIcons.bjq = this.normalColor;
         this.BonusImage = TileIcons.bjv();
         flag = (this.BonusImage != null);
         if (flag)
         {
-            this.BonusImage = Base64Codec.alc(this.BonusImage, scale);
+            this.BonusImage = Base64Codec.ScaleImage(this.BonusImage, scale);
         }
         TileIcons.bjq = this.focusColor;
         this.BonusImageSelected = TileIcons.bjv();
         flag = (this.BonusImageSelected != null);
         if (flag)
         {
-            this.BonusImageSelected = Base64Codec.alc(this.BonusImageSelected, scale);
+            this.BonusImageSelected = Base64Codec.ScaleImage(this.BonusImageSelected, scale);
         }
         // The star and key images share one fixed dark colour, not the normal or focus colour.
         TileIcons.bjq = Color.FromArgb(30, 30, 70);
@@ -276,25 +276,25 @@ public sealed class TileRowPanel : IDisposable
         flag = (this.StarImage != null);
         if (flag)
         {
-            this.StarImage = Base64Codec.alc(this.StarImage, scale);
+            this.StarImage = Base64Codec.ScaleImage(this.StarImage, scale);
         }
         this.StarImageAlt = TileIcons.bjx();
         flag = (this.StarImageAlt != null);
         if (flag)
         {
-            this.StarImageAlt = Base64Codec.alc(this.StarImageAlt, scale);
+            this.StarImageAlt = Base64Codec.ScaleImage(this.StarImageAlt, scale);
         }
         this.KeyImage = TileIcons.bjw();
         flag = (this.KeyImage != null);
         if (flag)
         {
-            this.KeyImage = Base64Codec.alc(this.KeyImage, scale);
+            this.KeyImage = Base64Codec.ScaleImage(this.KeyImage, scale);
         }
         this.KeyImageAlt = TileIcons.bjz();
         flag = (this.KeyImageAlt != null);
         if (flag)
         {
-            this.KeyImageAlt = Base64Codec.alc(this.KeyImageAlt, scale);
+            this.KeyImageAlt = Base64Codec.ScaleImage(this.KeyImageAlt, scale);
         }
         // The red colour is used for the images of groups that do not match the reference in the
         // comparison row.
@@ -304,41 +304,41 @@ public sealed class TileRowPanel : IDisposable
         flag = (this.wrongTileFaceImage != null);
         if (flag)
         {
-            this.wrongTileFaceImage = Base64Codec.alc(this.wrongTileFaceImage, scale);
+            this.wrongTileFaceImage = Base64Codec.ScaleImage(this.wrongTileFaceImage, scale);
         }
         TileIcons.bjq = Color.FromArgb(160, 50, 50);
         this.wrongSideTileImage = TileIcons.bju();
         flag = (this.wrongSideTileImage != null);
         if (flag)
         {
-            this.wrongSideTileImage = Base64Codec.alc(this.wrongSideTileImage, scale);
+            this.wrongSideTileImage = Base64Codec.ScaleImage(this.wrongSideTileImage, scale);
         }
         TileIcons.bjq = Color.FromArgb(160, 50, 50);
         this.wrongMarkedTileImage = TileIcons.bjy();
         flag = (this.wrongMarkedTileImage != null);
         if (flag)
         {
-            this.wrongMarkedTileImage = Base64Codec.alc(this.wrongMarkedTileImage, scale);
+            this.wrongMarkedTileImage = Base64Codec.ScaleImage(this.wrongMarkedTileImage, scale);
         }
         TileIcons.bjq = Color.FromArgb(160, 50, 50);
         this.wrongBonusImage = TileIcons.bjv();
         flag = (this.wrongBonusImage != null);
         if (flag)
         {
-            this.wrongBonusImage = Base64Codec.alc(this.wrongBonusImage, scale);
+            this.wrongBonusImage = Base64Codec.ScaleImage(this.wrongBonusImage, scale);
         }
         TileIcons.bjq = Color.FromArgb(160, 50, 50);
         this.wrongRiichiImage = TileIcons.bka();
         flag = (this.wrongRiichiImage != null);
         if (flag)
         {
-            this.wrongRiichiImage = Base64Codec.alc(this.wrongRiichiImage, scale);
+            this.wrongRiichiImage = Base64Codec.ScaleImage(this.wrongRiichiImage, scale);
         }
         this.ActionButtonImage = Resources2.GetSymbolImage13();
         flag = (this.ActionButtonImage != null);
         if (flag)
         {
-            this.ActionButtonImage = Base64Codec.alc(this.ActionButtonImage, scale);
+            this.ActionButtonImage = Base64Codec.ScaleImage(this.ActionButtonImage, scale);
         }
         // Staff geometry follows the scaled face height, so the note heads fit between lines.
         // 7*scale is used only when no face image is available.

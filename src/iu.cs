@@ -1,0 +1,7 @@
+/// <summary>
+/// The kind of session the settings describe.
+/// </summary>
+public enum iu
+{
+    it
+}
