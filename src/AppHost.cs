@@ -58,6 +58,15 @@ public sealed class AppHost : Form
 		viewMenu.DropDownItems.Add(new ToolStripMenuItem("&Game", null, (s, e) => this.ShowStaffView(false)));
 		viewMenu.DropDownItems.Add(new ToolStripMenuItem("&Catalog", null, (s, e) => this.ShowStaffView(true)));
 		this.menuBar.Items.Add(viewMenu);
+		ToolStripMenuItem staffMenu = new ToolStripMenuItem("&Staff");
+		staffMenu.DropDownItems.Add(new ToolStripMenuItem("Zoom &in", null, (s, e) => this.Zoom(1.25f)));
+		staffMenu.DropDownItems.Add(new ToolStripMenuItem("Zoom &out", null, (s, e) => this.Zoom(0.8f)));
+		staffMenu.DropDownItems.Add(new ToolStripMenuItem("&Labels", null, (s, e) => this.tileRow.ShowLabels = ((ToolStripMenuItem) s).Checked) { CheckOnClick = true });
+		staffMenu.DropDownItems.Add(new ToolStripMenuItem("&Numbers", null, (s, e) => this.tileRow.ShowNumbers = ((ToolStripMenuItem) s).Checked) { CheckOnClick = true });
+		staffMenu.DropDownItems.Add(new ToolStripMenuItem("L&etters", null, (s, e) => this.tileRow.ShowLetters = ((ToolStripMenuItem) s).Checked) { CheckOnClick = true });
+		staffMenu.DropDownItems.Add(new ToolStripMenuItem("&Check", null, (s, e) => this.ShowSummary()));
+		staffMenu.DropDownItemClicked += (s, e) => { this.tileRow.ResetLayout(); this.staffView.Invalidate(); };
+		this.menuBar.Items.Add(staffMenu);
 		this.CreateStaffView();
 		this.scoreLabel.Dock = DockStyle.Top;
 		this.scoreLabel.Font = new Font(FontFamily.GenericSansSerif, 12F, FontStyle.Bold);
@@ -169,6 +178,10 @@ public sealed class AppHost : Form
 	/// </summary>
 	internal bool GameKeyDown(Keys key)
 	{
+		if (this.staffView.Visible)
+		{
+			return this.StaffKeyDown(key);
+		}
 		switch (key)
 		{
 			case Keys.W: this.game.NudgePaddleUp(1); break;
@@ -328,6 +341,7 @@ public sealed class AppHost : Form
 			}
 		};
 		this.staffView.Resize += (s, e) => { this.tileRow.ResetLayout(); this.staffView.Invalidate(); };
+		this.staffView.MouseDown += (s, e) => { this.staffView.Focus(); this.StaffClick(e.X, e.Y); };
 		this.catalogBar = new FlowLayoutPanel();
 		this.catalogBar.Dock = DockStyle.Top;
 		this.catalogBar.Height = 30;
@@ -422,9 +436,115 @@ public sealed class AppHost : Form
 		Report report = this.catalogBox.SelectedIndex == 0 ? this.itemCatalog.LoadItem(index) : this.catalogBuilder.LoadItem(index);
 		if (report != null && report != this.staffConfig.ble() && report.Sections.Count() > 0)
 		{
-			this.staffConfig.SetReport(report);
-			this.tileRow.ResetLayout();
+			this.ShowReport(report);
 		}
+		this.staffView.Invalidate();
+	}
+
+	/// <summary>
+	/// Draws the report. A section that compares (ze 2) gives its bars as the reference the
+	/// entered bars are checked against.
+	/// </summary>
+	internal void ShowReport(Report report)
+	{
+		this.staffConfig.SetReport(report);
+		this.staffConfig.blo().Clear();
+		this.staffConfig.bli().Clear();
+		Section section = report.bpt();
+		for (int i = 0; section.ze == 2 && i < section.LayerCount(); i++)
+		{
+			this.staffConfig.bli().Add(section.GetLayer(i));
+		}
+		this.tileRow.showSummary = false;
+		this.tileRow.sortAscending = false;
+		this.tileRow.sortDescending = false;
+		this.tileRow.ResetLayout();
+		this.staffView.Invalidate();
+	}
+
+	/// <summary>
+	/// A click on the action button checks the entered bars; a click on a bar selects it.
+	/// </summary>
+	internal void StaffClick(int x, int y)
+	{
+		if (this.staffConfig.ble() == null)
+		{
+			return;
+		}
+		if (!this.tileRow.showSummary && this.staffConfig.bli().Count > 1 && this.tileRow.IsOverActionButton(x, y))
+		{
+			this.ShowSummary();
+			return;
+		}
+		int index = this.tileRow.HitTestGroup(x, y);
+		if (index >= 0)
+		{
+			this.staffConfig.ri(index);
+			this.staffConfig.SetAlteration(0);
+			this.staffView.Invalidate();
+		}
+	}
+
+	/// <summary>
+	/// Up and Down move the selection between rows, Left and Right scroll, + and - change the
+	/// alteration previewed on the selected bar, and Enter enters that bar with it.
+	/// </summary>
+	internal bool StaffKeyDown(Keys key)
+	{
+		if (this.staffConfig.ble() == null)
+		{
+			return false;
+		}
+		switch (key)
+		{
+			case Keys.Up: this.tileRow.MoveSelectionLeft(); break;
+			case Keys.Down: this.tileRow.MoveSelectionRight(); break;
+			case Keys.Left: this.tileRow.ScrollBy(40, this.staffView.ClientSize.Width); break;
+			case Keys.Right: this.tileRow.ScrollBy(-40, this.staffView.ClientSize.Width); break;
+			case Keys.Oemplus: case Keys.Add: this.staffConfig.SetAlteration(this.staffConfig.ri() + 1); break;
+			case Keys.OemMinus: case Keys.Subtract: this.staffConfig.SetAlteration(this.staffConfig.ri() - 1); break;
+			case Keys.Enter: this.EnterSelectedBar(); break;
+			default: return false;
+		}
+		this.staffView.Invalidate();
+		return true;
+	}
+
+	/// <summary>
+	/// Adds the selected bar, its notes moved by the previewed alteration, to the entered bars, and
+	/// marks the selection right (green) or wrong (red) against the reference bar at that place.
+	/// </summary>
+	private void EnterSelectedBar()
+	{
+		if (this.staffConfig.rj() < 0)
+		{
+			return;
+		}
+		Layer bar = this.staffConfig.ble().bpt().GetLayer(this.staffConfig.rj());
+		Report altered = new Report(string.Empty, 0);
+		altered.Sections.Add(new Section(string.Empty));
+		altered.Sections.At(0).AddLayer(bar);
+		Layer entered = new PanelFactory().Build(altered, this.staffConfig.ri(), 0, null).Sections.At(0).GetLayer(0);
+		int index = this.staffConfig.blo().Count;
+		this.staffConfig.blo().Add(entered);
+		bool right = index < this.staffConfig.bli().Count && PatternMatcher.SameBranch(entered, this.staffConfig.bli()[index]);
+		this.tileRow.sortAscending = right;
+		this.tileRow.sortDescending = !right;
+		this.staffConfig.SetAlteration(0);
+		this.tileRow.ResetLayout();
+	}
+
+	private void ShowSummary()
+	{
+		this.tileRow.showSummary = this.staffConfig.bli().Count >= this.staffConfig.blo().Count;
+		this.tileRow.ResetLayout();
+		this.staffView.Invalidate();
+	}
+
+	private void Zoom(float factor)
+	{
+		this.tileRow.SetScale(this.tileRow.GetScale() * factor);
+		this.tileRow.ApplyScale();
 		this.staffView.Invalidate();
 	}
 

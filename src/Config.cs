@@ -50,6 +50,7 @@ public sealed class Config
     {
         this.report = value;
         this.selected = -1;
+        this.alteration = 0;
     }
 
     public int rj()
@@ -70,11 +71,25 @@ public sealed class Config
         return this.alteration;
     }
 
+    /// <summary>
+    /// Sets the previewed alteration, kept within -2 to 2.
+    /// </summary>
+    public void SetAlteration(int value)
+    {
+        this.alteration = System.Math.Max(-2, System.Math.Min(2, value));
+    }
+
+    /// <summary>
+    /// The bars the user has entered, which the comparison row shows.
+    /// </summary>
     public List<Layer> blo()
     {
         return this.entered;
     }
 
+    /// <summary>
+    /// The reference bars the entered ones are checked against.
+    /// </summary>
     public List<Layer> bli()
     {
         return this.reference;

@@ -1955,9 +1955,9 @@ public sealed class TileRowPanel : IDisposable
             this.overflowing = true;
         }
         this.DrawScrollArrows(gr, w);
-        // The comparison row is drawn only when the section's ze is 2 and there is at least one
-        // reference group. It is skipped when bli() holds a single group and either matches blo()
-        // or does not match while Config.ql is off.
+        // The comparison row is drawn only when the section's ze is 2 and the user has entered at
+        // least one group (blo). It is skipped when the reference bli() holds a single group and
+        // either matches blo() or does not match while Config.ql is off.
         bool flag21 = report.bpt().ze == 2 && this.config.blo().Count > 0;
         if (flag21)
         {
