@@ -237,6 +237,7 @@ public sealed class AppHost : Form
 		this.listenerTimer.Dispose();
 		this.game.StopGameThread();
 		this.renderer.Dispose();
+		this.tileRow.Dispose();
 		base.OnFormClosed(e);
 	}
 
