@@ -10,7 +10,7 @@ using System.Windows.Forms;
 /// </summary>
 public sealed class AppHost : Form
 {
-	private const string LicenceMessage = "No valid licence is stored for this program, so play has stopped.";
+	private const string LicenseMessage = "No valid licence is stored for this program, so play has stopped.";
 	private readonly SplashForm splash;
 	private MenuStrip menuBar;
 	private ToolStripMenuItem pauseItem;
@@ -21,7 +21,7 @@ public sealed class AppHost : Form
 	private FormHost notice;
 	private System.Windows.Forms.Timer listenerTimer;
 	private volatile bool repaintWanted;
-	private volatile bool licenceStopped;
+	private volatile bool licenseStopped;
 	private int goalsPending;
 	private FlowLayoutPanel catalogBar;
 	private ComboBox catalogBox;
@@ -86,7 +86,7 @@ public sealed class AppHost : Form
 		this.Controls.Add(this.menuBar);
 		this.game.AddTickListener(() => this.repaintWanted = true);
 		this.game.AddScoreListener(side => Interlocked.Increment(ref this.goalsPending));
-		this.game.AddMessageListener(message => this.licenceStopped = true);
+		this.game.AddMessageListener(message => this.licenseStopped = true);
 		this.listenerTimer = new System.Windows.Forms.Timer();
 		this.listenerTimer.Interval = 15;
 		this.listenerTimer.Tick += (s, e) => this.OnListenerTimer();
@@ -291,12 +291,12 @@ public sealed class AppHost : Form
 		{
 			this.OnScored();
 		}
-		if (this.licenceStopped)
+		if (this.licenseStopped)
 		{
 			// Shown after this tick ends: a dialog opened inside a timer's tick would hold every
 			// timer until it closes.
-			this.licenceStopped = false;
-			this.BeginInvoke((MethodInvoker) this.ShowLicenceNotice);
+			this.licenseStopped = false;
+			this.BeginInvoke((MethodInvoker) this.ShowLicenseNotice);
 		}
 	}
 
@@ -502,7 +502,7 @@ public sealed class AppHost : Form
 			case Keys.Down: this.tileRow.MoveSelectionRight(); break;
 			case Keys.Left: this.tileRow.ScrollBy(40, this.staffView.ClientSize.Width); break;
 			case Keys.Right: this.tileRow.ScrollBy(-40, this.staffView.ClientSize.Width); break;
-			case Keys.Oemplus: case Keys.Add: this.staffConfig.SetAlteration(this.staffConfig.ri() + 1); break;
+			case Keys.Oemplus: case Keys.Oemplus | Keys.Shift: case Keys.Add: this.staffConfig.SetAlteration(this.staffConfig.ri() + 1); break;
 			case Keys.OemMinus: case Keys.Subtract: this.staffConfig.SetAlteration(this.staffConfig.ri() - 1); break;
 			case Keys.Enter: this.EnterSelectedBar(); break;
 			default: return false;
@@ -549,11 +549,11 @@ public sealed class AppHost : Form
 		this.staffView.Invalidate();
 	}
 
-	private void ShowLicenceNotice()
+	private void ShowLicenseNotice()
 	{
 		this.ShowScore();
 		this.field.Invalidate();
-		this.notice = new FormHost(LicenceMessage);
+		this.notice = new FormHost(LicenseMessage);
 		this.notice.GetForm().ShowDialog(this);
 	}
 

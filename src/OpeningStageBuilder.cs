@@ -16,7 +16,7 @@ public sealed class OpeningStageBuilder
         Report report = new Report(StringTable.Get(916909510), TimeoutLimits.BaseIndex + 42);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916909510));
-        // The section id, title and subtitle strings, Style 2 and Mode 1 are identical in all
+        // The section id, title and subtitle strings, Columns 2 and Mode 1 are identical in all
         // seven builders, so change them together.
         Section section = new Section(StringTable.Get(916912355));
         section.Title = StringTable.Get(916912370);

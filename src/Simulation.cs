@@ -365,7 +365,7 @@ public sealed class Simulation
 							continue; // Too far away hardly makes a point of calculating									
 						ViewState info = null;
 						// Round body comes first here, matching the argument order of
-						// IntersectsBox in MoveCluster.
+						// FindLineCircleIntersection in MoveCluster.
 						if (Base64Codec.FindLineCircleIntersection(other, body, ref  info)) {
 							// Move the shapes into position checker.
 							TranslateBox(box, -deltaX, -deltaY);

@@ -63,8 +63,8 @@ public sealed class StaffWorkTests
 			h.StaffClick(second.Left + 5, second.Top + 5);
 			selected = h.StaffConfig.rj();
 			Bitmap plain = Draw(h);
-			h.GameKeyDown(Keys.Oemplus);
-			h.GameKeyDown(Keys.Oemplus);
+			h.GameKeyDown(Keys.Oemplus | Keys.Shift);
+			h.GameKeyDown(Keys.Oemplus | Keys.Shift);
 			h.GameKeyDown(Keys.Oemplus);
 			alteration = h.StaffConfig.ri();
 			changed = !SameImage(plain, Draw(h));
