@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +30,7 @@ public sealed class AppHostGameTests
 			{
 				filled = true;
 				Field<RadioButton>(options, "twoPlayersRadio").Checked = true;
+				Field<TextBox>(options, "leftNameTextBox").Text = "Ana";
 				Field<ComboBox>(options, "levelComboBox").SelectedIndex = 2;
 				Field<Button>(options, "startButton").PerformClick();
 			}
@@ -38,17 +40,21 @@ public sealed class AppHostGameTests
 		Assert.Equal(3, host.Game.GetLevel());
 		Assert.Equal(DisplayMode.Attract, host.Game.GetState());
 		Assert.Single(host.Game.GetObstacles());
+		Assert.StartsWith("Ana  0 : 0  ", host.ScoreText);
 	}
 
 	[Fact]
 	public void AGoalRestartsTheRoundOffTheGameThreadAndTheTargetScoreEndsTheMatch()
 	{
 		bool restarted = false;
+		int server = 0;
+		string afterGoal = null;
 		AppHost host = HostRun.Until(h =>
 		{
 			h.Game.SetMode(ConnectionMode.TwoPlayers);
 			h.Game.SetTargetScore(2);
 			h.StartMatch();
+			server = h.Game.GetServingSide();
 			ClearTheWay(h);
 			h.GameKeyDown(Keys.Space);
 		}, h =>
@@ -57,6 +63,7 @@ public sealed class AppHostGameTests
 			if (points == 1 && h.Game.GetState() == DisplayMode.Attract && !restarted)
 			{
 				restarted = true;
+				afterGoal = h.ScoreText;
 				ClearTheWay(h);
 				h.GameKeyDown(Keys.Space);
 			}
@@ -66,7 +73,8 @@ public sealed class AppHostGameTests
 		Assert.Equal(DisplayMode.FINAL, host.Game.GetState());
 		Assert.False(host.Game.IsRunning());
 		Assert.Equal(2, host.Game.GetLeftScore().GetPoints() + host.Game.GetRightScore().GetPoints());
-		Assert.Contains(" : ", host.ScoreText);
+		Assert.Contains(server == 1 ? "  1 : 0  " : "  0 : 1  ", afterGoal);
+		Assert.Contains(server == 1 ? "  2 : 0  " : "  0 : 2  ", host.ScoreText);
 	}
 
 	[Fact]
@@ -94,5 +102,74 @@ public sealed class AppHostGameTests
 		}, 30000);
 		Assert.True(shown);
 		Assert.False(host.Game.IsRunning());
+	}
+
+	[Fact]
+	public void PPausesAndResumesTheMatchAndTheSoundItemSwitchesSound()
+	{
+		DisplayMode paused = DisplayMode.Idle;
+		DisplayMode resumed = DisplayMode.Idle;
+		bool stoodStill = false;
+		bool movedAgain = false;
+		bool[] sound = new bool[3];
+		HostRun.Until(h =>
+		{
+			h.Game.SetMode(ConnectionMode.TwoPlayers);
+			h.StartMatch();
+			h.GameKeyDown(Keys.Space);
+			Thread.Sleep(100);
+			h.GameKeyDown(Keys.P);
+			paused = h.Game.GetState();
+			Thread.Sleep(50);
+			PointD before = h.Game.GetBall().GetPosition();
+			Thread.Sleep(200);
+			stoodStill = before.X == h.Game.GetBall().GetPosition().X;
+			h.GameKeyDown(Keys.P);
+			resumed = h.Game.GetState();
+			Thread.Sleep(200);
+			movedAgain = before.X != h.Game.GetBall().GetPosition().X;
+			ToolStripMenuItem soundItem = (ToolStripMenuItem) ((ToolStripMenuItem) h.MenuBar.Items[0]).DropDownItems[2];
+			sound[0] = ViewSettings.IsEnabled;
+			soundItem.PerformClick();
+			sound[1] = ViewSettings.IsEnabled;
+			soundItem.PerformClick();
+			sound[2] = ViewSettings.IsEnabled;
+		}, h => true, 5000);
+		Assert.Equal(DisplayMode.Paused, paused);
+		Assert.True(stoodStill);
+		Assert.Equal(DisplayMode.Playing, resumed);
+		Assert.True(movedAgain);
+		Assert.Equal(new[] { sound[0], !sound[0], sound[0] }, sound);
+	}
+
+	[Fact]
+	public void ClosingDuringAMatchAsksAndOnlyTheFirstButtonCloses()
+	{
+		int asked = 0;
+		bool keptOpen = false;
+		AppHost host = HostRun.Until(h =>
+		{
+			h.Game.SetMode(ConnectionMode.TwoPlayers);
+			h.StartMatch();
+			h.GameKeyDown(Keys.Space);
+			h.BeginInvoke((MethodInvoker) h.Close);
+		}, h =>
+		{
+			ConfirmDialog confirm = Application.OpenForms.Count > 1 ? Application.OpenForms[1] as ConfirmDialog : null;
+			if (confirm != null && confirm.Visible)
+			{
+				asked++;
+				Field<Button>(confirm, asked == 1 ? "noButton" : "yesButton").PerformClick();
+			}
+			else if (asked == 1 && !keptOpen)
+			{
+				keptOpen = h.Visible && h.Game.IsRunning();
+				h.BeginInvoke((MethodInvoker) h.Close);
+			}
+			return false;
+		}, 10000);
+		Assert.Equal(2, asked);
+		Assert.True(keptOpen);
+		Assert.True(host.IsDisposed);
 	}
 }

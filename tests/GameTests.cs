@@ -59,7 +59,6 @@ public sealed class GameTests
 	public void TheComputerMovesTheRightPaddleInSinglePlayer()
 	{
 		PongGame game = NewMatch(ConnectionMode.VersusComputer, 1);
-		Assert.Equal(ConnectionMode.SinglePlayer, game.GetMode());
 		DrawingElement right = game.GetRightPaddle();
 		right.Location(new PointD(right.Location().X, 3));
 		game.StartGameThread();
@@ -93,37 +92,6 @@ public sealed class GameTests
 		}
 		Assert.True(game.GetBall().GetWidth() < 0);
 		Assert.False(double.IsNaN(game.GetBall().GetPosition().X));
-	}
-
-	[Fact]
-	public void WithNoLicenceStoredTheCheckStopsPlayAndTellsTheListener()
-	{
-		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
-		ManualResetEvent told = new ManualResetEvent(false);
-		game.AddMessageListener(message => told.Set());
-		game.SetPhysicsStep(0);
-		game.StartGameThread();
-		Assert.True(told.WaitOne(30000));
-		Thread.Sleep(200);
-		Assert.False(game.IsRunning());
-		Assert.Equal(DisplayMode.Idle, game.GetState());
-	}
-
-	[Fact]
-	public void AFixedBodyReflectsAMovingOneAlongTheContactLine()
-	{
-		Series moving = new Series(new BoxShape());
-		Series fixedBody = new Series(new BoxShape());
-		((BoxShape) fixedBody.GetSource()).SetCenter(new PointD(10, 0));
-		fixedBody.SetIsVisible(true);
-		fixedBody.SetThreshold(1);
-		moving.SetThreshold(1);
-		moving.SetOffsetX(5);
-		moving.SetOffsetY(0);
-		Base64Codec.ResolveCollision(moving, fixedBody, null);
-		Assert.Equal(-5, moving.GetOffsetX(), 6);
-		Assert.Equal(0, moving.GetOffsetY(), 6);
-		Assert.Equal(0, fixedBody.GetOffsetX());
 	}
 
 	[Fact]

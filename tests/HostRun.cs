@@ -4,6 +4,7 @@ using System.Windows.Forms;
 /// <summary>
 /// Runs AppHost as the program does, calls start once the main window is shown, then checks done
 /// every 20 ms until it holds or the time is up, and closes the window once no dialog has been open for two checks.
+/// The checks end when the window closes, whoever closes it.
 /// </summary>
 internal static class HostRun
 {
@@ -27,6 +28,7 @@ internal static class HostRun
 			}
 		};
 		host.Shown += (s, e) => { start(host); timer.Start(); };
+		host.FormClosed += (s, e) => timer.Dispose();
 		Application.Run(host);
 		return host;
 	}

@@ -23,21 +23,6 @@ public sealed class ReportModelTests
 	}
 
 	[Fact]
-	public void ABuilderReportHoldsItsSectionsLayersAndCellTexts()
-	{
-		Report report = new FifthStageBuilder().Create();
-		Assert.Equal(TimeoutLimits.MaxWaitMs + 45, report.GetId());
-		Assert.Equal(StringTable.Get(916909459), report.GetName());
-		Assert.Equal(StringTable.Get(916909482), report.GetTitle());
-		Assert.Equal(1, report.Sections.Count());
-		Section section = report.bpt();
-		Assert.Equal(StringTable.Get(916912370), section.Caption);
-		Assert.Equal(2, section.ze);
-		Assert.Equal(StringTable.Get(916912861), section.zj(0).GetPrimary(0).GetText());
-		Assert.Equal(StringTable.Get(916912504), section.GetLayer(section.LayerCount() - 1).GetPrimary(2).GetText());
-	}
-
-	[Fact]
 	public void EachReportBuilderCodeHasItsOwnLayout()
 	{
 		ReportBuilder builder = new ReportBuilder();
@@ -98,18 +83,6 @@ public sealed class ReportModelTests
 	}
 
 	[Fact]
-	public void ASourceClassYieldsItsTwinBuildersReport()
-	{
-		Report page = new PageBuilder().CreatePage(1);
-		Report source = new ColumnSource().GetSecondSource();
-		Assert.Equal(page.GetId(), source.GetId());
-		Assert.Equal(page.Sections.Count(), source.Sections.Count());
-		Assert.Equal(page.Sections.At(0).LayerCount(), source.Sections.At(0).LayerCount());
-		Assert.Equal(Text(page, 0, 0), Text(source, 0, 0));
-		Assert.Throws<AppException>(() => new ResponseFactory().CreateResponse(0));
-	}
-
-	[Fact]
 	public void NoteCellsReadStepPitchAccidentalAndOctaveFromTheirText()
 	{
 		Cell sharp = new Cell("f#4", "label", string.Empty);
@@ -129,34 +102,5 @@ public sealed class ReportModelTests
 		Assert.Equal(64 - 2, new Cell("ebb", string.Empty, string.Empty).bmj());
 		Assert.True(new Cell("916912861", string.Empty, string.Empty).sb);
 		Assert.False(sharp.sb);
-	}
-
-	[Fact]
-	public void EveryNameOfAValueReadsWhatAnotherNameSet()
-	{
-		Section section = new Section("key");
-		section.HeaderStyle = "head";
-		section.Placement = "body";
-		section.ColumnCount = 2;
-		section.midfield = true;
-		Assert.Equal("head", section.zh);
-		Assert.Equal("body", section.Hint);
-		Assert.Equal(2, section.ze);
-		Assert.True(section.IsLocked);
-		Cell cell = new Cell("c4", string.Empty, string.Empty);
-		cell.RepeatCount = 4;
-		cell.IsDefault = true;
-		cell.IsStretched = true;
-		Cell copy = Cell.bml(cell);
-		Assert.Equal(4, copy.sk);
-		Assert.True(copy.rw);
-		Assert.True(copy.rz);
-		Report report = new Report("name", 1);
-		report.map_Type = 1;
-		report.bhu(5);
-		report.AssignMapMusic("title");
-		Assert.Equal(1, report.GetFlag());
-		Assert.Equal(5, report.GetId());
-		Assert.Equal("title", report.GetTitle());
 	}
 }

@@ -85,10 +85,13 @@ public sealed class StaffWorkTests
 			h.ChooseCatalog(0, 0, 0, 0);
 			h.ShowReport(Exercise());
 			Draw(h).Dispose();
-			h.StaffConfig.ri(0);
+			Layer first = h.StaffConfig.ble().bpt().GetLayer(0);
+			h.StaffClick(first.Left + 5, first.Top + 5);
 			h.GameKeyDown(Keys.Enter);
 			firstRight = h.TileRow.sortAscending && !h.TileRow.sortDescending;
-			h.StaffConfig.ri(1);
+			Draw(h).Dispose();
+			Layer second = h.StaffConfig.ble().bpt().GetLayer(1);
+			h.StaffClick(second.Left + 5, second.Top + 5);
 			h.GameKeyDown(Keys.Oemplus);
 			h.GameKeyDown(Keys.Enter);
 			secondWrong = h.TileRow.sortDescending && !h.TileRow.sortAscending;
