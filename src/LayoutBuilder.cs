@@ -1170,7 +1170,7 @@ public sealed class LayoutBuilder
 
         temp1 = new Layer();
         temp1.IsSelectable = false;
-        temp1.AddPrimary(new Cell(StringTable.Get(916912690), StringTable.Get(916912577), string.Empty));
+        temp1.AddPrimary(new Cell(StringTable.Get(916912690), StringTable.Get(916912441), string.Empty));
         temp.AddLayer(temp1);
 
         temp1 = new Layer();

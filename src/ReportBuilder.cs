@@ -346,7 +346,7 @@ public sealed class ReportBuilder
         rc = new Layer();
         // This is the only marked cell in this section, and it sits on a row that cannot be
         // selected.
-        cellPart = new Cell( StringTable.Get(916912476), StringTable.Get( 916912617 ), string.Empty );
+        cellPart = new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty );
         cellPart.IsMarked = true;
         rc.AddPrimary( cellPart );
         rc.IsSelectable = false;
@@ -1115,68 +1115,68 @@ public sealed class ReportBuilder
         anim.BodyStyle = StringTable.Get(916908312);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912577 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912617 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912632 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get(916912441), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get(916912632), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
         // Bold again falls on the fifth and twelfth rows, as in section two.
-        cellPart = new Cell( StringTable.Get(916912298), StringTable.Get( 916912593 ), string.Empty );
+        cellPart = new Cell( StringTable.Get(916912298), StringTable.Get( 916912441 ), string.Empty );
         cellPart.IsBold = true;
         rc.AddPrimary( cellPart );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912601 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912609 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912577 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912617 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912632 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912585 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        cellPart = new Cell( StringTable.Get(916912483), StringTable.Get( 916912593 ), string.Empty );
+        cellPart = new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty );
         cellPart.IsBold = true;
         rc.AddPrimary( cellPart );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912601 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912609 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912577 ), string.Empty ) );
+        rc.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912609 ), string.Empty ) );
         anim.AddLayer(rc);
 
         rc = new Layer();

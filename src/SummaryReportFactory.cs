@@ -23,7 +23,7 @@ for (int layerIndex = 0; layerIndex < report.Sections.At(sectionIndex).LayerCoun
 {
 // Substring(0, 1) throws on a row whose first cell text is empty, so every row reaching this test
 // must have text in its first cell.
-if (report.Sections.At(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
+if (report.Sections.At(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).Equals(StringTable.Get(916912268))) 
 {
 Layer original = report.Sections.At(sectionIndex).GetLayer(layerIndex);
 // The copy is made first and then filled from the original, so the section never holds a

@@ -322,7 +322,7 @@ public sealed class ToolbarBuilder
         /// </summary>
         public void BuildSecondTab(Report report)
         {
-            Section section = new Section(StringTable.Get(916912560));
+            Section section = new Section(StringTable.Get(916912355));
             section.Columns = 2;
             section.Style = StringTable.Get(916912411);
             section.Placement = StringTable.Get(916908308);
@@ -386,7 +386,7 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912290), StringTable.Get(916912632), string.Empty));
             section.AddLayer(layer);
             layer = new Layer();
-            Cell cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912585), string.Empty);
+            Cell cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
             cell.IsStretched = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
@@ -533,31 +533,31 @@ public sealed class ToolbarBuilder
             section.Style = StringTable.Get(916912549);
             section.Placement = StringTable.Get(916908312);
             layer = new Layer();
-            cell = new Cell(StringTable.Get(916912237), StringTable.Get(916912441), string.Empty);
+            cell = new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty);
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
-            layer.AddPrimary(new Cell(StringTable.Get(916912268), StringTable.Get(916912593), string.Empty));
+            layer.AddPrimary(new Cell(StringTable.Get(916912268), StringTable.Get(916912617), string.Empty));
             section.AddLayer(layer);
             layer = new Layer();
-            layer.AddPrimary(new Cell(StringTable.Get(916912290), StringTable.Get(916912601), string.Empty));
+            layer.AddPrimary(new Cell(StringTable.Get(916912290), StringTable.Get(916912632), string.Empty));
             section.AddLayer(layer);
             layer = new Layer();
-            cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912609), string.Empty);
+            cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
             cell.IsStretched = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
-            layer.AddPrimary(new Cell(StringTable.Get(916912298), StringTable.Get(916912577), string.Empty));
+            layer.AddPrimary(new Cell(StringTable.Get(916912298), StringTable.Get(916912593), string.Empty));
             section.AddLayer(layer);
             layer = new Layer();
-            layer.AddPrimary(new Cell(StringTable.Get(916912283), StringTable.Get(916912617), string.Empty));
+            layer.AddPrimary(new Cell(StringTable.Get(916912283), StringTable.Get(916912601), string.Empty));
             section.AddLayer(layer);
             layer = new Layer();
-            layer.AddPrimary(new Cell(StringTable.Get(916912305), StringTable.Get(916912632), string.Empty));
+            layer.AddPrimary(new Cell(StringTable.Get(916912305), StringTable.Get(916912609), string.Empty));
             section.AddLayer(layer);
             layer = new Layer();
-            layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912585), string.Empty));
+            layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912577), string.Empty));
             section.AddLayer(layer);
             // Non-selectable from here to the end of the section. Any layer added after this point
             // that should be selectable has to go above this line to keep the selectable layers

@@ -234,8 +234,8 @@ public sealed class CatalogBuilder : CatalogBase
             timeoutLimits = null;
             // In mode -1 a fixed set of primary cells in the default table is turned off: sections
             // 18, 19, 20 and 23, at the layer indices given. The table must have at least 24
-            // sections with those layers.
-            if (Config.Mode == -1)
+            // sections with those layers. Nothing is turned off when no table was built.
+            if (Config.Mode == -1 && CachedItem != null)
             {
                 CachedItem.GetSection(18).GetLayer(0).GetPrimary(1).Enabled = false;
                 CachedItem.GetSection(19).GetLayer(1).GetPrimary(1).Enabled = false;
@@ -370,11 +370,13 @@ public sealed class CatalogBuilder : CatalogBase
             catch (AppException ex)
             {
                 Console.WriteLine(ex.Message);
+                CachedItem = null;
             }
             throttleLimits = null;
             timeoutLimits = null;
             // CachedIndex is set even when no branch matched the index, so an index past the list
-            // is then cached against whatever table was built last.
+            // is then cached against whatever table was built last. A build that threw is cached
+            // as null.
             CachedIndex = index;
         }
         else if (kind == 2)
@@ -639,9 +641,10 @@ public sealed class CatalogBuilder : CatalogBase
             catch (AppException ex)
             {
                 Console.WriteLine(ex.Message);
+                CachedItem = null;
             }
             // As in the other branches, only the timeout builder is kept, and the index is cached
-            // even if nothing was built.
+            // even if nothing was built; a build that threw is cached as null.
             throttleLimits = null;
             tableFactory = null;
             CachedIndex = index;
