@@ -66,6 +66,7 @@ public sealed class Base64Codec
 		attributes.SetColorMatrix(colorMatrix);
 		graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, source.Width, source.Height), 0, 0, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
 		graphics.Dispose();
+		attributes.Dispose();
 		return result;
 	}
 	/// <summary>

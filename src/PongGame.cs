@@ -506,6 +506,9 @@ public sealed class PongGame : IDisposable
 		}
 	}
 
+	// Runs under this object's lock, which the game thread holds while it steps the simulation,
+	// so a step never sees the bodies half resized or the body list half refilled.
+	[MethodImpl(MethodImplOptions.Synchronized)]
 	public void Resize(float width, float height)
 	{
 		Level profile = Levels.Profiles[this.currentLevel - 1];
@@ -534,15 +537,15 @@ public sealed class PongGame : IDisposable
 		this.ball.SetScale((double) radius);
 		this.ball.SetWidth(this.ball.GetWidth() * widthRatio);
 		this.ball.SetHeight(this.ball.GetHeight() * heightRatio);
-		// When not running, the ball is placed beside the left paddle ready to serve, and only its
-		// height is scaled.
+		// When not running, the ball is placed beside the serving paddle ready to serve, and only
+		// its height is scaled.
 		if (this.running)
 		{
 			this.ball.SetPosition(new PointD(this.ball.GetPosition().X * widthRatio, this.ball.GetPosition().Y * heightRatio));
 		}
 		else
 		{
-			this.ball.SetPosition(new PointD((this.paddleMargin + this.paddleWidth) + this.ball.GetScale() + 1.0, this.ball.GetPosition().Y * heightRatio));
+			this.ball.SetPosition(new PointD(this.GetServingSide() == 1 ? (this.paddleMargin + this.paddleWidth) + this.ball.GetScale() + 1.0 : (this.rightPaddle.Location().X - this.ball.GetScale()) - 1.0, this.ball.GetPosition().Y * heightRatio));
 		}
 		this.simulation.SetMinBounds(new PointD(-this.screen.GetWidth() / 10f, 2.0));
 		this.simulation.SetMaxBounds(new PointD(this.screen.GetWidth() + (this.screen.GetWidth() / 10f), this.screen.GetHeight() - 2f));
@@ -955,9 +958,10 @@ public sealed class PongGame : IDisposable
 							this.rightPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight));
 						}
 					}
-					if (this.tickHandlers != null)
+					TickHandler ticks = this.tickHandlers;
+					if (ticks != null)
 					{
-						this.tickHandlers();
+						ticks();
 					}
 					this.Wait(this.physicsStep);
 					// Layer and Opacity count down one per tick. When each reaches zero, its scale
@@ -1030,10 +1034,11 @@ public sealed class PongGame : IDisposable
 									ShapeSettings prediction = this.ball.Clone();
 									this.predictionSimulation.Bodies.Clear();
 									this.predictionSimulation.AddBody(prediction.GetRootModel());
+									System.Collections.Generic.List<Series> obstacleCopy = this.GetObstacles();
 									int index = 0;
-									while (index < this.obstacles.Count)
+									while (index < obstacleCopy.Count)
 									{
-										this.predictionSimulation.AddBody(this.obstacles[index].Clone());
+										this.predictionSimulation.AddBody(obstacleCopy[index].Clone());
 										index++;
 									}
 									int steps = 0;
@@ -1173,7 +1178,10 @@ public sealed class PongGame : IDisposable
 		// The previous position is captured before stepping, for both the stall window and the
 		// edge-crossing checks.
 		PointD previous = this.ball.GetPosition();
-		this.simulation.Step(0.25);
+		lock (this)
+		{
+			this.simulation.Step(0.25);
+		}
 		PointD current = this.ball.GetPosition();
 		this.ClampBallVelocity(this.ball);
 		Level profile = Levels.Profiles[this.currentLevel - 1];

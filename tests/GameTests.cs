@@ -95,6 +95,39 @@ public sealed class GameTests
 	}
 
 	[Fact]
+	public void AResizeBeforeTheServeKeepsTheBallBesideTheServingPaddle()
+	{
+		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
+		game.SetServingSide(2);
+		game.InitializeRound();
+		game.Resize(800, 600);
+		Assert.True(game.GetBall().GetPosition().X > 400, "ball at " + game.GetBall().GetPosition().X);
+		Assert.True(game.GetBall().GetPosition().X < game.GetRightPaddle().Location().X);
+	}
+
+	[Fact]
+	public void TheGameThreadKeepsRunningWhileTheWindowIsResized()
+	{
+		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
+		game.GetBall().SetWidth(0);
+		game.GetBall().SetHeight(5);
+		game.SetPhysicsStep(0);
+		game.StartGameThread();
+		try
+		{
+			for (int i = 0; i < 20000 && game.IsRunning(); i++)
+			{
+				game.Resize(500 + i % 2, 300 + i % 2);
+			}
+			Assert.True(game.IsRunning());
+		}
+		finally
+		{
+			game.StopGameThread();
+		}
+	}
+
+	[Fact]
 	public void TheLevelProfileSetsPaddleComputerAndBallSpeeds()
 	{
 		PongGame game = NewMatch(ConnectionMode.SinglePlayer, 4);
