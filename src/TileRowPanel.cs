@@ -1108,7 +1108,7 @@ public sealed class TileRowPanel : IDisposable
                                                                     bool flag67 = num18 == -2;
                                                                     if (flag67)
                                                                     {
-                                                                        dc.DrawImage(this.KeyImageAlt, (int)((float)num12 + sizeF2.Width), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 - this.KeyImageAlt.Height / 2 + 2f * scale));
+                                                                        dc.DrawImage(this.KeyImageAlt, (int)((float)num12 + sizeF2.Width), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.KeyImageAlt.Height / 2 + 2f * scale));
                                                                     }
                                                                 }
                                                             }
@@ -1419,7 +1419,7 @@ public sealed class TileRowPanel : IDisposable
         pen = new Pen(Color.Black, (float)((int)Math.Round((double)scale)));
         Pen pen2 = new Pen(Color.FromArgb(160, 50, 50), (float)((int)Math.Round((double)scale)));
         Pen pen3 = new Pen(Color.FromArgb((int)this.normalColor.R, (int)this.normalColor.G, (int)this.normalColor.B), (float)((int)scale));
-        // pen4 refers to pen3 or pen2, and is disposed along with the pens in finally.
+        // pen4 refers to pen3 or pen2, which are disposed along with pen in finally.
         Pen pen4 = pen3;
         bool flag = column == 0;
         if (flag)
@@ -1649,7 +1649,7 @@ public sealed class TileRowPanel : IDisposable
         }
         finally
         {
-            pen4.Dispose();
+            pen3.Dispose();
             pen.Dispose();
             pen2.Dispose();
         }
@@ -1707,10 +1707,9 @@ public sealed class TileRowPanel : IDisposable
     {
         Report report = this.config.ble();
         Section section = report.bpt();
-        int num = this.maxRows;
-        // pageCount is -1 only after ResetLayout. So the row estimate and the screen-height row
-        // limit (3 rows from 500 pixels high) are worked out once per reset. On later calls num
-        // stays at maxRows.
+        int num = screeny >= 500 ? 3 : this.maxRows;
+        // pageCount is -1 only after ResetLayout. So the row estimate is worked out once per
+        // reset; the screen-height row limit (3 rows from 500 pixels high) holds on every call.
         bool flag = this.pageCount == -1;
         if (flag)
         {

@@ -75,6 +75,36 @@ public sealed class StaffWorkTests
 	}
 
 	[Fact]
+	public void ATallViewWrapsALongSectionIntoThreeRowsOnEveryDraw()
+	{
+		int[] lastRows = new int[2];
+		HostRun.Until(h =>
+		{
+			h.ChooseCatalog(0, 0, 0, 0);
+			Report report = Exercise();
+			Section section = report.GetSection(0);
+			for (int i = 0; i < 36; i++)
+			{
+				Layer bar = new Layer();
+				bar.AddPrimary(new Cell("d4", string.Empty, string.Empty));
+				section.AddLayer(bar);
+			}
+			h.ShowReport(report);
+			using (Bitmap bitmap = new Bitmap(800, 600))
+			using (Graphics graphics = Graphics.FromImage(bitmap))
+			{
+				h.TileRow.ResetLayout();
+				for (int draw = 0; draw < 2; draw++)
+				{
+					h.TileRow.DrawRow(graphics, h.StaffConfig.rj(), 800, 600);
+					lastRows[draw] = section.GetLayer(section.LayerCount() - 1).Bottom;
+				}
+			}
+		}, h => true, 5000);
+		Assert.Equal(new[] { 2, 2 }, lastRows);
+	}
+
+	[Fact]
 	public void EnteredBarsAreMarkedRightOrWrongAgainstTheReference()
 	{
 		bool firstRight = false;
