@@ -64,9 +64,15 @@ public sealed class Base64Codec
 		ColorMatrix colorMatrix = new ColorMatrix(matrixRows);
 		ImageAttributes attributes = new ImageAttributes();
 		attributes.SetColorMatrix(colorMatrix);
-		graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, source.Width, source.Height), 0, 0, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
-		graphics.Dispose();
-		attributes.Dispose();
+		try
+		{
+			graphics.DrawImage(source, new System.Drawing.Rectangle(0, 0, source.Width, source.Height), 0, 0, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+		}
+		finally
+		{
+			graphics.Dispose();
+			attributes.Dispose();
+		}
 		return result;
 	}
 	/// <summary>

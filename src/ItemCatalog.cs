@@ -260,8 +260,8 @@ public sealed class ItemCatalog : CatalogBase
     /// the cached key returns Selected without reloading. If the key matches no branch, Selected
     /// stays as it was; after any setter or ResetCache that is null. The result is still cached
     /// under this key, so later calls return that same value. An AppException is written to the
-    /// console, and whatever Selected held is cached under the key as well, so a failed load is not
-    /// retried until the cache is cleared.
+    /// console, and null is cached under the key, so a failed load is not retried until the cache
+    /// is cleared.
     /// </summary>
     public Report LoadItem(int key)
     {
@@ -413,6 +413,7 @@ public sealed class ItemCatalog : CatalogBase
             catch (AppException ex)
             {
                 Console.WriteLine(ex.Message);
+                Selected = null;
             }
             CachedKey = key;
             return Selected;
@@ -495,6 +496,7 @@ public sealed class ItemCatalog : CatalogBase
             catch (AppException ex)
             {
                 Console.WriteLine(ex.Message);
+                Selected = null;
             }
             // Unlike modes 0 and 1, mode 2 drops the other helpers even when the load threw.
             messageCodes = null;
@@ -890,6 +892,7 @@ public sealed class ItemCatalog : CatalogBase
             catch (AppException ex)
             {
                 Console.WriteLine(ex.Message);
+                Selected = null;
             }
             CachedKey = key;
             return Selected;

@@ -56,6 +56,9 @@ public sealed class CatalogTests
 		ItemCatalog.SetVariantGroup(0);
 		Assert.Null(catalog.LoadItem(1));
 		Assert.Equal(1, ItemCatalog.CachedKey);
+		ItemCatalog.SetVariantIndex(0);
+		Assert.NotNull(catalog.LoadItem(0));
+		Assert.Null(catalog.LoadItem(1));
 		CatalogBuilder.SetKind(0);
 		Assert.Null(new CatalogBuilder().LoadItem(0));
 		Config.Mode = -1;
