@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -80,7 +81,7 @@ public sealed class AppHostGameTests
 	[Fact]
 	public void WhenTheLicenceCheckStopsPlayTheUserIsToldInFormHost()
 	{
-		bool shown = false;
+		DateTime closed = DateTime.MaxValue;
 		AppHost host = HostRun.Until(h =>
 		{
 			h.Game.SetMode(ConnectionMode.TwoPlayers);
@@ -93,14 +94,15 @@ public sealed class AppHostGameTests
 			{
 				h.GameKeyDown(Keys.Space);
 			}
+			// At this tick rate a second check can be under way when play stops, and may show the notice again.
 			if (h.Notice != null && h.Notice.GetForm().Visible)
 			{
-				shown = true;
+				closed = DateTime.Now;
 				h.Notice.GetForm().Close();
 			}
-			return shown;
+			return closed < DateTime.Now.AddMilliseconds(-500);
 		}, 30000);
-		Assert.True(shown);
+		Assert.NotEqual(DateTime.MaxValue, closed);
 		Assert.False(host.Game.IsRunning());
 	}
 

@@ -112,10 +112,13 @@ public sealed class GameTests
 		game.GetBall().SetWidth(0);
 		game.GetBall().SetHeight(5);
 		game.SetPhysicsStep(0);
+		int ticks = 0;
+		game.AddTickListener(() => Interlocked.Increment(ref ticks));
 		game.StartGameThread();
 		try
 		{
-			for (int i = 0; i < 20000 && game.IsRunning(); i++)
+			// The resizes end before the licence check's first period (about 4000 ticks) stops play.
+			for (int i = 0; i < 20000 && Volatile.Read(ref ticks) < 3000 && game.IsRunning(); i++)
 			{
 				game.Resize(500 + i % 2, 300 + i % 2);
 			}
