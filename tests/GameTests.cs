@@ -111,14 +111,13 @@ public sealed class GameTests
 		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
 		game.GetBall().SetWidth(0);
 		game.GetBall().SetHeight(5);
-		game.SetPhysicsStep(0);
-		int ticks = 0;
-		game.AddTickListener(() => Interlocked.Increment(ref ticks));
+		// At a tick of at least 1 ms, the licence check's first period (about 4000 ticks) is seconds away.
+		game.SetPhysicsStep(1);
 		game.StartGameThread();
 		try
 		{
-			// The resizes end before the licence check's first period (about 4000 ticks) stops play.
-			for (int i = 0; i < 20000 && Volatile.Read(ref ticks) < 3000 && game.IsRunning(); i++)
+			DateTime end = DateTime.Now.AddSeconds(1);
+			for (int i = 0; DateTime.Now < end && game.IsRunning(); i++)
 			{
 				game.Resize(500 + i % 2, 300 + i % 2);
 			}
