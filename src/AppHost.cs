@@ -336,9 +336,9 @@ public sealed class AppHost : Form
 		this.staffView.Visible = false;
 		this.staffView.Paint += (s, e) =>
 		{
-			if (this.staffConfig.ble() != null)
+			if (this.staffConfig.GetReport() != null)
 			{
-				this.tileRow.DrawRow(e.Graphics, this.staffConfig.rj(), this.staffView.ClientSize.Width, this.staffView.ClientSize.Height);
+				this.tileRow.DrawRow(e.Graphics, this.staffConfig.GetSelected(), this.staffView.ClientSize.Width, this.staffView.ClientSize.Height);
 			}
 		};
 		this.staffView.Resize += (s, e) => { this.tileRow.ResetLayout(); this.staffView.Invalidate(); };
@@ -435,7 +435,7 @@ public sealed class AppHost : Form
 	{
 		int index = this.entryBox.SelectedIndex;
 		Report report = this.catalogBox.SelectedIndex == 0 ? this.itemCatalog.LoadItem(index) : this.catalogBuilder.LoadItem(index);
-		if (report != null && report != this.staffConfig.ble() && report.Sections.Count() > 0)
+		if (report != null && report != this.staffConfig.GetReport() && report.Sections.Count() > 0)
 		{
 			this.ShowReport(report);
 		}
@@ -449,16 +449,16 @@ public sealed class AppHost : Form
 	internal void ShowReport(Report report)
 	{
 		this.staffConfig.SetReport(report);
-		this.staffConfig.blo().Clear();
-		this.staffConfig.bli().Clear();
+		this.staffConfig.GetEntered().Clear();
+		this.staffConfig.GetReference().Clear();
 		Section section = report.bpt();
 		for (int i = 0; section.ze == 2 && i < section.LayerCount(); i++)
 		{
-			this.staffConfig.bli().Add(section.GetLayer(i));
+			this.staffConfig.GetReference().Add(section.GetLayer(i));
 		}
 		this.tileRow.showSummary = false;
-		this.tileRow.sortAscending = false;
-		this.tileRow.sortDescending = false;
+		this.tileRow.markedRight = false;
+		this.tileRow.markedWrong = false;
 		this.tileRow.ResetLayout();
 		this.staffView.Invalidate();
 	}
@@ -468,11 +468,11 @@ public sealed class AppHost : Form
 	/// </summary>
 	internal void StaffClick(int x, int y)
 	{
-		if (this.staffConfig.ble() == null)
+		if (this.staffConfig.GetReport() == null)
 		{
 			return;
 		}
-		if (!this.tileRow.showSummary && this.staffConfig.bli().Count > 1 && this.tileRow.IsOverActionButton(x, y))
+		if (!this.tileRow.showSummary && this.staffConfig.GetReference().Count > 1 && this.tileRow.IsOverActionButton(x, y))
 		{
 			this.ShowSummary();
 			return;
@@ -480,7 +480,7 @@ public sealed class AppHost : Form
 		int index = this.tileRow.HitTestGroup(x, y);
 		if (index >= 0)
 		{
-			this.staffConfig.ri(index);
+			this.staffConfig.SetSelected(index);
 			this.staffConfig.SetAlteration(0);
 			this.staffView.Invalidate();
 		}
@@ -492,18 +492,18 @@ public sealed class AppHost : Form
 	/// </summary>
 	internal bool StaffKeyDown(Keys key)
 	{
-		if (this.staffConfig.ble() == null)
+		if (this.staffConfig.GetReport() == null)
 		{
 			return false;
 		}
 		switch (key)
 		{
-			case Keys.Up: this.tileRow.MoveSelectionLeft(); break;
-			case Keys.Down: this.tileRow.MoveSelectionRight(); break;
+			case Keys.Up: this.tileRow.MoveSelectionUp(); break;
+			case Keys.Down: this.tileRow.MoveSelectionDown(); break;
 			case Keys.Left: this.tileRow.ScrollBy(40, this.staffView.ClientSize.Width); break;
 			case Keys.Right: this.tileRow.ScrollBy(-40, this.staffView.ClientSize.Width); break;
-			case Keys.Oemplus: case Keys.Oemplus | Keys.Shift: case Keys.Add: this.staffConfig.SetAlteration(this.staffConfig.ri() + 1); break;
-			case Keys.OemMinus: case Keys.Subtract: this.staffConfig.SetAlteration(this.staffConfig.ri() - 1); break;
+			case Keys.Oemplus: case Keys.Oemplus | Keys.Shift: case Keys.Add: this.staffConfig.SetAlteration(this.staffConfig.GetAlteration() + 1); break;
+			case Keys.OemMinus: case Keys.Subtract: this.staffConfig.SetAlteration(this.staffConfig.GetAlteration() - 1); break;
 			case Keys.Enter: this.EnterSelectedBar(); break;
 			default: return false;
 		}
@@ -517,27 +517,27 @@ public sealed class AppHost : Form
 	/// </summary>
 	private void EnterSelectedBar()
 	{
-		if (this.staffConfig.rj() < 0)
+		if (this.staffConfig.GetSelected() < 0)
 		{
 			return;
 		}
-		Layer bar = this.staffConfig.ble().bpt().GetLayer(this.staffConfig.rj());
+		Layer bar = this.staffConfig.GetReport().bpt().GetLayer(this.staffConfig.GetSelected());
 		Report altered = new Report(string.Empty, 0);
 		altered.Sections.Add(new Section(string.Empty));
 		altered.Sections.At(0).AddLayer(bar);
-		Layer entered = new PanelFactory().Build(altered, this.staffConfig.ri(), 0, null).Sections.At(0).GetLayer(0);
-		int index = this.staffConfig.blo().Count;
-		this.staffConfig.blo().Add(entered);
-		bool right = index < this.staffConfig.bli().Count && PatternMatcher.SameBranch(entered, this.staffConfig.bli()[index]);
-		this.tileRow.sortAscending = right;
-		this.tileRow.sortDescending = !right;
+		Layer entered = new PanelFactory().Build(altered, this.staffConfig.GetAlteration(), 0, null).Sections.At(0).GetLayer(0);
+		int index = this.staffConfig.GetEntered().Count;
+		this.staffConfig.GetEntered().Add(entered);
+		bool right = index < this.staffConfig.GetReference().Count && PatternMatcher.SameBranch(entered, this.staffConfig.GetReference()[index]);
+		this.tileRow.markedRight = right;
+		this.tileRow.markedWrong = !right;
 		this.staffConfig.SetAlteration(0);
 		this.tileRow.ResetLayout();
 	}
 
 	private void ShowSummary()
 	{
-		this.tileRow.showSummary = this.staffConfig.bli().Count >= this.staffConfig.blo().Count;
+		this.tileRow.showSummary = this.staffConfig.GetReference().Count >= this.staffConfig.GetEntered().Count;
 		this.tileRow.ResetLayout();
 		this.staffView.Invalidate();
 	}

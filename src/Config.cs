@@ -14,31 +14,31 @@ public sealed class Config
     /// <summary>
     /// -1 draws every bar with its notes in reverse order.
     /// </summary>
-    public static int qg;
+    public static int NoteOrder;
 
     /// <summary>
     /// The clef: 0 draws the first clef image, any other value the second, with the notes moved.
     /// </summary>
-    public static int qh;
+    public static int Clef;
 
     /// <summary>
     /// Shows the comparison row for a single reference bar that the other list does not match.
     /// </summary>
-    public static bool ql;
+    public static bool ShowSingleMismatch;
 
-    private static iu current;
+    private static SessionKind current;
     private Report report;
     private int selected = -1;
     private int alteration;
     private readonly List<Layer> entered = new List<Layer>();
     private readonly List<Layer> reference = new List<Layer>();
 
-    public static iu re()
+    public static SessionKind GetSessionKind()
     {
         return current;
     }
 
-    public Report ble()
+    public Report GetReport()
     {
         return this.report;
     }
@@ -53,12 +53,12 @@ public sealed class Config
         this.alteration = 0;
     }
 
-    public int rj()
+    public int GetSelected()
     {
         return this.selected;
     }
 
-    public void ri(int index)
+    public void SetSelected(int index)
     {
         this.selected = index;
     }
@@ -66,7 +66,7 @@ public sealed class Config
     /// <summary>
     /// The alteration, -2 to 2, previewed on the selected bar.
     /// </summary>
-    public int ri()
+    public int GetAlteration()
     {
         return this.alteration;
     }
@@ -82,7 +82,7 @@ public sealed class Config
     /// <summary>
     /// The bars the user has entered, which the comparison row shows.
     /// </summary>
-    public List<Layer> blo()
+    public List<Layer> GetEntered()
     {
         return this.entered;
     }
@@ -90,7 +90,7 @@ public sealed class Config
     /// <summary>
     /// The reference bars the entered ones are checked against.
     /// </summary>
-    public List<Layer> bli()
+    public List<Layer> GetReference()
     {
         return this.reference;
     }

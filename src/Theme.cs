@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 
 /// <summary>
-/// Draws the staff view's note heads in the colour last given to tp. A head is one staff space
+/// Draws the staff view's note heads in the colour last given to SetTint. A head is one staff space
 /// (7 px) tall, so the view takes its height as the line spacing.
 /// </summary>
 public static class Theme
@@ -10,10 +10,10 @@ public static class Theme
     /// <summary>
     /// Draws smoothed edges when set.
     /// </summary>
-    public static bool to;
+    public static bool Smooth;
     private static Color tint = Color.Black;
 
-    public static void tp(Color value)
+    public static void SetTint(Color value)
     {
         tint = value;
     }
@@ -21,7 +21,7 @@ public static class Theme
     /// <summary>
     /// The filled note head.
     /// </summary>
-    public static Image tr()
+    public static Image FilledHead()
     {
         return Head(true);
     }
@@ -29,7 +29,7 @@ public static class Theme
     /// <summary>
     /// The open note head.
     /// </summary>
-    public static Image ts()
+    public static Image OpenHead()
     {
         return Head(false);
     }
@@ -42,7 +42,7 @@ public static class Theme
         using (Pen pen = new Pen(tint, 1.5f))
         using (Brush brush = new SolidBrush(tint))
         {
-            g.SmoothingMode = to ? SmoothingMode.AntiAlias : SmoothingMode.None;
+            g.SmoothingMode = Smooth ? SmoothingMode.AntiAlias : SmoothingMode.None;
             g.TranslateTransform(5f, 3.5f);
             g.RotateTransform(-20f);
             RectangleF head = new RectangleF(-4.3f, -2.8f, 8.6f, 5.6f);

@@ -2,18 +2,18 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 
 /// <summary>
-/// Draws the staff view's accidentals in the colour last given to bjq: sharp, flat, double sharp,
+/// Draws the staff view's accidentals in the colour last given to Tint: sharp, flat, double sharp,
 /// double flat and natural, two staff spaces tall, and small label glyphs for one and two sharps
 /// or flats.
 /// </summary>
 public static class TileIcons
 {
-    public static Color bjq = Color.Black;
+    public static Color Tint = Color.Black;
 
     /// <summary>
     /// Draws smoothed edges when set.
     /// </summary>
-    public static bool bjs;
+    public static bool Smooth;
 
     private delegate void Figure(Graphics g, Pen pen);
 
@@ -22,9 +22,9 @@ public static class TileIcons
         Bitmap image = new Bitmap(width, height);
         image.SetResolution(96f, 96f);
         using (Graphics g = Graphics.FromImage(image))
-        using (Pen pen = new Pen(bjq, 1.2f))
+        using (Pen pen = new Pen(Tint, 1.2f))
         {
-            g.SmoothingMode = bjs ? SmoothingMode.AntiAlias : SmoothingMode.None;
+            g.SmoothingMode = Smooth ? SmoothingMode.AntiAlias : SmoothingMode.None;
             figure(g, pen);
         }
         return image;
@@ -47,17 +47,17 @@ public static class TileIcons
     /// <summary>
     /// Sharp.
     /// </summary>
-    public static Image bju() { return Draw(8, 14, (g, pen) => Sharp(g, pen, 0f)); }
+    public static Image SharpImage() { return Draw(8, 14, (g, pen) => Sharp(g, pen, 0f)); }
 
     /// <summary>
     /// Flat.
     /// </summary>
-    public static Image bjy() { return Draw(8, 14, (g, pen) => Flat(g, pen, 0f)); }
+    public static Image FlatImage() { return Draw(8, 14, (g, pen) => Flat(g, pen, 0f)); }
 
     /// <summary>
     /// Double sharp.
     /// </summary>
-    public static Image bjv()
+    public static Image DoubleSharpImage()
     {
         return Draw(8, 14, (g, pen) => { g.DrawLine(pen, 1f, 4f, 7f, 10f); g.DrawLine(pen, 7f, 4f, 1f, 10f); });
     }
@@ -65,12 +65,12 @@ public static class TileIcons
     /// <summary>
     /// Double flat.
     /// </summary>
-    public static Image bka() { return Draw(14, 14, (g, pen) => { Flat(g, pen, 0f); Flat(g, pen, 6f); }); }
+    public static Image DoubleFlatImage() { return Draw(14, 14, (g, pen) => { Flat(g, pen, 0f); Flat(g, pen, 6f); }); }
 
     /// <summary>
     /// Natural.
     /// </summary>
-    public static Image bkb()
+    public static Image NaturalImage()
     {
         return Draw(8, 14, (g, pen) =>
         {
@@ -84,20 +84,20 @@ public static class TileIcons
     /// <summary>
     /// Small sharp, for a label.
     /// </summary>
-    public static Image bjt() { return Draw(8, 14, (g, pen) => { g.ScaleTransform(0.6f, 0.6f); Sharp(g, pen, 0f); }); }
+    public static Image SmallSharpImage() { return Draw(8, 14, (g, pen) => { g.ScaleTransform(0.6f, 0.6f); Sharp(g, pen, 0f); }); }
 
     /// <summary>
     /// Small flat, for a label.
     /// </summary>
-    public static Image bjx() { return Draw(8, 14, (g, pen) => { g.ScaleTransform(0.6f, 0.6f); Flat(g, pen, 0f); }); }
+    public static Image SmallFlatImage() { return Draw(8, 14, (g, pen) => { g.ScaleTransform(0.6f, 0.6f); Flat(g, pen, 0f); }); }
 
     /// <summary>
     /// Two small sharps, for a label.
     /// </summary>
-    public static Image bjw() { return Draw(10, 14, (g, pen) => { g.ScaleTransform(0.6f, 0.6f); Sharp(g, pen, 0f); Sharp(g, pen, 8f); }); }
+    public static Image TwoSmallSharpsImage() { return Draw(10, 14, (g, pen) => { g.ScaleTransform(0.6f, 0.6f); Sharp(g, pen, 0f); Sharp(g, pen, 8f); }); }
 
     /// <summary>
     /// Two small flats, for a label.
     /// </summary>
-    public static Image bjz() { return Draw(10, 14, (g, pen) => { g.ScaleTransform(0.6f, 0.6f); Flat(g, pen, 0f); Flat(g, pen, 6f); }); }
+    public static Image TwoSmallFlatsImage() { return Draw(10, 14, (g, pen) => { g.ScaleTransform(0.6f, 0.6f); Flat(g, pen, 0f); Flat(g, pen, 6f); }); }
 }

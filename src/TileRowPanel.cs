@@ -9,9 +9,9 @@ public sealed class TileRowPanel : IDisposable
 
     private Config config;
 
-    public Image ListMarkImage;
+    public Image ClefImage;
 
-    public Image ListMarkImageAlt;
+    public Image ClefImageAlt;
 
     public Image ActionButtonImage;
 
@@ -21,43 +21,43 @@ public sealed class TileRowPanel : IDisposable
 
     private int scrollX = 0;
 
-    public Image SideTileImage;
+    public Image SharpImage;
 
-    public Image MarkedTileImage;
+    public Image FlatImage;
 
-    public Image FlagImage;
+    public Image NaturalImage;
 
-    public Image SideTileImageSelected;
+    public Image SharpImageSelected;
 
-    public Image MarkedTileImageSelected;
+    public Image FlatImageSelected;
 
-    public Image FlagImageSelected;
+    public Image NaturalImageSelected;
 
-    public Image TileFaceImage;
+    public Image HeadImage;
 
-    public Image SelectedTileFaceImage;
+    public Image SelectedHeadImage;
 
-    public Image TileFaceImageAlt;
+    public Image OpenHeadImage;
 
-    public Image SelectedTileFaceImageAlt;
+    public Image SelectedOpenHeadImage;
 
-    public Image BonusImage;
+    public Image DoubleSharpImage;
 
-    public Image BonusImageSelected;
+    public Image DoubleSharpImageSelected;
 
-    public Image RiichiImage;
+    public Image DoubleFlatImage;
 
-    public Image RiichiImageSelected;
+    public Image DoubleFlatImageSelected;
 
-    private Image wrongTileFaceImage;
+    private Image wrongHeadImage;
 
-    private Image wrongSideTileImage;
+    private Image wrongSharpImage;
 
-    private Image wrongMarkedTileImage;
+    private Image wrongFlatImage;
 
-    private Image wrongBonusImage;
+    private Image wrongDoubleSharpImage;
 
-    private Image wrongRiichiImage;
+    private Image wrongDoubleFlatImage;
 
     private int groupGap = 3;
 
@@ -83,13 +83,13 @@ public sealed class TileRowPanel : IDisposable
 
     public bool ShowLetters = false;
 
-    public Image StarImage;
+    public Image SmallSharpImage;
 
-    public Image StarImageAlt;
+    public Image SmallFlatImage;
 
-    public Image KeyImage;
+    public Image TwoSmallSharpsImage;
 
-    public Image KeyImageAlt;
+    public Image TwoSmallFlatsImage;
 
     public int columnOffset = 0;
 
@@ -101,9 +101,9 @@ public sealed class TileRowPanel : IDisposable
 
     private Font largeFont = new Font(StringTable.aln(916897921), 14f, FontStyle.Bold, GraphicsUnit.Pixel);
 
-    public bool sortAscending = false;
+    public bool markedRight = false;
 
-    public bool sortDescending = false;
+    public bool markedWrong = false;
 
     public bool showSummary = false;
 
@@ -118,9 +118,9 @@ public sealed class TileRowPanel : IDisposable
     /// <summary>
     /// Builds all images and fonts at the current scale, which is 1 here.
     /// </summary>
-    public TileRowPanel(Config ron)
+    public TileRowPanel(Config config)
     {
-        this.config = ron;
+        this.config = config;
         this.ApplyScale();
     }
 
@@ -154,198 +154,171 @@ public sealed class TileRowPanel : IDisposable
         // Reset first so the next DrawRow recomputes the row count with the new sizes.
         this.ResetLayout();
         this.topMargin = (int)(50f * scale);
-        Theme.to = true;
+        Theme.Smooth = true;
         this.rowSpacing = (int)(95f * scale);
         this.tileGap = (int)(12f * scale);
         this.groupGap = (int)(3f * scale);
         // Theme and TileIcons hold the colour as shared state that the next image call reads. Each
         // colour must be set just before the image it applies to.
-        Theme.tp(this.normalColor);
-        this.TileFaceImage = Theme.tr();
-        bool flag = this.TileFaceImage != null;
-        if (flag)
+        Theme.SetTint(this.normalColor);
+        this.HeadImage = Theme.FilledHead();
+        if (this.HeadImage != null)
         {
-            this.TileFaceImage = Base64Codec.ScaleImage(this.TileFaceImage, scale);
+            this.HeadImage = Base64Codec.ScaleImage(this.HeadImage, scale);
         }
-        this.TileFaceImageAlt = Theme.ts();
-        flag = (this.TileFaceImageAlt != null);
-        if (flag)
+        this.OpenHeadImage = Theme.OpenHead();
+        if (this.OpenHeadImage != null)
         {
-            this.TileFaceImageAlt = Base64Codec.ScaleImage(this.TileFaceImageAlt, scale);
+            this.OpenHeadImage = Base64Codec.ScaleImage(this.OpenHeadImage, scale);
         }
-        Theme.tp(this.focusColor);
-        this.SelectedTileFaceImage = Theme.tr();
-        flag = (this.SelectedTileFaceImage != null);
-        if (flag)
+        Theme.SetTint(this.focusColor);
+        this.SelectedHeadImage = Theme.FilledHead();
+        if (this.SelectedHeadImage != null)
         {
-            this.SelectedTileFaceImage = Base64Codec.ScaleImage(this.SelectedTileFaceImage, scale);
+            this.SelectedHeadImage = Base64Codec.ScaleImage(this.SelectedHeadImage, scale);
         }
-        this.SelectedTileFaceImageAlt = Theme.ts();
-        flag = (this.SelectedTileFaceImageAlt != null);
-        if (flag)
+        this.SelectedOpenHeadImage = Theme.OpenHead();
+        if (this.SelectedOpenHeadImage != null)
         {
-            this.SelectedTileFaceImageAlt = Base64Codec.ScaleImage(this.SelectedTileFaceImageAlt, scale);
+            this.SelectedOpenHeadImage = Base64Codec.ScaleImage(this.SelectedOpenHeadImage, scale);
         }
         // Set before the TileIcons images below are built.
-        TileIcons.bjs = true;
-        TileIcons.bjq = this.normalColor;
-        this.SideTileImage = TileIcons.bju();
-        flag = (this.SideTileImage != null);
-        if (flag)
+        TileIcons.Smooth = true;
+        TileIcons.Tint = this.normalColor;
+        this.SharpImage = TileIcons.SharpImage();
+        if (this.SharpImage != null)
         {
-            this.SideTileImage = Base64Codec.ScaleImage(this.SideTileImage, scale);
+            this.SharpImage = Base64Codec.ScaleImage(this.SharpImage, scale);
         }
-        TileIcons.bjq = this.focusColor;
-        this.SideTileImageSelected = TileIcons.bju();
-        flag = (this.SideTileImageSelected != null);
-        if (flag)
+        TileIcons.Tint = this.focusColor;
+        this.SharpImageSelected = TileIcons.SharpImage();
+        if (this.SharpImageSelected != null)
         {
-            this.SideTileImageSelected = Base64Codec.ScaleImage(this.SideTileImageSelected, scale);
+            this.SharpImageSelected = Base64Codec.ScaleImage(this.SharpImageSelected, scale);
         }
-        TileIcons.bjq = this.normalColor;
-        this.MarkedTileImage = TileIcons.bjy();
-        flag = (this.MarkedTileImage != null);
-        if (flag)
+        TileIcons.Tint = this.normalColor;
+        this.FlatImage = TileIcons.FlatImage();
+        if (this.FlatImage != null)
         {
-            this.MarkedTileImage = Base64Codec.ScaleImage(this.MarkedTileImage, scale);
+            this.FlatImage = Base64Codec.ScaleImage(this.FlatImage, scale);
         }
-        TileIcons.bjq = this.focusColor;
-        this.MarkedTileImageSelected = TileIcons.bjy();
-        flag = (this.MarkedTileImageSelected != null);
-        if (flag)
+        TileIcons.Tint = this.focusColor;
+        this.FlatImageSelected = TileIcons.FlatImage();
+        if (this.FlatImageSelected != null)
         {
-            this.MarkedTileImageSelected = Base64Codec.ScaleImage(this.MarkedTileImageSelected, scale);
+            this.FlatImageSelected = Base64Codec.ScaleImage(this.FlatImageSelected, scale);
         }
-        TileIcons.bjq = this.normalColor;
-        this.FlagImage = TileIcons.bkb();
-        flag = (this.FlagImage != null);
-        if (flag)
+        TileIcons.Tint = this.normalColor;
+        this.NaturalImage = TileIcons.NaturalImage();
+        if (this.NaturalImage != null)
         {
-            this.FlagImage = Base64Codec.ScaleImage(this.FlagImage, scale);
+            this.NaturalImage = Base64Codec.ScaleImage(this.NaturalImage, scale);
         }
-        TileIcons.bjq = this.focusColor;
-        this.FlagImageSelected = TileIcons.bkb();
-        flag = (this.FlagImageSelected != null);
-        if (flag)
+        TileIcons.Tint = this.focusColor;
+        this.NaturalImageSelected = TileIcons.NaturalImage();
+        if (this.NaturalImageSelected != null)
         {
-            this.FlagImageSelected = Base64Codec.ScaleImage(this.FlagImageSelected, scale);
+            this.NaturalImageSelected = Base64Codec.ScaleImage(this.NaturalImageSelected, scale);
         }
-        TileIcons.bjq = this.normalColor;
-        this.RiichiImage = TileIcons.bka();
-        flag = (this.RiichiImage != null);
-        if (flag)
+        TileIcons.Tint = this.normalColor;
+        this.DoubleFlatImage = TileIcons.DoubleFlatImage();
+        if (this.DoubleFlatImage != null)
         {
-            this.RiichiImage = Base64Codec.ScaleImage(this.RiichiImage, scale);
+            this.DoubleFlatImage = Base64Codec.ScaleImage(this.DoubleFlatImage, scale);
         }
-        TileIcons.bjq = this.focusColor;
-        this.RiichiImageSelected = TileIcons.bka();
-        flag = (this.RiichiImageSelected != null);
-        if (flag)
+        TileIcons.Tint = this.focusColor;
+        this.DoubleFlatImageSelected = TileIcons.DoubleFlatImage();
+        if (this.DoubleFlatImageSelected != null)
         {
-            this.RiichiImageSelected = Base64Codec.ScaleImage(this.RiichiImageSelected, scale);
+            this.DoubleFlatImageSelected = Base64Codec.ScaleImage(this.DoubleFlatImageSelected, scale);
         }
-        this.ListMarkImage = Resources2.GetSymbolImage14();
-        flag = (this.ListMarkImage != null);
-        if (flag)
+        this.ClefImage = Resources2.GetClefImage();
+        if (this.ClefImage != null)
         {
-            this.ListMarkImage = Base64Codec.ScaleImage(this.ListMarkImage, scale);
+            this.ClefImage = Base64Codec.ScaleImage(this.ClefImage, scale);
         }
-        this.ListMarkImageAlt = Resources2.GetSymbolImage02();
-        flag = (this.ListMarkImageAlt != null);
-        if (flag)
+        this.ClefImageAlt = Resources2.GetAlternateClefImage();
+        if (this.ClefImageAlt != null)
         {
-            this.ListMarkImageAlt = Base64Codec.ScaleImage(this.ListMarkImageAlt, scale);
+            this.ClefImageAlt = Base64Codec.ScaleImage(this.ClefImageAlt, scale);
         }
-        TileIcons.bjq = this.normalColor;
-        this.BonusImage = TileIcons.bjv();
-        flag = (this.BonusImage != null);
-        if (flag)
+        TileIcons.Tint = this.normalColor;
+        this.DoubleSharpImage = TileIcons.DoubleSharpImage();
+        if (this.DoubleSharpImage != null)
         {
-            this.BonusImage = Base64Codec.ScaleImage(this.BonusImage, scale);
+            this.DoubleSharpImage = Base64Codec.ScaleImage(this.DoubleSharpImage, scale);
         }
-        TileIcons.bjq = this.focusColor;
-        this.BonusImageSelected = TileIcons.bjv();
-        flag = (this.BonusImageSelected != null);
-        if (flag)
+        TileIcons.Tint = this.focusColor;
+        this.DoubleSharpImageSelected = TileIcons.DoubleSharpImage();
+        if (this.DoubleSharpImageSelected != null)
         {
-            this.BonusImageSelected = Base64Codec.ScaleImage(this.BonusImageSelected, scale);
+            this.DoubleSharpImageSelected = Base64Codec.ScaleImage(this.DoubleSharpImageSelected, scale);
         }
         // The star and key images share one fixed dark colour, not the normal or focus colour.
-        TileIcons.bjq = Color.FromArgb(30, 30, 70);
-        this.StarImage = TileIcons.bjt();
-        flag = (this.StarImage != null);
-        if (flag)
+        TileIcons.Tint = Color.FromArgb(30, 30, 70);
+        this.SmallSharpImage = TileIcons.SmallSharpImage();
+        if (this.SmallSharpImage != null)
         {
-            this.StarImage = Base64Codec.ScaleImage(this.StarImage, scale);
+            this.SmallSharpImage = Base64Codec.ScaleImage(this.SmallSharpImage, scale);
         }
-        this.StarImageAlt = TileIcons.bjx();
-        flag = (this.StarImageAlt != null);
-        if (flag)
+        this.SmallFlatImage = TileIcons.SmallFlatImage();
+        if (this.SmallFlatImage != null)
         {
-            this.StarImageAlt = Base64Codec.ScaleImage(this.StarImageAlt, scale);
+            this.SmallFlatImage = Base64Codec.ScaleImage(this.SmallFlatImage, scale);
         }
-        this.KeyImage = TileIcons.bjw();
-        flag = (this.KeyImage != null);
-        if (flag)
+        this.TwoSmallSharpsImage = TileIcons.TwoSmallSharpsImage();
+        if (this.TwoSmallSharpsImage != null)
         {
-            this.KeyImage = Base64Codec.ScaleImage(this.KeyImage, scale);
+            this.TwoSmallSharpsImage = Base64Codec.ScaleImage(this.TwoSmallSharpsImage, scale);
         }
-        this.KeyImageAlt = TileIcons.bjz();
-        flag = (this.KeyImageAlt != null);
-        if (flag)
+        this.TwoSmallFlatsImage = TileIcons.TwoSmallFlatsImage();
+        if (this.TwoSmallFlatsImage != null)
         {
-            this.KeyImageAlt = Base64Codec.ScaleImage(this.KeyImageAlt, scale);
+            this.TwoSmallFlatsImage = Base64Codec.ScaleImage(this.TwoSmallFlatsImage, scale);
         }
         // The red colour is used for the images of groups that do not match the reference in the
         // comparison row.
         Color color = Color.FromArgb(160, 50, 50);
-        Theme.tp(color);
-        this.wrongTileFaceImage = Theme.tr();
-        flag = (this.wrongTileFaceImage != null);
-        if (flag)
+        Theme.SetTint(color);
+        this.wrongHeadImage = Theme.FilledHead();
+        if (this.wrongHeadImage != null)
         {
-            this.wrongTileFaceImage = Base64Codec.ScaleImage(this.wrongTileFaceImage, scale);
+            this.wrongHeadImage = Base64Codec.ScaleImage(this.wrongHeadImage, scale);
         }
-        TileIcons.bjq = Color.FromArgb(160, 50, 50);
-        this.wrongSideTileImage = TileIcons.bju();
-        flag = (this.wrongSideTileImage != null);
-        if (flag)
+        TileIcons.Tint = Color.FromArgb(160, 50, 50);
+        this.wrongSharpImage = TileIcons.SharpImage();
+        if (this.wrongSharpImage != null)
         {
-            this.wrongSideTileImage = Base64Codec.ScaleImage(this.wrongSideTileImage, scale);
+            this.wrongSharpImage = Base64Codec.ScaleImage(this.wrongSharpImage, scale);
         }
-        TileIcons.bjq = Color.FromArgb(160, 50, 50);
-        this.wrongMarkedTileImage = TileIcons.bjy();
-        flag = (this.wrongMarkedTileImage != null);
-        if (flag)
+        TileIcons.Tint = Color.FromArgb(160, 50, 50);
+        this.wrongFlatImage = TileIcons.FlatImage();
+        if (this.wrongFlatImage != null)
         {
-            this.wrongMarkedTileImage = Base64Codec.ScaleImage(this.wrongMarkedTileImage, scale);
+            this.wrongFlatImage = Base64Codec.ScaleImage(this.wrongFlatImage, scale);
         }
-        TileIcons.bjq = Color.FromArgb(160, 50, 50);
-        this.wrongBonusImage = TileIcons.bjv();
-        flag = (this.wrongBonusImage != null);
-        if (flag)
+        TileIcons.Tint = Color.FromArgb(160, 50, 50);
+        this.wrongDoubleSharpImage = TileIcons.DoubleSharpImage();
+        if (this.wrongDoubleSharpImage != null)
         {
-            this.wrongBonusImage = Base64Codec.ScaleImage(this.wrongBonusImage, scale);
+            this.wrongDoubleSharpImage = Base64Codec.ScaleImage(this.wrongDoubleSharpImage, scale);
         }
-        TileIcons.bjq = Color.FromArgb(160, 50, 50);
-        this.wrongRiichiImage = TileIcons.bka();
-        flag = (this.wrongRiichiImage != null);
-        if (flag)
+        TileIcons.Tint = Color.FromArgb(160, 50, 50);
+        this.wrongDoubleFlatImage = TileIcons.DoubleFlatImage();
+        if (this.wrongDoubleFlatImage != null)
         {
-            this.wrongRiichiImage = Base64Codec.ScaleImage(this.wrongRiichiImage, scale);
+            this.wrongDoubleFlatImage = Base64Codec.ScaleImage(this.wrongDoubleFlatImage, scale);
         }
-        this.ActionButtonImage = Resources2.GetSymbolImage13();
-        flag = (this.ActionButtonImage != null);
-        if (flag)
+        this.ActionButtonImage = Resources2.GetActionButtonImage();
+        if (this.ActionButtonImage != null)
         {
             this.ActionButtonImage = Base64Codec.ScaleImage(this.ActionButtonImage, scale);
         }
-        // Staff geometry follows the scaled face height, so the note heads fit between lines.
-        // 7*scale is used only when no face image is available.
-        flag = (this.TileFaceImage != null);
-        if (flag)
+        // Staff geometry follows the scaled head height, so the note heads fit between lines.
+        // 7*scale is used only when no head image is available.
+        if (this.HeadImage != null)
         {
-            this.lineSpacing = this.TileFaceImage.Height;
+            this.lineSpacing = this.HeadImage.Height;
         }
         else
         {
@@ -391,226 +364,202 @@ public sealed class TileRowPanel : IDisposable
     /// image width plus (int)scale. Changing one side without the other misplaces the following
     /// groups and breaks hit-testing.
     /// </summary>
-    public int MeasureGroup(Layer g, bool front, bool back, bool addforce)
+    public int MeasureGroup(Layer group, bool front, bool back, bool firstOnly)
     {
-        int num = 0;
-        bool flag = front;
-        if (flag)
+        int width = 0;
+        if (front)
         {
-            num += (int)(2f * scale);
-            bool flag2 = (int)Config.qh == 0;
-            if (flag2)
+            width += (int)(2f * scale);
+            if (Config.Clef == 0)
             {
-                num += this.ListMarkImage.Width;
+                width += this.ClefImage.Width;
             }
             else
             {
-                num += this.ListMarkImageAlt.Width;
+                width += this.ClefImageAlt.Width;
             }
             // The 5*scale padding equals DrawGroup's 3*scale before the key symbols plus 2*scale
             // after them.
-            bool flag3 = g.SecondaryCount() > 0;
-            if (flag3)
+            if (group.SecondaryCount() > 0)
             {
-                num += (int)(5f * scale);
-                for (int i = 0; i < g.SecondaryCount(); i++)
+                width += (int)(5f * scale);
+                for (int i = 0; i < group.SecondaryCount(); i++)
                 {
-                    Cell cell = g.GetSecondary(i);
-                    bool flag4 = cell.bme();
-                    if (flag4)
+                    Cell cell = group.GetSecondary(i);
+                    if (cell.bme())
                     {
                         // Only bme and bmh key symbols take width. Any other kind adds nothing,
                         // which matches DrawGroup where such symbols are not drawn.
-                        num += this.SideTileImage.Width + (int)scale;
+                        width += this.SharpImage.Width + (int)scale;
                     }
                     else
                     {
-                        bool flag5 = cell.bmh();
-                        if (flag5)
+                        if (cell.bmh())
                         {
-                            num += this.MarkedTileImage.Width + (int)scale;
+                            width += this.FlatImage.Width + (int)scale;
                         }
                     }
                 }
             }
         }
-        num += this.tileGap + (int)(2f * scale);
-        int num2 = g.PrimaryCount();
-        // With addforce only the first primary is measured. This matches DrawGroup when
+        width += this.tileGap + (int)(2f * scale);
+        int count = group.PrimaryCount();
+        // With firstOnly only the first primary is measured. This matches DrawGroup when
         // compactLayout is on, and GetPrimary(0) must exist.
-        bool flag6 = addforce;
-        if (flag6)
+        if (firstOnly)
         {
-            num2 = 1;
+            count = 1;
         }
-        for (int j = 0; j < num2; j++)
+        for (int j = 0; j < count; j++)
         {
-            Cell cell2 = g.GetPrimary(j);
-            int num3 = 0;
-            bool flag8 = cell2.bme();
-            if (flag8)
+            Cell cell2 = group.GetPrimary(j);
+            int alteration = 0;
+            if (cell2.bme())
             {
-                num3 = 1;
+                alteration = 1;
             }
             else
             {
-                bool flag9 = cell2.bmg();
-                if (flag9)
+                if (cell2.bmg())
                 {
-                    num3 = 2;
+                    alteration = 2;
                 }
                 else
                 {
-                    bool flag10 = cell2.bmh();
-                    if (flag10)
+                    if (cell2.bmh())
                     {
-                        num3 = -1;
+                        alteration = -1;
                     }
                     else
                     {
-                        bool flag11 = cell2.sp();
-                        if (flag11)
+                        if (cell2.sp())
                         {
-                            num3 = -2;
+                            alteration = -2;
                         }
                     }
                 }
             }
-            bool rw = cell2.rw;
-            if (rw)
+            if (cell2.rw)
             {
-                num += this.FlagImage.Width + (int)scale;
+                width += this.NaturalImage.Width + (int)scale;
             }
             else
             {
-                bool flag12 = num3 == 1;
-                if (flag12)
+                if (alteration == 1)
                 {
-                    num += this.SideTileImage.Width + (int)scale;
+                    width += this.SharpImage.Width + (int)scale;
                 }
                 else
                 {
-                    bool flag13 = num3 == -1;
-                    if (flag13)
+                    if (alteration == -1)
                     {
-                        num += this.MarkedTileImage.Width + (int)scale;
+                        width += this.FlatImage.Width + (int)scale;
                     }
                     else
                     {
-                        bool flag14 = num3 == 2;
-                        if (flag14)
+                        if (alteration == 2)
                         {
-                            num += this.BonusImage.Width + (int)scale;
+                            width += this.DoubleSharpImage.Width + (int)scale;
                         }
                         else
                         {
-                            bool flag15 = num3 == -2;
-                            if (flag15)
+                            if (alteration == -2)
                             {
-                                num += this.RiichiImage.Width + (int)scale;
+                                width += this.DoubleFlatImage.Width + (int)scale;
                             }
                         }
                     }
                 }
             }
-            // Each primary slot is face width plus tileGap, whether or not an accidental came
+            // Each primary slot is head width plus tileGap, whether or not an accidental came
             // before it.
-            num += this.TileFaceImage.Width + this.tileGap;
+            width += this.HeadImage.Width + this.tileGap;
         }
-        // A group with exactly one primary, including every group measured with addforce, gets
+        // A group with exactly one primary, including every group measured with firstOnly, gets
         // 5*scale extra space on the right.
-        bool flag16 = num2 == 1;
-        if (flag16)
+        if (count == 1)
         {
-            num += (int)(5f * scale);
+            width += (int)(5f * scale);
         }
-        bool flag17 = back;
-        if (flag17)
+        if (back)
         {
-            num += (int)(3f * scale);
+            width += (int)(3f * scale);
         }
-        return num;
+        return width;
     }
 
-    private void DrawGroup(System.Drawing.Graphics dc, Layer q, bool front, bool back, Image im, Color back_col, bool focus)
+    private void DrawGroup(System.Drawing.Graphics dc, Layer group, bool front, bool back, Image head, Color background, bool focus)
     {
-        int left = q.Left;
-        int hh = q.Top;
+        int left = group.Left;
+        int top = group.Top;
         Pen pen = null;
-        pen = new Pen(back_col);
+        pen = new Pen(background);
         // The background is filled from left + 1 for Right - 2 pixels, staying inside the bar
         // lines drawn at both edges.
-        dc.FillRectangle(pen.Brush, left + 1, hh, (int)q.Right - 2, this.staffHeight);
+        dc.FillRectangle(pen.Brush, left + 1, top, group.Right - 2, this.staffHeight);
         pen.Dispose();
-        bool flag2 = focus;
-        if (flag2)
+        if (focus)
         {
             pen = new Pen(Color.FromArgb(40, 20, 20));
-            dc.DrawRectangle(pen, left + 1, hh, (int)q.Right - 2, this.staffHeight);
+            dc.DrawRectangle(pen, left + 1, top, group.Right - 2, this.staffHeight);
             pen.Dispose();
         }
-        bool flag3 = Config.qg == -1;
-        if (flag3)
+        if (Config.NoteOrder == -1)
         {
-            // Reversal is applied only after the background and focus box are drawn. left and hh
-            // were captured from the original group above, so positions do not change when q is
+            // Reversal is applied only after the background and focus box are drawn. left and top
+            // were captured from the original group above, so positions do not change when group is
             // replaced.
-            q = PatternMatcher.Reversed(q);
+            group = PatternMatcher.Reversed(group);
         }
-        int zx = left;
+        int x = left;
         // Pen widths are the scale rounded to a whole pixel, so at scale 1.4 lines are 1 pixel
         // wide.
-        Pen black = new Pen(Color.Black, (float)((int)Math.Round((double)scale)));
+        Pen black = new Pen(Color.Black, (int)Math.Round(scale));
         Pen pen2 = new Pen(Color.FromArgb(70, 20, 10));
         Pen pen3 = null;
         try
         {
-            bool flag4 = focus;
-            if (flag4)
+            if (focus)
             {
-                pen3 = new Pen(Color.FromArgb((int)this.focusColor.R, (int)this.focusColor.G, (int)this.focusColor.B), (float)((int)Math.Round((double)scale)));
+                pen3 = new Pen(Color.FromArgb(this.focusColor.R, this.focusColor.G, this.focusColor.B), (int)Math.Round(scale));
             }
             else
             {
-                pen3 = new Pen(Color.FromArgb((int)this.normalColor.R, (int)this.normalColor.G, (int)this.normalColor.B), (float)((int)Math.Round((double)scale)));
+                pen3 = new Pen(Color.FromArgb(this.normalColor.R, this.normalColor.G, this.normalColor.B), (int)Math.Round(scale));
             }
             for (int i = 0; i < 5; i++)
             {
-                dc.DrawLine(black, left, hh + i * this.lineSpacing, left + (int)q.Right, hh + i * this.lineSpacing);
+                dc.DrawLine(black, left, top + i * this.lineSpacing, left + group.Right, top + i * this.lineSpacing);
             }
-            bool flag5 = front;
-            if (flag5)
+            if (front)
             {
-                // The front offset, list mark and key-symbol padding here must match
+                // The front offset, clef and key-symbol padding here must match
                 // MeasureGroup's front branch.
-                zx += (int)(2f * scale);
-                bool flag6 = (int)Config.qh == 0;
-                if (flag6)
+                x += (int)(2f * scale);
+                if (Config.Clef == 0)
                 {
-                    dc.DrawImage(this.ListMarkImage, (float)zx, (float)hh - 7f * scale, (float)this.ListMarkImage.Width, (float)this.ListMarkImage.Height);
+                    dc.DrawImage(this.ClefImage, (float)x, (float)top - 7f * scale, (float)this.ClefImage.Width, (float)this.ClefImage.Height);
                 }
                 else
                 {
-                    dc.DrawImage(this.ListMarkImageAlt, (float)zx, (float)hh - scale, (float)this.ListMarkImageAlt.Width, (float)this.ListMarkImageAlt.Height);
+                    dc.DrawImage(this.ClefImageAlt, (float)x, (float)top - scale, (float)this.ClefImageAlt.Width, (float)this.ClefImageAlt.Height);
                 }
-                bool flag7 = (int)Config.qh == 0;
-                if (flag7)
+                if (Config.Clef == 0)
                 {
-                    zx += this.ListMarkImage.Width;
+                    x += this.ClefImage.Width;
                 }
                 else
                 {
-                    zx += this.ListMarkImageAlt.Width;
+                    x += this.ClefImageAlt.Width;
                 }
-                bool flag8 = (int)q.SecondaryCount() > 0;
-                if (flag8)
+                if ((int)group.SecondaryCount() > 0)
                 {
-                    zx += (int)(3f * scale);
-                    for (int j = 0; j < (int)q.SecondaryCount(); j++)
+                    x += (int)(3f * scale);
+                    for (int j = 0; j < (int)group.SecondaryCount(); j++)
                     {
-                        Cell cell = q.GetSecondary(j);
+                        Cell cell = group.GetSecondary(j);
                         int num;
-                        if ((int)Config.qh == 0)
+                        if (Config.Clef == 0)
                         {
                             num = cell.bmd();
                         }
@@ -618,311 +567,276 @@ public sealed class TileRowPanel : IDisposable
                         {
                             num = cell.bmd() - 2;
                         }
-                        bool flag9 = cell.bme();
-                        if (flag9)
+                        if (cell.bme())
                         {
                             // Key symbols are placed half a line per step like the notes, centred
                             // on their own height. bmh symbols sit 2*scale higher.
-                            dc.DrawImage(this.SideTileImage, zx, hh + (int)this.staffHeight - num * this.lineSpacing / 2 + this.lineSpacing - this.SideTileImage.Height / 2);
-                            zx += this.SideTileImage.Width + (int)scale;
+                            dc.DrawImage(this.SharpImage, x, top + this.staffHeight - num * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2);
+                            x += this.SharpImage.Width + (int)scale;
                         }
                         else
                         {
-                            bool flag10 = cell.bmh();
-                            if (flag10)
+                            if (cell.bmh())
                             {
-                                dc.DrawImage(this.MarkedTileImage, (float)zx, hh + this.staffHeight - num * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.MarkedTileImage.Height / 2);
-                                zx += this.MarkedTileImage.Width + (int)scale;
+                                dc.DrawImage(this.FlatImage, (float)x, top + this.staffHeight - num * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2);
+                                x += this.FlatImage.Width + (int)scale;
                             }
                         }
                     }
-                    zx += (int)(2f * scale);
+                    x += (int)(2f * scale);
                 }
             }
-            zx += this.tileGap + (int)(2f * scale);
-            int num2 = q.PrimaryCount();
-            // compactLayout draws only the first primary, matching MeasureGroup's addforce as
+            x += this.tileGap + (int)(2f * scale);
+            int num2 = group.PrimaryCount();
+            // compactLayout draws only the first primary, matching MeasureGroup's firstOnly as
             // passed by DrawRow.
-            bool flag11 = this.compactLayout;
-            if (flag11)
+            if (this.compactLayout)
             {
                 num2 = 1;
             }
             for (int k = 0; k < num2; k++)
             {
-                Cell cell2 = q.GetPrimary(k);
-                int num3;
-                if ((int)Config.qh == 0)
+                Cell cell2 = group.GetPrimary(k);
+                int step;
+                if (Config.Clef == 0)
                 {
-                    num3 = cell2.bmd();
+                    step = cell2.bmd();
                 }
                 else
                 {
-                    // When Config.qh is non-zero, primary steps are shifted by +5 and key symbols
+                    // When Config.Clef is non-zero, primary steps are shifted by +5 and key symbols
                     // by -2 (see the secondary loop). MeasureGroup does not depend on this shift,
                     // so widths are the same either way.
-                    num3 = cell2.bmd() + 5;
+                    step = cell2.bmd() + 5;
                 }
-                int num4 = 0;
-                bool flag12 = cell2.bme();
-                if (flag12)
+                int alteration = 0;
+                if (cell2.bme())
                 {
-                    num4 = 1;
+                    alteration = 1;
                 }
                 else
                 {
-                    bool flag13 = cell2.bmg();
-                    if (flag13)
+                    if (cell2.bmg())
                     {
-                        num4 = 2;
+                        alteration = 2;
                     }
                     else
                     {
-                        bool flag14 = cell2.bmh();
-                        if (flag14)
+                        if (cell2.bmh())
                         {
-                            num4 = -1;
+                            alteration = -1;
                         }
                         else
                         {
-                            bool flag15 = cell2.sp();
-                            if (flag15)
+                            if (cell2.sp())
                             {
-                                num4 = -2;
+                                alteration = -2;
                             }
                         }
                     }
                 }
-                // Only the focused group is adjusted. config.ri() is compared with the leading
+                // Only the focused group is adjusted. config.GetAlteration() is compared with the leading
                 // sign that PatternMatcher reports for this cell. A matching opposite value sets
-                // flag16, which draws the flag symbol instead. Other combinations replace num4,
-                // and a sign of 0 adds the value to num4 directly.
-                bool flag16 = false;
-                int num5 = this.config.ri();
-                bool flag17 = focus;
-                if (flag17)
+                // natural, which draws the natural instead. Other combinations replace alteration,
+                // and a sign of 0 adds the value to alteration directly.
+                bool natural = false;
+                int preview = this.config.GetAlteration();
+                if (focus)
                 {
-                    flag16 = false;
-                    bool flag18 = PatternMatcher.GetLeadingSign(q, cell2) == 1;
-                    if (flag18)
+                    natural = false;
+                    if (PatternMatcher.GetLeadingSign(group, cell2) == 1)
                     {
-                        bool flag19 = num5 == -1;
-                        if (flag19)
+                        if (preview == -1)
                         {
-                            flag16 = true;
+                            natural = true;
                         }
                         else
                         {
-                            bool flag20 = num5 == -2;
-                            if (flag20)
+                            if (preview == -2)
                             {
-                                num4 = -1;
+                                alteration = -1;
                             }
                             else
                             {
-                                bool flag21 = num5 == 1;
-                                if (flag21)
+                                if (preview == 1)
                                 {
-                                    num4 = 2;
+                                    alteration = 2;
                                 }
                             }
                         }
                     }
                     else
                     {
-                        bool flag22 = PatternMatcher.GetLeadingSign(q, cell2) == -1;
-                        if (flag22)
+                        if (PatternMatcher.GetLeadingSign(group, cell2) == -1)
                         {
-                            bool flag23 = num5 == 1;
-                            if (flag23)
+                            if (preview == 1)
                             {
-                                flag16 = true;
+                                natural = true;
                             }
                             else
                             {
-                                bool flag24 = num5 == 2;
-                                if (flag24)
+                                if (preview == 2)
                                 {
-                                    num4 = 1;
+                                    alteration = 1;
                                 }
                                 else
                                 {
-                                    bool flag25 = num5 == -1;
-                                    if (flag25)
+                                    if (preview == -1)
                                     {
-                                        num4 = -2;
+                                        alteration = -2;
                                     }
                                 }
                             }
                         }
                         else
                         {
-                            // num4 can leave the range -2..2 here, and then no accidental image is
+                            // alteration can leave the range -2..2 here, and then no accidental image is
                             // drawn for this cell.
-                            num4 += num5;
+                            alteration += preview;
                         }
                     }
                 }
-                // A cell with sb set draws no face. It draws only a short vertical tick at the top
-                // line when sc is 0, and still takes a full face-plus-gap slot so the spacing
+                // A cell with sb set draws no head. It draws only a short vertical tick at the top
+                // line when sc is 0, and still takes a full head-plus-gap slot so the spacing
                 // matches MeasureGroup.
-                bool sb = cell2.sb;
-                if (sb)
+                if (cell2.sb)
                 {
-                    bool flag26 = (int)cell2.sc == 0;
-                    if (flag26)
+                    if ((int)cell2.sc == 0)
                     {
-                        dc.DrawLine(black, (float)zx + 6f * scale, (float)hh - 2f * scale, (float)zx + 6f * scale, (float)hh + 2f * scale);
+                        dc.DrawLine(black, (float)x + 6f * scale, (float)top - 2f * scale, (float)x + 6f * scale, (float)top + 2f * scale);
                     }
-                    zx += this.TileFaceImage.Width + this.tileGap;
+                    x += this.HeadImage.Width + this.tileGap;
                 }
                 else
                 {
-                    // The flag symbol takes priority over any other accidental, whether it comes
+                    // The natural takes priority over any other accidental, whether it comes
                     // from rw or from the focus rule above.
-                    bool flag27 = cell2.rw || (flag16 && focus);
-                    if (flag27)
+                    if (cell2.rw || (natural && focus))
                     {
-                        bool flag28 = !focus;
-                        if (flag28)
+                        if (!focus)
                         {
-                            dc.DrawImage(this.FlagImage, (float)zx, hh + this.staffHeight + scale - num3 * this.lineSpacing / 2 + this.lineSpacing - scale - this.FlagImage.Height / 2, (float)this.FlagImage.Width, (float)this.FlagImage.Height);
+                            dc.DrawImage(this.NaturalImage, (float)x, top + this.staffHeight + scale - step * this.lineSpacing / 2 + this.lineSpacing - scale - this.NaturalImage.Height / 2, (float)this.NaturalImage.Width, (float)this.NaturalImage.Height);
                         }
                         else
                         {
                             // The selected image is drawn at the unselected image's size, so both
                             // variants take the same width.
-                            dc.DrawImage(this.FlagImageSelected, (float)zx, hh + this.staffHeight + scale - num3 * this.lineSpacing / 2 + this.lineSpacing - scale - this.FlagImageSelected.Height / 2, (float)this.FlagImage.Width, (float)this.FlagImage.Height);
+                            dc.DrawImage(this.NaturalImageSelected, (float)x, top + this.staffHeight + scale - step * this.lineSpacing / 2 + this.lineSpacing - scale - this.NaturalImageSelected.Height / 2, (float)this.NaturalImage.Width, (float)this.NaturalImage.Height);
                         }
-                        zx += this.FlagImage.Width + (int)scale;
+                        x += this.NaturalImage.Width + (int)scale;
                     }
                     else
                     {
-                        bool flag29 = num4 == 1;
-                        if (flag29)
+                        if (alteration == 1)
                         {
-                            bool flag30 = !focus;
-                            if (flag30)
+                            if (!focus)
                             {
-                                dc.DrawImage(this.SideTileImage, zx, hh + (int)this.staffHeight - num3 * this.lineSpacing / 2 + this.lineSpacing - this.SideTileImage.Height / 2, this.SideTileImage.Width, this.SideTileImage.Height);
+                                dc.DrawImage(this.SharpImage, x, top + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2, this.SharpImage.Width, this.SharpImage.Height);
                             }
                             else
                             {
-                                dc.DrawImage(this.SideTileImageSelected, zx, hh + (int)this.staffHeight - num3 * this.lineSpacing / 2 + this.lineSpacing - this.SideTileImageSelected.Height / 2, this.SideTileImage.Width, this.SideTileImage.Height);
+                                dc.DrawImage(this.SharpImageSelected, x, top + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - this.SharpImageSelected.Height / 2, this.SharpImage.Width, this.SharpImage.Height);
                             }
-                            zx += this.SideTileImage.Width + (int)scale;
+                            x += this.SharpImage.Width + (int)scale;
                         }
                         else
                         {
-                            bool flag31 = num4 == -1;
-                            if (flag31)
+                            if (alteration == -1)
                             {
-                                bool flag32 = !focus;
-                                if (flag32)
+                                if (!focus)
                                 {
-                                    dc.DrawImage(this.MarkedTileImage, (float)zx, hh + this.staffHeight - num3 * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.MarkedTileImage.Height / 2, (float)this.MarkedTileImage.Width, (float)this.MarkedTileImage.Height);
+                                    dc.DrawImage(this.FlatImage, (float)x, top + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2, (float)this.FlatImage.Width, (float)this.FlatImage.Height);
                                 }
                                 else
                                 {
-                                    dc.DrawImage(this.MarkedTileImageSelected, (float)zx, hh + this.staffHeight - num3 * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.MarkedTileImageSelected.Height / 2, (float)this.MarkedTileImage.Width, (float)this.MarkedTileImage.Height);
+                                    dc.DrawImage(this.FlatImageSelected, (float)x, top + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImageSelected.Height / 2, (float)this.FlatImage.Width, (float)this.FlatImage.Height);
                                 }
-                                zx += this.MarkedTileImage.Width + (int)scale;
+                                x += this.FlatImage.Width + (int)scale;
                             }
                             else
                             {
-                                bool flag33 = num4 == 2;
-                                if (flag33)
+                                if (alteration == 2)
                                 {
-                                    bool flag34 = !focus;
-                                    if (flag34)
+                                    if (!focus)
                                     {
-                                        dc.DrawImage(this.BonusImage, (float)zx, hh + this.staffHeight + scale - 1f - num3 * this.lineSpacing / 2 + this.lineSpacing - this.BonusImage.Height / 2, (float)this.BonusImage.Width, (float)this.BonusImage.Height);
+                                        dc.DrawImage(this.DoubleSharpImage, (float)x, top + this.staffHeight + scale - 1f - step * this.lineSpacing / 2 + this.lineSpacing - this.DoubleSharpImage.Height / 2, (float)this.DoubleSharpImage.Width, (float)this.DoubleSharpImage.Height);
                                     }
                                     else
                                     {
-                                        dc.DrawImage(this.BonusImageSelected, (float)zx, hh + this.staffHeight + scale - 1f - num3 * this.lineSpacing / 2 + this.lineSpacing - this.BonusImageSelected.Height / 2, (float)this.BonusImage.Width, (float)this.BonusImage.Height);
+                                        dc.DrawImage(this.DoubleSharpImageSelected, (float)x, top + this.staffHeight + scale - 1f - step * this.lineSpacing / 2 + this.lineSpacing - this.DoubleSharpImageSelected.Height / 2, (float)this.DoubleSharpImage.Width, (float)this.DoubleSharpImage.Height);
                                     }
-                                    zx += this.BonusImage.Width + (int)scale;
+                                    x += this.DoubleSharpImage.Width + (int)scale;
                                 }
                                 else
                                 {
-                                    bool flag35 = num4 == -2;
-                                    if (flag35)
+                                    if (alteration == -2)
                                     {
-                                        bool flag36 = !focus;
-                                        if (flag36)
+                                        if (!focus)
                                         {
-                                            dc.DrawImage(this.RiichiImage, (float)zx, hh + this.staffHeight - num3 * this.lineSpacing / 2 + this.lineSpacing - 3f * scale - this.RiichiImage.Height / 2, (float)this.RiichiImage.Width, (float)this.RiichiImage.Height);
+                                            dc.DrawImage(this.DoubleFlatImage, (float)x, top + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - 3f * scale - this.DoubleFlatImage.Height / 2, (float)this.DoubleFlatImage.Width, (float)this.DoubleFlatImage.Height);
                                         }
                                         else
                                         {
-                                            dc.DrawImage(this.RiichiImageSelected, (float)zx, hh + this.staffHeight - num3 * this.lineSpacing / 2 + this.lineSpacing - 3f * scale - this.RiichiImageSelected.Height / 2, (float)this.RiichiImage.Width, (float)this.RiichiImage.Height);
+                                            dc.DrawImage(this.DoubleFlatImageSelected, (float)x, top + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - 3f * scale - this.DoubleFlatImageSelected.Height / 2, (float)this.DoubleFlatImage.Width, (float)this.DoubleFlatImage.Height);
                                         }
-                                        zx += this.RiichiImage.Width + (int)scale;
+                                        x += this.DoubleFlatImage.Width + (int)scale;
                                     }
                                 }
                             }
                         }
                     }
-                    // Vertical position moves half a line spacing per step of num3, upward as num3
-                    // grows. With lineSpacing 7 and staffHeight 28, num3 = 0 gives top hh+32
-                    // (truncated from 32.0), and num3 = 2 gives hh+25.
-                    dc.DrawImage(im, zx, (int)(hh + this.staffHeight + 0.5 + this.lineSpacing / 2f - num3 * this.lineSpacing / 2f), im.Width, im.Height);
-                    bool flag37 = num3 <= 0;
-                    if (flag37)
+                    // Vertical position moves half a line spacing per step, upward as step
+                    // grows. With lineSpacing 7 and staffHeight 28, step = 0 gives top+32
+                    // (truncated from 32.0), and step = 2 gives top+25.
+                    dc.DrawImage(head, x, (int)(top + this.staffHeight + 0.5 + this.lineSpacing / 2f - step * this.lineSpacing / 2f), head.Width, head.Height);
+                    if (step <= 0)
                     {
                         // Below-staff ledger lines use integer division, which truncates toward
-                        // zero. num3 0 or -1 gives 1 line, -2 or -3 gives 2 lines, -4 gives 3.
-                        int num6 = 1 - num3 / 2;
+                        // zero. step 0 or -1 gives 1 line, -2 or -3 gives 2 lines, -4 gives 3.
+                        int num6 = 1 - step / 2;
                         for (int l = 0; l < num6; l++)
                         {
                             // Ledger lines use pen3, so they take the focus or normal colour, not
                             // black like the staff lines.
-                            dc.DrawLine(pen3, (float)zx - 2f * scale, (float)(hh + (int)this.staffHeight + this.lineSpacing + l * this.lineSpacing), (float)(zx + this.TileFaceImage.Width + (int)Math.Round((double)scale)), (float)(hh + (int)this.staffHeight + this.lineSpacing + l * this.lineSpacing));
+                            dc.DrawLine(pen3, (float)x - 2f * scale, (float)(top + this.staffHeight + this.lineSpacing + l * this.lineSpacing), (float)(x + this.HeadImage.Width + (int)Math.Round(scale)), (float)(top + this.staffHeight + this.lineSpacing + l * this.lineSpacing));
                         }
                     }
                     else
                     {
-                        bool flag38 = num3 >= 12;
-                        if (flag38)
+                        if (step >= 12)
                         {
                             // Above-staff ledger lines start at step 12. Steps 12 and 13 give 1
                             // line and 14 gives 2. They are drawn upward from the top staff line,
                             // one lineSpacing apart.
-                            int num7 = 1 + (num3 - 12) / 2;
+                            int num7 = 1 + (step - 12) / 2;
                             for (int m = 0; m < num7; m++)
                             {
-                                dc.DrawLine(pen3, (float)zx - 2f * scale, (float)(hh - (m + 1) * this.lineSpacing), (float)(zx + this.TileFaceImage.Width + (int)Math.Round((double)scale)), (float)(hh - (m + 1) * this.lineSpacing));
+                                dc.DrawLine(pen3, (float)x - 2f * scale, (float)(top - (m + 1) * this.lineSpacing), (float)(x + this.HeadImage.Width + (int)Math.Round(scale)), (float)(top - (m + 1) * this.lineSpacing));
                             }
                         }
                     }
-                    bool flag39 = cell2.sk > 0;
-                    if (flag39)
+                    if (cell2.sk > 0)
                     {
-                        // The dot sits right of the face, 3*scale clear, at the height of the
+                        // The dot sits right of the head, 3*scale clear, at the height of the
                         // note's step.
-                        dc.FillRectangle(black.Brush, im.Width + zx + 3f * scale, hh + im.Height + this.staffHeight + this.lineSpacing / 2 - scale - num3 * this.lineSpacing / 2, 2f * scale, 2f * scale);
+                        dc.FillRectangle(black.Brush, head.Width + x + 3f * scale, top + head.Height + this.staffHeight + this.lineSpacing / 2 - scale - step * this.lineSpacing / 2, 2f * scale, 2f * scale);
                     }
-                    bool flag40 = this.ShowLabels;
-                    if (flag40)
+                    if (this.ShowLabels)
                     {
                         short num8 = 0;
-                        // With Config.qh at 1, labels are lifted 10*scale.
-                        bool flag41 = (int)Config.qh == 1;
-                        if (flag41)
+                        // With Config.Clef at 1, labels are lifted 10*scale.
+                        if (Config.Clef == 1)
                         {
                             num8 = (short)(10f * scale);
                         }
                         string text = cell2.sl();
-                        bool flag42 = text != null;
-                        if (flag42)
+                        if (text != null)
                         {
-                            float num9 = (float)zx + 2f * scale;
-                            float num10 = (float)hh - (float)num8 + (float)this.staffHeight + (float)this.lineSpacing * 3f + 8f * scale;
+                            float num9 = (float)x + 2f * scale;
+                            float num10 = (float)top - (float)num8 + (float)this.staffHeight + (float)this.lineSpacing * 3f + 8f * scale;
                             dc.DrawString(text, this.largeFont, pen2.Brush, num9, num10);
                             SizeF sizeF = dc.MeasureString(text, this.largeFont);
-                            bool flag43 = cell2.bmh() || cell2.sp();
-                            if (flag43)
+                            if (cell2.bmh() || cell2.sp())
                             {
                                 // The prefix is measured in the medium font but drawn in the large
                                 // one, then placed just left of the label.
@@ -931,28 +845,24 @@ public sealed class TileRowPanel : IDisposable
                             }
                             else
                             {
-                                bool flag44 = cell2.bme() || cell2.bmg();
-                                if (flag44)
+                                if (cell2.bme() || cell2.bmg())
                                 {
                                     sizeF = dc.MeasureString(StringTable.aln(916896496), this.mediumFont);
                                     dc.DrawString(StringTable.aln(916896496), this.largeFont, pen2.Brush, num9 - sizeF.Width + scale, num10);
                                 }
                                 else
                                 {
-                                    bool rw = cell2.rw;
-                                    if (rw)
+                                    if (cell2.rw)
                                     {
-                                        int num11 = PatternMatcher.GetDirection(q, k, (int)Config.qg);
-                                        bool flag45 = num11 == -1;
-                                        if (flag45)
+                                        int num11 = PatternMatcher.GetDirection(group, k, Config.NoteOrder);
+                                        if (num11 == -1)
                                         {
                                             sizeF = dc.MeasureString(StringTable.aln(916901307), this.mediumFont);
                                             dc.DrawString(StringTable.aln(916901307), this.largeFont, pen2.Brush, num9 - sizeF.Width + scale, num10);
                                         }
                                         else
                                         {
-                                            bool flag46 = num11 == 1;
-                                            if (flag46)
+                                            if (num11 == 1)
                                             {
                                                 sizeF = dc.MeasureString(StringTable.aln(916896496), this.mediumFont);
                                                 dc.DrawString(StringTable.aln(916896496), this.largeFont, pen2.Brush, num9 - sizeF.Width + scale, num10);
@@ -965,8 +875,7 @@ public sealed class TileRowPanel : IDisposable
                     }
                     else
                     {
-                        bool flag47 = this.ShowNumbers || this.ShowLetters;
-                        if (flag47)
+                        if (this.ShowNumbers || this.ShowLetters)
                         {
                             // Any exception while building the letter or number is swallowed, so
                             // that cell simply gets no label. An empty so() makes Substring throw,
@@ -974,26 +883,22 @@ public sealed class TileRowPanel : IDisposable
                             try
                             {
                                 byte b = 0;
-                                bool flag48 = (int)Config.qh == 1;
-                                if (flag48)
+                                if (Config.Clef == 1)
                                 {
                                     b = 10;
                                 }
                                 char c = char.Parse(cell2.so().Substring(0, 1));
-                                int num12 = zx;
-                                bool flag49 = cell2.bme() || cell2.bmh() || cell2.bmg() || cell2.sp();
-                                if (flag49)
+                                int num12 = x;
+                                if (cell2.bme() || cell2.bmh() || cell2.bmg() || cell2.sp())
                                 {
                                     num12 -= (int)(2f * scale);
                                 }
                                 int num13 = cell2.bmf();
-                                bool flag50 = (int)Config.qh == 1;
-                                if (flag50)
+                                if (Config.Clef == 1)
                                 {
-                                    bool flag51 = num13 == 0;
-                                    if (flag51)
+                                    if (num13 == 0)
                                     {
-                                        // With Config.qh at 1 and bmf() at 0, the character moves
+                                        // With Config.Clef at 1 and bmf() at 0, the character moves
                                         // down 32 code points. For ASCII lower-case letters this
                                         // is the upper-case form. The number shown is then bmf() -
                                         // 1.
@@ -1002,113 +907,97 @@ public sealed class TileRowPanel : IDisposable
                                     num13--;
                                 }
                                 // b and B are always shown as h and H.
-                                bool flag52 = c == 'b';
-                                if (flag52)
+                                if (c == 'b')
                                 {
                                     c = 'h';
                                 }
                                 else
                                 {
-                                    bool flag53 = c == 'B';
-                                    if (flag53)
+                                    if (c == 'B')
                                     {
                                         c = 'H';
                                     }
                                 }
                                 string text2 = c.ToString();
-                                bool flag54 = this.ShowLetters;
-                                if (flag54)
+                                if (this.ShowLetters)
                                 {
                                     text2 = text2.ToUpper();
                                 }
                                 SizeF sizeF2 = dc.MeasureString(text2, this.mediumFont);
-                                dc.DrawString(text2, this.mediumFont, Brushes.Black, (float)num12, (float)((int)(hh - b + this.staffHeight + this.lineSpacing * 3 + 10f * scale)));
-                                bool flag55 = this.ShowNumbers;
-                                if (flag55)
+                                dc.DrawString(text2, this.mediumFont, Brushes.Black, (float)num12, (float)((int)(top - b + this.staffHeight + this.lineSpacing * 3 + 10f * scale)));
+                                if (this.ShowNumbers)
                                 {
                                     // Positive values are printed as they are. Values below -1 are
                                     // printed as -n - 1, so -3 shows 2. 0 and -1 print nothing.
-                                    bool flag56 = num13 > 0;
-                                    if (flag56)
+                                    if (num13 > 0)
                                     {
                                         int num14 = (int)((float)num12 + sizeF2.Width - 2f * scale);
-                                        int num15 = (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.mediumFont.Height + 2f * scale);
+                                        int num15 = (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.mediumFont.Height + 2f * scale);
                                         dc.DrawString(num13.ToString(), this.smallFont, Brushes.Black, (float)num14, (float)num15);
                                     }
                                     else
                                     {
-                                        bool flag57 = num13 < -1;
-                                        if (flag57)
+                                        if (num13 < -1)
                                         {
                                             int num16 = (int)((float)num12 + sizeF2.Width - 2f * scale);
-                                            int num17 = (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.mediumFont.Height + 2f * scale);
+                                            int num17 = (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.mediumFont.Height + 2f * scale);
                                             dc.DrawString((-num13 - 1).ToString(), this.smallFont, Brushes.Black, (float)num16, (float)num17);
                                         }
                                     }
                                 }
-                                bool flag58 = cell2.bme();
-                                if (flag58)
+                                if (cell2.bme())
                                 {
-                                    dc.DrawImage(this.StarImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.StarImage.Height / 2 + 2f * scale));
+                                    dc.DrawImage(this.SmallSharpImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
                                 }
                                 else
                                 {
-                                    bool flag59 = cell2.bmg();
-                                    if (flag59)
+                                    if (cell2.bmg())
                                     {
-                                        dc.DrawImage(this.KeyImage, (int)((float)num12 + sizeF2.Width), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.KeyImage.Height / 2 + 4f * scale));
+                                        dc.DrawImage(this.TwoSmallSharpsImage, (int)((float)num12 + sizeF2.Width), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallSharpsImage.Height / 2 + 4f * scale));
                                     }
                                     else
                                     {
-                                        bool flag60 = cell2.bmh();
-                                        if (flag60)
+                                        if (cell2.bmh())
                                         {
-                                            dc.DrawImage(this.StarImageAlt, (int)((float)num12 + sizeF2.Width - 1f * scale), hh - b + this.staffHeight + this.lineSpacing * 3 + this.StarImageAlt.Height / 2 + 2);
+                                            dc.DrawImage(this.SmallFlatImage, (int)((float)num12 + sizeF2.Width - 1f * scale), top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2);
                                         }
                                         else
                                         {
-                                            bool flag61 = cell2.sp();
-                                            if (flag61)
+                                            if (cell2.sp())
                                             {
-                                                dc.DrawImage(this.KeyImageAlt, (int)((float)num12 + sizeF2.Width), hh - b + this.staffHeight + this.lineSpacing * 3 + this.KeyImageAlt.Height / 2 + 2);
+                                                dc.DrawImage(this.TwoSmallFlatsImage, (int)((float)num12 + sizeF2.Width), top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallFlatsImage.Height / 2 + 2);
                                             }
                                             else
                                             {
-                                                bool flag62 = !cell2.rw;
-                                                if (flag62)
+                                                if (!cell2.rw)
                                                 {
                                                     // GetStemRelation returns -5 when it has no answer.
                                                     // In that case the symbol is chosen by matching this
                                                     // cell against the key symbols instead.
-                                                    int num18 = PatternMatcher.GetStemRelation(q, k);
-                                                    bool flag63 = num18 != -5;
-                                                    if (flag63)
+                                                    int num18 = PatternMatcher.GetStemRelation(group, k);
+                                                    if (num18 != -5)
                                                     {
-                                                        bool flag64 = num18 == 1;
-                                                        if (flag64)
+                                                        if (num18 == 1)
                                                         {
-                                                            dc.DrawImage(this.StarImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.StarImage.Height / 2 + 2f * scale));
+                                                            dc.DrawImage(this.SmallSharpImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
                                                         }
                                                         else
                                                         {
-                                                            bool flag65 = num18 == 2;
-                                                            if (flag65)
+                                                            if (num18 == 2)
                                                             {
-                                                                dc.DrawImage(this.KeyImage, (int)((float)num12 + sizeF2.Width), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.KeyImage.Height / 2 + 4f * scale));
+                                                                dc.DrawImage(this.TwoSmallSharpsImage, (int)((float)num12 + sizeF2.Width), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallSharpsImage.Height / 2 + 4f * scale));
                                                             }
                                                             else
                                                             {
-                                                                bool flag66 = num18 == -1;
-                                                                if (flag66)
+                                                                if (num18 == -1)
                                                                 {
-                                                                    dc.DrawImage(this.StarImageAlt, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.StarImageAlt.Height / 2 + 2f * scale));
+                                                                    dc.DrawImage(this.SmallFlatImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2f * scale));
                                                                 }
                                                                 else
                                                                 {
-                                                                    bool flag67 = num18 == -2;
-                                                                    if (flag67)
+                                                                    if (num18 == -2)
                                                                     {
-                                                                        dc.DrawImage(this.KeyImageAlt, (int)((float)num12 + sizeF2.Width), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.KeyImageAlt.Height / 2 + 2f * scale));
+                                                                        dc.DrawImage(this.TwoSmallFlatsImage, (int)((float)num12 + sizeF2.Width), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallFlatsImage.Height / 2 + 2f * scale));
                                                                     }
                                                                 }
                                                             }
@@ -1116,11 +1005,10 @@ public sealed class TileRowPanel : IDisposable
                                                     }
                                                     else
                                                     {
-                                                        for (int n = 0; n < (int)q.SecondaryCount(); n++)
+                                                        for (int n = 0; n < (int)group.SecondaryCount(); n++)
                                                         {
-                                                            int num19 = q.GetSecondary(n).bmj();
-                                                            bool flag68 = q.GetSecondary(n).bme();
-                                                            if (flag68)
+                                                            int num19 = group.GetSecondary(n).bmj();
+                                                            if (group.GetSecondary(n).bme())
                                                             {
                                                                 num19--;
                                                             }
@@ -1133,21 +1021,18 @@ public sealed class TileRowPanel : IDisposable
                                                             // moved one step in its own direction. The first
                                                             // match ends the search, and only bme or bmh key
                                                             // symbols draw a mark.
-                                                            bool flag69 = num19 % 12 == cell2.bmj() % 12;
-                                                            if (flag69)
+                                                            if (num19 % 12 == cell2.bmj() % 12)
                                                             {
-                                                                bool flag70 = q.GetSecondary(n).bme();
-                                                                if (flag70)
+                                                                if (group.GetSecondary(n).bme())
                                                                 {
-                                                                    dc.DrawImage(this.StarImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.StarImage.Height / 2 + 2f * scale));
+                                                                    dc.DrawImage(this.SmallSharpImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
                                                                     break;
                                                                 }
-                                                                bool flag71 = !q.GetSecondary(n).bmh();
-                                                                if (flag71)
+                                                                if (!group.GetSecondary(n).bmh())
                                                                 {
                                                                     break;
                                                                 }
-                                                                dc.DrawImage(this.StarImageAlt, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(hh - b + this.staffHeight + this.lineSpacing * 3 + this.StarImageAlt.Height / 2 + 2f * scale));
+                                                                dc.DrawImage(this.SmallFlatImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2f * scale));
                                                                 break;
                                                             }
                                                         }
@@ -1163,39 +1048,35 @@ public sealed class TileRowPanel : IDisposable
                             }
                         }
                     }
-                    zx += this.TileFaceImage.Width + this.tileGap;
+                    x += this.HeadImage.Width + this.tileGap;
                 }
             }
             // A group without front marks gets a single left bar line. A back group gets a double
             // bar 1 and 3 pixels (scaled) inside its right edge, and an IsPinned group gets one
             // extra bar 2 pixels inside. The closing right edge line is always drawn.
-            bool flag72 = !front;
-            if (flag72)
+            if (!front)
             {
-                dc.DrawLine(black, left, hh, left, hh + this.staffHeight);
+                dc.DrawLine(black, left, top, left, top + this.staffHeight);
             }
-            bool flag73 = back;
-            if (flag73)
+            if (back)
             {
-                dc.DrawLine(black, left + (int)q.Right - (int)(1f * scale), hh, left + (int)q.Right - (int)(1f * scale), hh + this.staffHeight);
-                dc.DrawLine(black, left + (int)q.Right - (int)(3f * scale), hh, left + (int)q.Right - (int)(3f * scale), hh + this.staffHeight);
+                dc.DrawLine(black, left + group.Right - (int)(1f * scale), top, left + group.Right - (int)(1f * scale), top + this.staffHeight);
+                dc.DrawLine(black, left + group.Right - (int)(3f * scale), top, left + group.Right - (int)(3f * scale), top + this.staffHeight);
             }
             else
             {
-                bool isPinned = q.IsPinned;
-                if (isPinned)
+                if (group.IsPinned)
                 {
-                    dc.DrawLine(black, left + (int)q.Right - (int)(2f * scale), hh, left + (int)q.Right - (int)(2f * scale), hh + this.staffHeight);
+                    dc.DrawLine(black, left + group.Right - (int)(2f * scale), top, left + group.Right - (int)(2f * scale), top + this.staffHeight);
                 }
             }
-            dc.DrawLine(black, left + (int)q.Right, hh, left + (int)q.Right, hh + this.staffHeight);
+            dc.DrawLine(black, left + group.Right, top, left + group.Right, top + this.staffHeight);
         }
         finally
         {
             // pen3 is created inside the try, so it can still be null here if its construction
             // threw.
-            bool flag74 = pen3 != null;
-            if (flag74)
+            if (pen3 != null)
             {
                 pen3.Dispose();
             }
@@ -1204,30 +1085,26 @@ public sealed class TileRowPanel : IDisposable
         }
     }
 
-    private void DrawComparison(System.Drawing.Graphics dc, int be, int w, bool someplayershovering, bool attackframe)
+    private void DrawComparison(System.Drawing.Graphics dc, int top, int w, bool summary, bool frontFirst)
     {
-        List<Layer> list = this.config.blo();
-        List<Layer> list2 = this.config.bli();
+        List<Layer> list = this.config.GetEntered();
+        List<Layer> list2 = this.config.GetReference();
         try
         {
             int num = 0;
             for (int i = 0; i < list.Count; i++)
             {
                 bool first = false;
-                bool flag = i == 0;
-                if (flag)
+                if (i == 0)
                 {
-                    bool flag2 = attackframe;
-                    if (flag2)
+                    if (frontFirst)
                     {
                         first = true;
                     }
                 }
-                bool flag3 = i == list.Count - 1;
-                bool last = flag3;
-                bool flag4 = !someplayershovering;
+                bool last = i == list.Count - 1;
                 int num2;
-                if (flag4)
+                if (!summary)
                 {
                     num2 = this.MeasureGroup(list[i], first, last, false);
                 }
@@ -1236,8 +1113,7 @@ public sealed class TileRowPanel : IDisposable
                     // In summary mode a group from the answer list is measured and drawn only when
                     // it is on the same branch as the reference. Otherwise the reference group
                     // list2[i] is used, so list2 must have at least as many entries as list.
-                    bool flag5 = PatternMatcher.SameBranch(list[i], list2[i]);
-                    if (flag5)
+                    if (PatternMatcher.SameBranch(list[i], list2[i]))
                     {
                         num2 = this.MeasureGroup(list[i], first, last, false);
                     }
@@ -1255,20 +1131,16 @@ public sealed class TileRowPanel : IDisposable
             for (int j = 0; j < list.Count; j++)
             {
                 bool first2 = false;
-                bool flag6 = j == 0;
-                if (flag6)
+                if (j == 0)
                 {
-                    bool flag7 = attackframe;
-                    if (flag7)
+                    if (frontFirst)
                     {
                         first2 = true;
                     }
                 }
-                bool flag8 = j == list.Count - 1;
-                bool last2 = flag8;
+                bool last2 = j == list.Count - 1;
                 int num5;
-                bool flag9 = j == 0;
-                if (flag9)
+                if (j == 0)
                 {
                     // The first background starts 5*scale left of the row. The end backgrounds get
                     // 5*scale extra, and a single group gets 10*scale, so the fill covers the
@@ -1280,17 +1152,14 @@ public sealed class TileRowPanel : IDisposable
                     num5 = num4;
                 }
                 int width;
-                bool flag10 = !someplayershovering;
                 Pen pen;
-                if (flag10)
+                if (!summary)
                 {
                     width = this.MeasureGroup(list[j], first2, last2, false);
-                    bool flag11 = j == 0 || j == list.Count - 1;
                     int num6;
-                    if (flag11)
+                    if (j == 0 || j == list.Count - 1)
                     {
-                        bool flag12 = list.Count == 1;
-                        if (flag12)
+                        if (list.Count == 1)
                         {
                             num6 = width + (int)(10f * scale);
                         }
@@ -1307,22 +1176,19 @@ public sealed class TileRowPanel : IDisposable
                     // when the group matches the reference, light when the reference is shown in
                     // its place. The column value 0, 1 or -1 picks the matching image set.
                     pen = new Pen(Color.FromArgb(170, 180, 220));
-                    dc.FillRectangle(pen.Brush, num5, (float)be - 25f * scale, num6, this.rowSpacing + 10f * scale);
+                    dc.FillRectangle(pen.Brush, num5, (float)top - 25f * scale, num6, this.rowSpacing + 10f * scale);
                     pen.Dispose();
-                    this.DrawComparisonGroup(dc, width, num4, be, list[j], 0, first2, last2);
+                    this.DrawComparisonGroup(dc, width, num4, top, list[j], 0, first2, last2);
                 }
                 else
                 {
-                    bool flag13 = PatternMatcher.SameBranch(list[j], list2[j]);
-                    if (flag13)
+                    if (PatternMatcher.SameBranch(list[j], list2[j]))
                     {
                         width = this.MeasureGroup(list[j], first2, last2, false);
-                        bool flag14 = j == 0 || j == list.Count - 1;
                         int num6;
-                        if (flag14)
+                        if (j == 0 || j == list.Count - 1)
                         {
-                            bool flag15 = list.Count == 1;
-                            if (flag15)
+                            if (list.Count == 1)
                             {
                                 num6 = width + (int)(10f * scale);
                             }
@@ -1336,19 +1202,17 @@ public sealed class TileRowPanel : IDisposable
                             num6 = width;
                         }
                         pen = new Pen(Color.FromArgb(120, 210, 120));
-                        dc.FillRectangle(pen.Brush, num5, (float)be - 25f * scale, num6, this.rowSpacing + 10f * scale);
+                        dc.FillRectangle(pen.Brush, num5, (float)top - 25f * scale, num6, this.rowSpacing + 10f * scale);
                         pen.Dispose();
-                        this.DrawComparisonGroup(dc, width, num4, be, list[j], 1, first2, last2);
+                        this.DrawComparisonGroup(dc, width, num4, top, list[j], 1, first2, last2);
                     }
                     else
                     {
                         width = this.MeasureGroup(list2[j], first2, last2, false);
-                        bool flag16 = j == 0 || j == list.Count - 1;
                         int num6;
-                        if (flag16)
+                        if (j == 0 || j == list.Count - 1)
                         {
-                            bool flag17 = list.Count == 1;
-                            if (flag17)
+                            if (list.Count == 1)
                             {
                                 num6 = width + (int)(10f * scale);
                             }
@@ -1362,9 +1226,9 @@ public sealed class TileRowPanel : IDisposable
                             num6 = width;
                         }
                         pen = new Pen(Color.FromArgb(250, 250, 250));
-                        dc.FillRectangle(pen.Brush, num5, (float)be - 25f * scale, num6, this.rowSpacing + 10f * scale);
+                        dc.FillRectangle(pen.Brush, num5, (float)top - 25f * scale, num6, this.rowSpacing + 10f * scale);
                         pen.Dispose();
-                        this.DrawComparisonGroup(dc, width, num4, be, list2[j], -1, first2, last2);
+                        this.DrawComparisonGroup(dc, width, num4, top, list2[j], -1, first2, last2);
                     }
                 }
                 // The next group starts right after this one's measured width, with no groupGap
@@ -1372,24 +1236,22 @@ public sealed class TileRowPanel : IDisposable
                 num4 += width;
             }
             Pen pen2 = new Pen(Color.FromArgb(70, 80, 120));
-            dc.DrawRectangle(pen2, num3 - 5f * scale, (float)be - 25f * scale, num + 10f * scale, this.rowSpacing + 10f * scale);
+            dc.DrawRectangle(pen2, num3 - 5f * scale, (float)top - 25f * scale, num + 10f * scale, this.rowSpacing + 10f * scale);
             pen2.Dispose();
-            bool flag18 = false;
-            // flag18 hides the action button for one Config.re() and ItemCatalog kind combination.
-            bool flag19 = Config.re() == iu.it && ItemCatalog.GetKind() == 2;
-            if (flag19)
+            bool hideButton = false;
+            // hideButton hides the action button for one Config.GetSessionKind() and ItemCatalog kind combination.
+            if (Config.GetSessionKind() == SessionKind.Standard && ItemCatalog.GetKind() == 2)
             {
-                flag18 = true;
+                hideButton = true;
             }
-            bool flag20 = !someplayershovering && list2.Count > 1 && !flag18;
-            if (flag20)
+            if (!summary && list2.Count > 1 && !hideButton)
             {
                 // The button's right edge lines up with the right end of the comparison row,
                 // 20*scale above the bottom of its row area. The coordinates are kept for
                 // IsOverActionButton.
                 int num7 = w / 2 + num / 2;
-                this.actionButtonX = num7 - (int)this.ActionButtonImage.Width;
-                this.actionButtonY = (int)((float)be + (float)this.rowSpacing - 20f * scale - (float)this.ActionButtonImage.Height);
+                this.actionButtonX = num7 - this.ActionButtonImage.Width;
+                this.actionButtonY = (int)((float)top + (float)this.rowSpacing - 20f * scale - (float)this.ActionButtonImage.Height);
                 Pen pen3 = new Pen(Brushes.Black);
                 dc.FillRectangle(Brushes.LightYellow, (float)this.actionButtonX - 2f * scale, (float)this.actionButtonY - 2f * scale, (float)this.ActionButtonImage.Width + 4f * scale, (float)this.ActionButtonImage.Height + 4f * scale);
                 dc.DrawRectangle(pen3, (float)this.actionButtonX - 2f * scale, (float)this.actionButtonY - 2f * scale, (float)this.ActionButtonImage.Width + 4f * scale, (float)this.ActionButtonImage.Height + 4f * scale);
@@ -1404,11 +1266,11 @@ public sealed class TileRowPanel : IDisposable
     }
 
     /// <summary>
-    /// column 0 uses the alternate face with normal accidentals, 1 uses the normal set, and -1 uses
+    /// column 0 uses the open head with normal accidentals, 1 uses the normal set, and -1 uses
     /// the red set with a red pen for ledger lines and dots. Any other value leaves every image
     /// null.
     /// </summary>
-    private void DrawComparisonGroup(System.Drawing.Graphics dc, int width, int x, int y, Layer c, int column, bool front, bool back)
+    private void DrawComparisonGroup(System.Drawing.Graphics dc, int width, int x, int y, Layer group, int column, bool front, bool back)
     {
         Image image = null;
         Image image2 = null;
@@ -1416,59 +1278,54 @@ public sealed class TileRowPanel : IDisposable
         Image image4 = null;
         Image image5 = null;
         Pen pen = null;
-        pen = new Pen(Color.Black, (float)((int)Math.Round((double)scale)));
-        Pen pen2 = new Pen(Color.FromArgb(160, 50, 50), (float)((int)Math.Round((double)scale)));
-        Pen pen3 = new Pen(Color.FromArgb((int)this.normalColor.R, (int)this.normalColor.G, (int)this.normalColor.B), (float)((int)scale));
+        pen = new Pen(Color.Black, (int)Math.Round(scale));
+        Pen pen2 = new Pen(Color.FromArgb(160, 50, 50), (int)Math.Round(scale));
+        Pen pen3 = new Pen(Color.FromArgb(this.normalColor.R, this.normalColor.G, this.normalColor.B), (float)((int)scale));
         // pen4 refers to pen3 or pen2, which are disposed along with pen in finally.
         Pen pen4 = pen3;
-        bool flag = column == 0;
-        if (flag)
+        if (column == 0)
         {
-            image = this.TileFaceImageAlt;
-            image2 = this.SideTileImage;
-            image3 = this.MarkedTileImage;
-            image4 = this.BonusImage;
-            image5 = this.RiichiImage;
+            image = this.OpenHeadImage;
+            image2 = this.SharpImage;
+            image3 = this.FlatImage;
+            image4 = this.DoubleSharpImage;
+            image5 = this.DoubleFlatImage;
         }
         else
         {
-            bool flag2 = column == 1;
-            if (flag2)
+            if (column == 1)
             {
-                image = this.TileFaceImage;
-                image2 = this.SideTileImage;
-                image3 = this.MarkedTileImage;
-                image4 = this.BonusImage;
-                image5 = this.RiichiImage;
+                image = this.HeadImage;
+                image2 = this.SharpImage;
+                image3 = this.FlatImage;
+                image4 = this.DoubleSharpImage;
+                image5 = this.DoubleFlatImage;
             }
             else
             {
-                bool flag3 = column == -1;
-                if (flag3)
+                if (column == -1)
                 {
                     pen4 = pen2;
-                    image = this.wrongTileFaceImage;
-                    image2 = this.wrongSideTileImage;
-                    image3 = this.wrongMarkedTileImage;
-                    image4 = this.wrongBonusImage;
-                    image5 = this.wrongRiichiImage;
+                    image = this.wrongHeadImage;
+                    image2 = this.wrongSharpImage;
+                    image3 = this.wrongFlatImage;
+                    image4 = this.wrongDoubleSharpImage;
+                    image5 = this.wrongDoubleFlatImage;
                 }
             }
         }
-        // num is the drawing cursor. It starts after the list mark when front is set, so the key
+        // num is the drawing cursor. It starts after the clef when front is set, so the key
         // symbols begin past it.
         int num = x;
-        bool flag4 = front;
-        if (flag4)
+        if (front)
         {
-            bool flag5 = (int)Config.qh == 0;
-            if (flag5)
+            if (Config.Clef == 0)
             {
-                num += this.ListMarkImage.Width;
+                num += this.ClefImage.Width;
             }
             else
             {
-                num += this.ListMarkImageAlt.Width;
+                num += this.ClefImageAlt.Width;
             }
         }
         try
@@ -1477,27 +1334,24 @@ public sealed class TileRowPanel : IDisposable
             {
                 dc.DrawLine(pen, x, y + i * this.lineSpacing, x + width, y + i * this.lineSpacing);
             }
-            bool flag6 = front;
-            if (flag6)
+            if (front)
             {
-                bool flag7 = (int)Config.qh == 0;
-                if (flag7)
+                if (Config.Clef == 0)
                 {
-                    dc.DrawImage(this.ListMarkImage, (float)x + 3f * scale, (float)y + 15f * scale - (float)(this.ListMarkImage.Height / 2), (float)this.ListMarkImage.Width, (float)this.ListMarkImage.Height);
+                    dc.DrawImage(this.ClefImage, (float)x + 3f * scale, (float)y + 15f * scale - (float)(this.ClefImage.Height / 2), (float)this.ClefImage.Width, (float)this.ClefImage.Height);
                 }
                 else
                 {
-                    dc.DrawImage(this.ListMarkImageAlt, (float)x + 1f * scale, (float)y + 11f * scale - (float)(this.ListMarkImageAlt.Height / 2), (float)this.ListMarkImageAlt.Width, (float)this.ListMarkImageAlt.Height);
+                    dc.DrawImage(this.ClefImageAlt, (float)x + 1f * scale, (float)y + 11f * scale - (float)(this.ClefImageAlt.Height / 2), (float)this.ClefImageAlt.Width, (float)this.ClefImageAlt.Height);
                 }
-                bool flag8 = (int)c.SecondaryCount() > 0;
-                if (flag8)
+                if ((int)group.SecondaryCount() > 0)
                 {
                     num += (int)(3f * scale);
-                    for (int j = 0; j < (int)c.SecondaryCount(); j++)
+                    for (int j = 0; j < (int)group.SecondaryCount(); j++)
                     {
-                        Cell cell = c.GetSecondary(j);
+                        Cell cell = group.GetSecondary(j);
                         int num2;
-                        if ((int)Config.qh == 0)
+                        if (Config.Clef == 0)
                         {
                             num2 = cell.bmd();
                         }
@@ -1505,22 +1359,20 @@ public sealed class TileRowPanel : IDisposable
                         {
                             num2 = cell.bmd() - 2;
                         }
-                        bool flag9 = cell.bme();
-                        if (flag9)
+                        if (cell.bme())
                         {
-                            dc.DrawImage(this.SideTileImage, num, y + (int)this.staffHeight - num2 * this.lineSpacing / 2 + this.lineSpacing - this.SideTileImage.Height / 2);
+                            dc.DrawImage(this.SharpImage, num, y + this.staffHeight - num2 * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2);
                             // Here key symbols advance only by image width, with no extra
                             // (int)scale like in DrawGroup, so this row is slightly tighter than
                             // its measured width.
-                            num += this.SideTileImage.Width;
+                            num += this.SharpImage.Width;
                         }
                         else
                         {
-                            bool flag10 = cell.bmh();
-                            if (flag10)
+                            if (cell.bmh())
                             {
-                                dc.DrawImage(this.MarkedTileImage, (float)num, y + this.staffHeight - num2 * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.MarkedTileImage.Height / 2);
-                                num += this.MarkedTileImage.Width;
+                                dc.DrawImage(this.FlatImage, (float)num, y + this.staffHeight - num2 * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2);
+                                num += this.FlatImage.Width;
                             }
                         }
                     }
@@ -1528,13 +1380,13 @@ public sealed class TileRowPanel : IDisposable
                 }
             }
             num += this.tileGap + (int)(2f * scale);
-            int num3 = c.PrimaryCount();
+            int num3 = group.PrimaryCount();
             // All primaries are drawn here, whatever compactLayout says.
             for (int k = 0; k < num3; k++)
             {
-                Cell cell2 = c.GetPrimary(k);
+                Cell cell2 = group.GetPrimary(k);
                 int num4;
-                if ((int)Config.qh == 0)
+                if (Config.Clef == 0)
                 {
                     num4 = cell2.bmd();
                 }
@@ -1543,61 +1395,53 @@ public sealed class TileRowPanel : IDisposable
                     num4 = cell2.bmd() + 5;
                 }
                 int num5 = 0;
-                bool flag11 = cell2.bme();
-                if (flag11)
+                if (cell2.bme())
                 {
                     num5 = 1;
                 }
                 else
                 {
-                    bool flag12 = cell2.bmg();
-                    if (flag12)
+                    if (cell2.bmg())
                     {
                         num5 = 2;
                     }
                     else
                     {
-                        bool flag13 = cell2.bmh();
-                        if (flag13)
+                        if (cell2.bmh())
                         {
                             num5 = -1;
                         }
                         else
                         {
-                            bool flag14 = cell2.sp();
-                            if (flag14)
+                            if (cell2.sp())
                             {
                                 num5 = -2;
                             }
                         }
                     }
                 }
-                bool flag15 = num5 == 1;
-                if (flag15)
+                if (num5 == 1)
                 {
-                    dc.DrawImage(image2, num, y + (int)this.staffHeight - num4 * this.lineSpacing / 2 + this.lineSpacing - image2.Height / 2);
+                    dc.DrawImage(image2, num, y + this.staffHeight - num4 * this.lineSpacing / 2 + this.lineSpacing - image2.Height / 2);
                     num += image2.Width;
                 }
                 else
                 {
-                    bool flag16 = num5 == -1;
-                    if (flag16)
+                    if (num5 == -1)
                     {
                         dc.DrawImage(image3, (float)num, y + this.staffHeight - num4 * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - image3.Height / 2);
                         num += image3.Width;
                     }
                     else
                     {
-                        bool flag17 = num5 == 2;
-                        if (flag17)
+                        if (num5 == 2)
                         {
                             dc.DrawImage(image4, (float)num, y + this.staffHeight + 1f * scale - num4 * this.lineSpacing / 2 + this.lineSpacing - 1f * scale - image4.Height / 2);
                             num += image4.Width;
                         }
                         else
                         {
-                            bool flag18 = num5 == -2;
-                            if (flag18)
+                            if (num5 == -2)
                             {
                                 dc.DrawImage(image5, (float)num, y + this.staffHeight - num4 * this.lineSpacing / 2 + this.lineSpacing - 3f * scale - image5.Height / 2);
                                 num += image5.Width;
@@ -1606,41 +1450,36 @@ public sealed class TileRowPanel : IDisposable
                     }
                 }
                 dc.DrawImage(image, num, (int)(y + this.staffHeight + 0.5 + this.lineSpacing / 2f - num4 * this.lineSpacing / 2f), image.Width, image.Height);
-                bool flag19 = num4 <= 0;
-                if (flag19)
+                if (num4 <= 0)
                 {
                     int num6 = 1 - num4 / 2;
                     for (int l = 0; l < num6; l++)
                     {
-                        dc.DrawLine(pen4, (float)num - 2f * scale, (float)(y + (int)this.staffHeight + this.lineSpacing + l * this.lineSpacing), (float)(num + this.TileFaceImage.Width) + 1f * scale, (float)(y + (int)this.staffHeight + this.lineSpacing + l * this.lineSpacing));
+                        dc.DrawLine(pen4, (float)num - 2f * scale, (float)(y + this.staffHeight + this.lineSpacing + l * this.lineSpacing), (float)(num + this.HeadImage.Width) + 1f * scale, (float)(y + this.staffHeight + this.lineSpacing + l * this.lineSpacing));
                     }
                 }
                 else
                 {
-                    bool flag20 = num4 >= 12;
-                    if (flag20)
+                    if (num4 >= 12)
                     {
                         int num7 = 1 + (num4 - 12) / 2;
                         for (int m = 0; m < num7; m++)
                         {
-                            dc.DrawLine(pen4, (float)num - 2f * scale, (float)(y - (m + 1) * this.lineSpacing), (float)(num + this.TileFaceImage.Width) + 1f * scale, (float)(y - (m + 1) * this.lineSpacing));
+                            dc.DrawLine(pen4, (float)num - 2f * scale, (float)(y - (m + 1) * this.lineSpacing), (float)(num + this.HeadImage.Width) + 1f * scale, (float)(y - (m + 1) * this.lineSpacing));
                         }
                     }
                 }
-                bool flag21 = cell2.sk > 0;
-                if (flag21)
+                if (cell2.sk > 0)
                 {
                     dc.FillRectangle(pen4.Brush, image.Width + num + 3f * scale, y + image.Height + this.staffHeight + this.lineSpacing / 2 - scale - num4 * this.lineSpacing / 2, 2f * scale, 2f * scale);
                 }
-                num += this.TileFaceImage.Width + this.tileGap;
+                num += this.HeadImage.Width + this.tileGap;
             }
-            bool flag22 = !front;
-            if (flag22)
+            if (!front)
             {
                 dc.DrawLine(pen, x, y, x, y + this.staffHeight);
             }
-            bool flag23 = back;
-            if (flag23)
+            if (back)
             {
                 dc.DrawLine(pen, x + width - (int)(1f * scale), y, x + width - (int)(1f * scale), y + this.staffHeight);
                 dc.DrawLine(pen, x + width - (int)(3f * scale), y, x + width - (int)(3f * scale), y + this.staffHeight);
@@ -1660,41 +1499,37 @@ public sealed class TileRowPanel : IDisposable
     /// Its total is the unwrapped width that DrawRow splits into rows. A group counts as front at
     /// index 0 or when IsHidden, and as back at the last index or when IsClosed.
     /// </summary>
-    public int MeasureSection(Section f, bool attackframe)
+    public int MeasureSection(Section section, bool firstOnly)
     {
         int num = 0;
-        for (int i = 0; i < f.zj(); i++)
+        for (int i = 0; i < section.zj(); i++)
         {
-            Layer layer = f.zj(i);
+            Layer layer = section.zj(i);
             bool first = false;
-            bool flag = i == 0;
-            if (flag)
+            if (i == 0)
             {
                 first = true;
             }
             else
             {
-                bool isHidden = layer.IsHidden;
-                if (isHidden)
+                if (layer.IsHidden)
                 {
                     first = true;
                 }
             }
             bool last = false;
-            bool flag2 = i == f.zj() - 1;
-            if (flag2)
+            if (i == section.zj() - 1)
             {
                 last = true;
             }
             else
             {
-                bool isClosed = layer.IsClosed;
-                if (isClosed)
+                if (layer.IsClosed)
                 {
                     last = true;
                 }
             }
-            int num2 = this.MeasureGroup(layer, first, last, attackframe);
+            int num2 = this.MeasureGroup(layer, first, last, firstOnly);
             // Depth is an indent in unscaled units. It is multiplied by scale and added before the
             // gap.
             num2 += (int)(layer.Depth * scale);
@@ -1703,18 +1538,16 @@ public sealed class TileRowPanel : IDisposable
         return num;
     }
 
-    public void DrawRow(System.Drawing.Graphics gr, int selected, int w, int screeny)
+    public void DrawRow(System.Drawing.Graphics gr, int selected, int w, int height)
     {
-        Report report = this.config.ble();
+        Report report = this.config.GetReport();
         Section section = report.bpt();
-        int num = screeny >= 500 ? 3 : this.maxRows;
+        int num = height >= 500 ? 3 : this.maxRows;
         // pageCount is -1 only after ResetLayout. So the row estimate is worked out once per
         // reset; the screen-height row limit (3 rows from 500 pixels high) holds on every call.
-        bool flag = this.pageCount == -1;
-        if (flag)
+        if (this.pageCount == -1)
         {
-            bool flag2 = screeny >= 500;
-            if (flag2)
+            if (height >= 500)
             {
                 num = 3;
             }
@@ -1724,16 +1557,14 @@ public sealed class TileRowPanel : IDisposable
             }
             this.contentWidth = this.MeasureSection(section, this.compactLayout);
             this.pageCount = 1;
-            bool flag3 = this.contentWidth > w - this.leftMargin;
-            if (flag3)
+            if (this.contentWidth > w - this.leftMargin)
             {
                 // Split the measured width over as many rows as it needs. With contentWidth 2500,
                 // w 1002 and leftMargin 2 the usable width is 1000, so Ceiling(2.5) gives 3 rows.
                 // When that exceeds the row limit, the count is capped and the layout is marked as
                 // overflowing so it can scroll.
                 this.pageCount = (int)Math.Ceiling((double)this.contentWidth / (double)(w - this.leftMargin));
-                bool flag4 = this.pageCount > (int)num;
-                if (flag4)
+                if (this.pageCount > (int)num)
                 {
                     this.overflowing = true;
                     this.pageCount = (int)num;
@@ -1746,8 +1577,7 @@ public sealed class TileRowPanel : IDisposable
             }
         }
         int num2 = 0;
-        bool flag5 = (int)this.pageCount == 1;
-        if (flag5)
+        if (this.pageCount == 1)
         {
             // A single row is centred horizontally. With several rows the offset stays 0 and rows
             // start at leftMargin.
@@ -1756,31 +1586,27 @@ public sealed class TileRowPanel : IDisposable
         // Scroll only when content is wider than the space and a group is selected. This reads
         // Left and Right as stored by the previous call, because this call's loop rewrites them
         // further down.
-        bool flag6 = this.contentWidth > w - this.leftMargin - num2 && selected != -1;
-        if (flag6)
+        if (this.contentWidth > w - this.leftMargin - num2 && selected != -1)
         {
             Layer layer = section.zj(selected);
             int num3 = layer.Left;
-            int num4 = layer.Left + (int)layer.Right;
+            int num4 = layer.Left + layer.Right;
             // Keep the selected group at least 30 pixels inside both edges. If its right edge is
             // at w - 10, the view scrolls by 20.
-            bool flag7 = num4 > w - 30;
-            if (flag7)
+            if (num4 > w - 30)
             {
                 int num5 = num4 - w + 30;
                 this.scrollX += num5;
             }
             else
             {
-                bool flag8 = num3 < 30;
-                if (flag8)
+                if (num3 < 30)
                 {
                     this.scrollX -= 30 - num3;
                 }
             }
             // Never scroll left of the start of the content.
-            bool flag9 = this.scrollX < 0;
-            if (flag9)
+            if (this.scrollX < 0)
             {
                 this.scrollX = 0;
             }
@@ -1790,15 +1616,13 @@ public sealed class TileRowPanel : IDisposable
         short num8 = 0;
         short num9 = 0;
         int num10 = 0;
-        bool sortAscending = this.sortAscending;
-        if (sortAscending)
+        if (this.markedRight)
         {
             num10 = 1;
         }
         else
         {
-            bool sortDescending = this.sortDescending;
-            if (sortDescending)
+            if (this.markedWrong)
             {
                 num10 = -1;
             }
@@ -1808,29 +1632,25 @@ public sealed class TileRowPanel : IDisposable
         {
             Layer layer2 = section.zj(i);
             bool first = false;
-            bool flag10 = (int)num8 == 0;
-            if (flag10)
+            if ((int)num8 == 0)
             {
                 first = true;
             }
             else
             {
-                bool isHidden = layer2.IsHidden;
-                if (isHidden)
+                if (layer2.IsHidden)
                 {
                     first = true;
                 }
             }
             bool last = false;
-            bool flag11 = i == section.zj() - 1;
-            if (flag11)
+            if (i == section.zj() - 1)
             {
                 last = true;
             }
             else
             {
-                bool isClosed = layer2.IsClosed;
-                if (isClosed)
+                if (layer2.IsClosed)
                 {
                     last = true;
                 }
@@ -1840,8 +1660,7 @@ public sealed class TileRowPanel : IDisposable
             // Wrap only while there are rows left: num9 stops at num - 1. Every group after that
             // stays on the last row, so that row can grow past contentWidth. The post-loop check
             // then sets overflowing from the real widest row.
-            bool flag12 = num6 + num12 > this.contentWidth + this.leftMargin + num2 && (int)num9 < (int)num - 1;
-            if (flag12)
+            if (num6 + num12 > this.contentWidth + this.leftMargin + num2 && (int)num9 < (int)num - 1)
             {
                 first = true;
                 // The group that opens a new row is drawn with its front marks. Its width is
@@ -1860,30 +1679,26 @@ public sealed class TileRowPanel : IDisposable
             layer2.Bottom = (int)num9;
             // Left is stored already shifted by scrollX, so it is a screen coordinate, not a
             // content coordinate.
-            layer2.Left = num6 - (int)this.scrollX;
+            layer2.Left = num6 - this.scrollX;
             layer2.Top = num7;
             layer2.Right = num12;
             num8 += 1;
-            bool flag13 = i == selected;
-            if (flag13)
+            if (i == selected)
             {
                 Color black = Color.FromArgb(230, 240, 255);
-                bool flag14 = num10 == 0;
-                if (flag14)
+                if (num10 == 0)
                 {
                     black = Color.FromArgb(240, 220, 150);
                 }
                 else
                 {
-                    bool flag15 = num10 == -1;
-                    if (flag15)
+                    if (num10 == -1)
                     {
                         black = Color.FromArgb(190, 70, 70);
                     }
                     else
                     {
-                        bool flag16 = num10 == 1;
-                        if (flag16)
+                        if (num10 == 1)
                         {
                             black = Color.FromArgb(90, 170, 70);
                         }
@@ -1892,40 +1707,36 @@ public sealed class TileRowPanel : IDisposable
                 Image im;
                 // Every group is indexed at primary 0 here, so each one needs at least one primary
                 // cell.
-                bool rz = layer2.GetPrimary(0).rz;
-                if (rz)
+                if (layer2.GetPrimary(0).rz)
                 {
-                    im = this.SelectedTileFaceImageAlt;
+                    im = this.SelectedOpenHeadImage;
                 }
                 else
                 {
-                    im = this.SelectedTileFaceImage;
+                    im = this.SelectedHeadImage;
                 }
                 this.DrawGroup(gr, layer2, first, last, im, black, true);
             }
             else
             {
                 Image im2;
-                bool rz2 = layer2.GetPrimary(0).rz;
-                if (rz2)
+                if (layer2.GetPrimary(0).rz)
                 {
-                    im2 = this.TileFaceImageAlt;
+                    im2 = this.OpenHeadImage;
                 }
                 else
                 {
-                    im2 = this.TileFaceImage;
+                    im2 = this.HeadImage;
                 }
                 // A group that is not selected is drawn only if its left or right edge lies within
                 // 0..w. The selected group is always drawn, so it stays visible even when fully
                 // off-screen.
-                bool flag17 = (layer2.Left >= 0 && layer2.Left <= w) || (layer2.Left + (int)layer2.Right >= 0 && layer2.Left + (int)layer2.Right <= w);
-                if (flag17)
+                if ((layer2.Left >= 0 && layer2.Left <= w) || (layer2.Left + layer2.Right >= 0 && layer2.Left + layer2.Right <= w))
                 {
                     this.DrawGroup(gr, layer2, first, last, im2, Color.FromArgb(230, 240, 255), false);
                 }
             }
-            bool flag18 = layer2.Title != null && layer2.Title.Length > 0;
-            if (flag18)
+            if (layer2.Title != null && layer2.Title.Length > 0)
             {
                 SizeF sizeF = gr.MeasureString(layer2.Title, this.mediumFont);
                 // The title is centred in the Depth indent that sits just left of the group, and
@@ -1936,8 +1747,7 @@ public sealed class TileRowPanel : IDisposable
             // num13 tracks the widest row so far, measured from the row start, excluding margin
             // and centring offset.
             int num13 = num6 - this.leftMargin - num2;
-            bool flag19 = num13 > num11;
-            if (flag19)
+            if (num13 > num11)
             {
                 num11 = num13;
             }
@@ -1948,25 +1758,22 @@ public sealed class TileRowPanel : IDisposable
         this.contentWidth = num11;
         this.pageCount = (int)num9 + 1;
         this.overflowing = false;
-        bool flag20 = this.contentWidth > w - this.leftMargin;
-        if (flag20)
+        if (this.contentWidth > w - this.leftMargin)
         {
             this.overflowing = true;
         }
         this.DrawScrollArrows(gr, w);
         // The comparison row is drawn only when the section's ze is 2 and the user has entered at
-        // least one group (blo). It is skipped when the reference bli() holds a single group and
-        // either matches blo() or does not match while Config.ql is off.
-        bool flag21 = report.bpt().ze == 2 && this.config.blo().Count > 0;
-        if (flag21)
+        // least one group (GetEntered). It is skipped when the reference GetReference() holds a single group and
+        // either matches GetEntered() or does not match while Config.ShowSingleMismatch is off.
+        if (report.bpt().ze == 2 && this.config.GetEntered().Count > 0)
         {
             // The comparison row sits below the last laid-out staff row, 10*scale higher than a
             // full rowSpacing.
             num7 += this.rowSpacing - (int)(10f * scale);
-            bool flag22 = this.config.bli().Count == 1 && PatternMatcher.SameSequences(this.config.blo(), this.config.bli());
-            bool flag23 = this.config.bli().Count == 1 && !Config.ql && !PatternMatcher.SameSequences(this.config.blo(), this.config.bli());
-            bool flag24 = !flag22 && !flag23;
-            if (flag24)
+            bool singleMatches = this.config.GetReference().Count == 1 && PatternMatcher.SameSequences(this.config.GetEntered(), this.config.GetReference());
+            bool singleMismatchHidden = this.config.GetReference().Count == 1 && !Config.ShowSingleMismatch && !PatternMatcher.SameSequences(this.config.GetEntered(), this.config.GetReference());
+            if (!singleMatches && !singleMismatchHidden)
             {
                 this.DrawComparison(gr, num7, w, this.showSummary, true);
             }
@@ -1976,33 +1783,31 @@ public sealed class TileRowPanel : IDisposable
     /// <summary>
     /// Total number of primary cells across every group in the section.
     /// </summary>
-    private int CountPrimaries(Section f)
+    private int CountPrimaries(Section section)
     {
         int num = 0;
-        for (int i = 0; i < f.zj(); i++)
+        for (int i = 0; i < section.zj(); i++)
         {
-            num += f.zj(i).PrimaryCount();
+            num += section.zj(i).PrimaryCount();
         }
         return num;
     }
 
     /// <summary>
-    /// screeny is the panel width: the right arrow is placed at screeny - 16. The arrows are drawn
+    /// The right arrow is placed at width - 16. The arrows are drawn
     /// only while overflowing, on the left when scrolled and on the right when content extends past
     /// the width.
     /// </summary>
-    public void DrawScrollArrows(System.Drawing.Graphics dc, int screeny)
+    public void DrawScrollArrows(System.Drawing.Graphics dc, int width)
     {
-        bool flag = !this.overflowing;
-        if (!flag)
+        if (this.overflowing)
         {
             int num = 4 + this.columnOffset;
             int num2 = 9 + this.columnOffset;
             int num3 = 10;
             int num4 = num3 + 5;
             int num5 = num4 + 5;
-            bool flag2 = this.scrollX > 0;
-            if (flag2)
+            if (this.scrollX > 0)
             {
                 Pen pen = new Pen(Color.FromArgb(30, 40, 70));
                 dc.FillRectangle(pen.Brush, 0, num3 - 4, 15, 18);
@@ -2023,16 +1828,15 @@ public sealed class TileRowPanel : IDisposable
             }
             // The content still runs past the right edge once it is shifted by scrollX and the
             // margin.
-            bool flag3 = this.contentWidth - this.scrollX - this.leftMargin > screeny;
-            if (flag3)
+            if (this.contentWidth - this.scrollX - this.leftMargin > width)
             {
                 Pen pen2 = new Pen(Color.FromArgb(30, 40, 70));
-                dc.FillRectangle(pen2.Brush, screeny - 16, num3 - 4, 14, 18);
+                dc.FillRectangle(pen2.Brush, width - 16, num3 - 4, 14, 18);
                 pen2.Color = Color.FromArgb(130, 140, 180);
-                dc.DrawRectangle(pen2, screeny - 16, num3 - 4, 14, 18);
+                dc.DrawRectangle(pen2, width - 16, num3 - 4, 14, 18);
                 pen2.Color = Color.FromArgb(220, 240, 250);
-                num = screeny - 10 + this.columnOffset;
-                num2 = screeny - 5 + this.columnOffset;
+                num = width - 10 + this.columnOffset;
+                num2 = width - 5 + this.columnOffset;
                 dc.DrawLine(pen2, num, num3, num, num5);
                 dc.DrawLine(pen2, num, num3, num2, num4);
                 dc.DrawLine(pen2, num, num5, num2, num4);
@@ -2049,25 +1853,22 @@ public sealed class TileRowPanel : IDisposable
     }
 
     /// <summary>
-    /// A positive xadditive scrolls back toward the start. The result is clamped to 0..contentWidth
-    /// - screeny + 50, so the end of the content can be pulled 50 pixels inside the edge. Nothing
+    /// A positive dx scrolls back toward the start. The result is clamped to 0..contentWidth
+    /// - width + 50, so the end of the content can be pulled 50 pixels inside the edge. Nothing
     /// happens while not overflowing.
     /// </summary>
-    public void ScrollBy(int xadditive, int screeny)
+    public void ScrollBy(int dx, int width)
     {
-        bool flag = !this.overflowing;
-        if (!flag)
+        if (this.overflowing)
         {
-            this.scrollX -= xadditive;
-            bool flag2 = this.scrollX < 0;
-            if (flag2)
+            this.scrollX -= dx;
+            if (this.scrollX < 0)
             {
                 this.scrollX = 0;
             }
-            bool flag3 = this.scrollX > this.contentWidth - screeny + 50;
-            if (flag3)
+            if (this.scrollX > this.contentWidth - width + 50)
             {
-                this.scrollX = this.contentWidth - screeny + 50;
+                this.scrollX = this.contentWidth - width + 50;
             }
         }
     }
@@ -2079,7 +1880,7 @@ public sealed class TileRowPanel : IDisposable
     public bool IsOverActionButton(int x, int y)
     {
         int num = this.actionButtonX - 2;
-        return x >= num && x <= num + (int)this.ActionButtonImage.Width + 2 && y >= this.actionButtonY - 2 && y <= this.actionButtonY + (int)this.ActionButtonImage.Height + 1;
+        return x >= num && x <= num + this.ActionButtonImage.Width + 2 && y >= this.actionButtonY - 2 && y <= this.actionButtonY + this.ActionButtonImage.Height + 1;
     }
 
     /// <summary>
@@ -2087,31 +1888,28 @@ public sealed class TileRowPanel : IDisposable
     /// nearest Left. A negative selection is first reset to 0. Only candidates closer than 1000
     /// pixels qualify. It returns -1 and leaves the selection unchanged when there is no row above.
     /// </summary>
-    public int MoveSelectionLeft()
+    public int MoveSelectionUp()
     {
-        bool flag = this.config.rj() < 0;
-        if (flag)
+        if (this.config.GetSelected() < 0)
         {
-            this.config.ri(0);
+            this.config.SetSelected(0);
         }
-        Section section = this.config.ble().bpt();
-        int row = section.zj(this.config.rj()).Bottom;
+        Section section = this.config.GetReport().bpt();
+        int row = section.zj(this.config.GetSelected()).Bottom;
         int num = 1000;
         int result = -1;
         for (int i = 0; i < section.zj(); i++)
         {
-            bool flag2 = section.zj(i).Bottom == row - 1 && Math.Abs(section.zj(i).Left - section.zj(this.config.rj()).Left) < num;
-            if (flag2)
+            if (section.zj(i).Bottom == row - 1 && Math.Abs(section.zj(i).Left - section.zj(this.config.GetSelected()).Left) < num)
             {
-                num = Math.Abs(section.zj(i).Left - section.zj(this.config.rj()).Left);
+                num = Math.Abs(section.zj(i).Left - section.zj(this.config.GetSelected()).Left);
                 result = i;
             }
         }
-        bool flag3 = result >= 0;
         int result2;
-        if (flag3)
+        if (result >= 0)
         {
-            this.config.ri(result);
+            this.config.SetSelected(result);
             result2 = result;
         }
         else
@@ -2122,33 +1920,30 @@ public sealed class TileRowPanel : IDisposable
     }
 
     /// <summary>
-    /// Same as MoveSelectionLeft but for the row below (Bottom + 1).
+    /// Same as MoveSelectionUp but for the row below (Bottom + 1).
     /// </summary>
-    public int MoveSelectionRight()
+    public int MoveSelectionDown()
     {
-        bool flag = this.config.rj() < 0;
-        if (flag)
+        if (this.config.GetSelected() < 0)
         {
-            this.config.ri(0);
+            this.config.SetSelected(0);
         }
-        Section section = this.config.ble().bpt();
-        int row = section.zj(this.config.rj()).Bottom;
+        Section section = this.config.GetReport().bpt();
+        int row = section.zj(this.config.GetSelected()).Bottom;
         int num = 1000;
         int result = -1;
         for (int i = 0; i < section.zj(); i++)
         {
-            bool flag2 = section.zj(i).Bottom == row + 1 && Math.Abs(section.zj(i).Left - section.zj(this.config.rj()).Left) < num;
-            if (flag2)
+            if (section.zj(i).Bottom == row + 1 && Math.Abs(section.zj(i).Left - section.zj(this.config.GetSelected()).Left) < num)
             {
-                num = Math.Abs(section.zj(i).Left - section.zj(this.config.rj()).Left);
+                num = Math.Abs(section.zj(i).Left - section.zj(this.config.GetSelected()).Left);
                 result = i;
             }
         }
-        bool flag3 = result >= 0;
         int result2;
-        if (flag3)
+        if (result >= 0)
         {
-            this.config.ri(result);
+            this.config.SetSelected(result);
             result2 = result;
         }
         else
@@ -2162,12 +1957,11 @@ public sealed class TileRowPanel : IDisposable
     /// Returns the index of the first group whose stored box matches the point, or -1 when there is
     /// no report or no match. The boxes come from the last DrawRow call.
     /// </summary>
-    public int HitTestGroup(int xx, int yy)
+    public int HitTestGroup(int x, int y)
     {
-        Report report = this.config.ble();
-        bool flag = report == null;
+        Report report = this.config.GetReport();
         int result;
-        if (flag)
+        if (report == null)
         {
             result = -1;
         }
@@ -2177,8 +1971,7 @@ public sealed class TileRowPanel : IDisposable
             for (int i = 0; i < section.zj(); i++)
             {
                 Layer layer = section.zj(i);
-                bool flag2 = (yy >= layer.Top == yy <= layer.Top + this.staffHeight && xx >= layer.Left == xx <= layer.Left + (int)layer.Right);
-                if (flag2)
+                if (y >= layer.Top == y <= layer.Top + this.staffHeight && x >= layer.Left == x <= layer.Left + layer.Right)
                 {
                     return i;
                 }

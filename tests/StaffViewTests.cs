@@ -24,16 +24,16 @@ public sealed class StaffViewTests
 		{
 			h.ChooseCatalog(1, 2, 0, 0);
 			h.EntryBox.SelectedIndex = 1;
-			drawn = h.StaffConfig.ble();
+			drawn = h.StaffConfig.GetReport();
 			loaded = CatalogBuilder.CachedItem;
 			using (Bitmap bitmap = new Bitmap(800, 400))
 			using (Graphics graphics = Graphics.FromImage(bitmap))
 			{
-				h.TileRow.DrawRow(graphics, h.StaffConfig.rj(), 800, 400);
+				h.TileRow.DrawRow(graphics, h.StaffConfig.GetSelected(), 800, 400);
 			}
 			h.ChooseCatalog(0, 0, 0, 0);
 			h.EntryBox.SelectedIndex = 1;
-			afterFailedLoad = h.StaffConfig.ble();
+			afterFailedLoad = h.StaffConfig.GetReport();
 		}, h => true, 5000);
 		Assert.NotNull(drawn);
 		Assert.Same(loaded, drawn);

@@ -28,7 +28,7 @@ public sealed class StaffWorkTests
 		using (Graphics graphics = Graphics.FromImage(bitmap))
 		{
 			host.TileRow.ResetLayout();
-			host.TileRow.DrawRow(graphics, host.StaffConfig.rj(), 800, 400);
+			host.TileRow.DrawRow(graphics, host.StaffConfig.GetSelected(), 800, 400);
 		}
 		return bitmap;
 	}
@@ -59,14 +59,14 @@ public sealed class StaffWorkTests
 			h.ChooseCatalog(0, 0, 0, 0);
 			h.ShowReport(Exercise());
 			Draw(h).Dispose();
-			Layer second = h.StaffConfig.ble().bpt().GetLayer(1);
+			Layer second = h.StaffConfig.GetReport().bpt().GetLayer(1);
 			h.StaffClick(second.Left + 5, second.Top + 5);
-			selected = h.StaffConfig.rj();
+			selected = h.StaffConfig.GetSelected();
 			Bitmap plain = Draw(h);
 			h.GameKeyDown(Keys.Oemplus | Keys.Shift);
 			h.GameKeyDown(Keys.Oemplus | Keys.Shift);
 			h.GameKeyDown(Keys.Oemplus);
-			alteration = h.StaffConfig.ri();
+			alteration = h.StaffConfig.GetAlteration();
 			changed = !SameImage(plain, Draw(h));
 		}, h => true, 5000);
 		Assert.Equal(1, selected);
@@ -96,7 +96,7 @@ public sealed class StaffWorkTests
 				h.TileRow.ResetLayout();
 				for (int draw = 0; draw < 2; draw++)
 				{
-					h.TileRow.DrawRow(graphics, h.StaffConfig.rj(), 800, 600);
+					h.TileRow.DrawRow(graphics, h.StaffConfig.GetSelected(), 800, 600);
 					lastRows[draw] = section.GetLayer(section.LayerCount() - 1).Bottom;
 				}
 			}
@@ -115,16 +115,16 @@ public sealed class StaffWorkTests
 			h.ChooseCatalog(0, 0, 0, 0);
 			h.ShowReport(Exercise());
 			Draw(h).Dispose();
-			Layer first = h.StaffConfig.ble().bpt().GetLayer(0);
+			Layer first = h.StaffConfig.GetReport().bpt().GetLayer(0);
 			h.StaffClick(first.Left + 5, first.Top + 5);
 			h.GameKeyDown(Keys.Enter);
-			firstRight = h.TileRow.sortAscending && !h.TileRow.sortDescending;
+			firstRight = h.TileRow.markedRight && !h.TileRow.markedWrong;
 			Draw(h).Dispose();
-			Layer second = h.StaffConfig.ble().bpt().GetLayer(1);
+			Layer second = h.StaffConfig.GetReport().bpt().GetLayer(1);
 			h.StaffClick(second.Left + 5, second.Top + 5);
 			h.GameKeyDown(Keys.Oemplus);
 			h.GameKeyDown(Keys.Enter);
-			secondWrong = h.TileRow.sortDescending && !h.TileRow.sortAscending;
+			secondWrong = h.TileRow.markedWrong && !h.TileRow.markedRight;
 			Draw(h).Dispose();
 			foreach (ToolStripItem item in ((ToolStripMenuItem) h.MenuBar.Items[2]).DropDownItems)
 			{

@@ -1,7 +1,7 @@
 /// <summary>
 /// The kind of session the settings describe.
 /// </summary>
-public enum iu
+public enum SessionKind
 {
-    it
+    Standard
 }
