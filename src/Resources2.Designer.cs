@@ -72,7 +72,7 @@ internal sealed class Resources2 {
     /// <summary>
     ///   Looks up a localized resource of type System.Drawing.Bitmap.
     /// </summary>
-    internal static System.Drawing.Bitmap GetSymbolImage02() {
+    internal static System.Drawing.Bitmap GetAlternateClefImage() {
         object obj = GetResourceManager().GetObject("symbol02", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
@@ -88,7 +88,7 @@ internal sealed class Resources2 {
     /// <summary>
     ///   Looks up a localized resource of type System.Drawing.Bitmap.
     /// </summary>
-    internal static System.Drawing.Bitmap GetSymbolImage04() {
+    internal static System.Drawing.Bitmap GetLogoImage() {
         object obj = GetResourceManager().GetObject("symbol04", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
@@ -168,7 +168,7 @@ internal sealed class Resources2 {
     /// <summary>
     ///   Looks up a localized resource of type System.Drawing.Bitmap.
     /// </summary>
-    internal static System.Drawing.Bitmap GetSymbolImage13() {
+    internal static System.Drawing.Bitmap GetActionButtonImage() {
         object obj = GetResourceManager().GetObject("symbol13", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
@@ -176,7 +176,7 @@ internal sealed class Resources2 {
     /// <summary>
     ///   Looks up a localized resource of type System.Drawing.Bitmap.
     /// </summary>
-    internal static System.Drawing.Bitmap GetSymbolImage14() {
+    internal static System.Drawing.Bitmap GetClefImage() {
         object obj = GetResourceManager().GetObject("symbol14", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }

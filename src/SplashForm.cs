@@ -52,7 +52,7 @@ public sealed class SplashForm : Form
 		this.titleLabel.TabIndex = 0;
 		this.titleLabel.Text = StringTable.Get(916901760);
 		this.logoPanel.BackColor = Color.Transparent;
-		this.logoPanel.BackgroundImage = (Image) Resources2.GetSymbolImage04();
+		this.logoPanel.BackgroundImage = Resources2.GetLogoImage();
 		this.logoPanel.BackgroundImageLayout = ImageLayout.Zoom;
 		this.logoPanel.Location = new Point(41, 52);
 		this.logoPanel.Name = StringTable.Get(916911745);
@@ -77,8 +77,8 @@ public sealed class SplashForm : Form
 	private void OnTimerTick(object sender, EventArgs e)
 	{
 		// DateTime ticks are 100 ns; dividing by 10000 gives milliseconds, so 1500 means 1.5 s.
-		long val = (DateTime.Now.Ticks - this.startTicks) / 10000L;
-		if (val > 1500L)
+		long elapsedMs = (DateTime.Now.Ticks - this.startTicks) / 10000L;
+		if (elapsedMs > 1500L)
 		{
 			this.Close();
 		}
@@ -86,9 +86,7 @@ public sealed class SplashForm : Form
 	
 	private void PaintGradient(object sender, PaintEventArgs e)
 	{
-		long val = (long) unchecked((int) 4280427076U);
-		long val2 = (long) unchecked((int) 4281554312U);
-		Brush brush = new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(this.Width / 2, 0, this.Width, this.Height), Color.FromArgb((int) val), Color.FromArgb((int) val2), 90.0F);
+		Brush brush = new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(this.Width / 2, 0, this.Width, this.Height), Color.FromArgb((int) DisplayLimits.BackgroundColor), Color.FromArgb(unchecked((int) 4281554312U)), 90.0F);
 		e.Graphics.FillRectangle(brush, new Rectangle(0, 0, this.Width, this.Height));
 		brush.Dispose();
 	}

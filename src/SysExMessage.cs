@@ -44,7 +44,7 @@ public sealed class SysExMessage : IEnumerable, IBytePayload
             equal = false;
         }
         // Stops at the first differing byte, and skips the loop when the lengths differ.
-        for (int i = 0; i < this.Length() && equal != false; i++)
+        for (int i = 0; i < this.Length() && equal; i++)
         {
             if (this.GetByte(i) != other.GetByte(i))
             {
