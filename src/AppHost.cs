@@ -528,7 +528,7 @@ public sealed class AppHost : Form
 		Layer entered = new PanelFactory().Build(altered, this.staffConfig.GetAlteration(), 0, null).Sections.At(0).GetLayer(0);
 		int index = this.staffConfig.GetEntered().Count;
 		this.staffConfig.GetEntered().Add(entered);
-		bool right = index < this.staffConfig.GetReference().Count && PatternMatcher.SameBranch(entered, this.staffConfig.GetReference()[index]);
+		bool right = index < this.staffConfig.GetReference().Count && PatternMatcher.SameBar(entered, this.staffConfig.GetReference()[index]);
 		this.tileRow.markedRight = right;
 		this.tileRow.markedWrong = !right;
 		this.staffConfig.SetAlteration(0);

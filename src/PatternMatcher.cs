@@ -64,7 +64,7 @@ public static class PatternMatcher
     public static int GetDirection(Layer layer, int index, int order)
     {
         int at = order == -1 ? layer.PrimaryCount() - 1 - index : index;
-        int before = GetStemRelation(layer, at);
+        int before = GetAccidentalInForce(layer, at);
         if (before == -5)
         {
             before = GetLeadingSign(layer, layer.GetPrimary(at));
@@ -76,7 +76,7 @@ public static class PatternMatcher
     /// The accidental (1, 2, -1 or -2) that an earlier note of the bar on the same staff step left
     /// in force, 0 when an earlier natural cancelled it, or -5 when no earlier note says.
     /// </summary>
-    public static int GetStemRelation(Layer layer, int index)
+    public static int GetAccidentalInForce(Layer layer, int index)
     {
         Cell cell = layer.GetPrimary(index);
         for (int i = index - 1; i >= 0 && !cell.sb; i--)
@@ -102,7 +102,7 @@ public static class PatternMatcher
     /// Two bars are the same when their notes match one for one: same step and pitch, or the same
     /// text for cells that are no notes.
     /// </summary>
-    public static bool SameBranch(Layer first, Layer second)
+    public static bool SameBar(Layer first, Layer second)
     {
         if (first.PrimaryCount() != second.PrimaryCount())
         {
@@ -129,7 +129,7 @@ public static class PatternMatcher
         }
         for (int i = 0; i < first.Count; i++)
         {
-            if (!SameBranch(first[i], second[i]))
+            if (!SameBar(first[i], second[i]))
             {
                 return false;
             }

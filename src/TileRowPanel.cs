@@ -971,10 +971,10 @@ public sealed class TileRowPanel : IDisposable
                                             {
                                                 if (!cell2.rw)
                                                 {
-                                                    // GetStemRelation returns -5 when it has no answer.
+                                                    // GetAccidentalInForce returns -5 when it has no answer.
                                                     // In that case the symbol is chosen by matching this
                                                     // cell against the key symbols instead.
-                                                    int num18 = PatternMatcher.GetStemRelation(group, k);
+                                                    int num18 = PatternMatcher.GetAccidentalInForce(group, k);
                                                     if (num18 != -5)
                                                     {
                                                         if (num18 == 1)
@@ -1113,7 +1113,7 @@ public sealed class TileRowPanel : IDisposable
                     // In summary mode a group from the answer list is measured and drawn only when
                     // it is on the same branch as the reference. Otherwise the reference group
                     // list2[i] is used, so list2 must have at least as many entries as list.
-                    if (PatternMatcher.SameBranch(list[i], list2[i]))
+                    if (PatternMatcher.SameBar(list[i], list2[i]))
                     {
                         num2 = this.MeasureGroup(list[i], first, last, false);
                     }
@@ -1182,7 +1182,7 @@ public sealed class TileRowPanel : IDisposable
                 }
                 else
                 {
-                    if (PatternMatcher.SameBranch(list[j], list2[j]))
+                    if (PatternMatcher.SameBar(list[j], list2[j]))
                     {
                         width = this.MeasureGroup(list[j], first2, last2, false);
                         int num6;

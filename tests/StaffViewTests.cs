@@ -57,9 +57,9 @@ public sealed class StaffViewTests
 	{
 		Layer bar = Bar("g#4", "a4", "g4", "g4", "g4", "c5");
 		bar.GetPrimary(3).rw = true;
-		Assert.Equal(1, PatternMatcher.GetStemRelation(bar, 2));
-		Assert.Equal(0, PatternMatcher.GetStemRelation(bar, 4));
-		Assert.Equal(-5, PatternMatcher.GetStemRelation(bar, 5));
+		Assert.Equal(1, PatternMatcher.GetAccidentalInForce(bar, 2));
+		Assert.Equal(0, PatternMatcher.GetAccidentalInForce(bar, 4));
+		Assert.Equal(-5, PatternMatcher.GetAccidentalInForce(bar, 5));
 		Assert.Equal(-1, PatternMatcher.GetDirection(bar, 3, 0));
 		Layer flatKey = Bar("e4");
 		flatKey.AddSecondary(new Cell("eb5", string.Empty, string.Empty));
@@ -69,9 +69,9 @@ public sealed class StaffViewTests
 	[Fact]
 	public void BarsMatchNoteForNoteAndReversingKeepsTheKeyAndWidth()
 	{
-		Assert.True(PatternMatcher.SameBranch(Bar("c4", "f#4"), Bar("c4", "f#4")));
-		Assert.False(PatternMatcher.SameBranch(Bar("c4", "f#4"), Bar("c4", "gb4")));
-		Assert.False(PatternMatcher.SameBranch(Bar("c4"), Bar("c4", "e4")));
+		Assert.True(PatternMatcher.SameBar(Bar("c4", "f#4"), Bar("c4", "f#4")));
+		Assert.False(PatternMatcher.SameBar(Bar("c4", "f#4"), Bar("c4", "gb4")));
+		Assert.False(PatternMatcher.SameBar(Bar("c4"), Bar("c4", "e4")));
 		Assert.True(PatternMatcher.SameSequences(new List<Layer> { Bar("c4"), Bar("d4") }, new List<Layer> { Bar("c4"), Bar("d4") }));
 		Assert.False(PatternMatcher.SameSequences(new List<Layer> { Bar("c4"), Bar("d4") }, new List<Layer> { Bar("c4"), Bar("e4") }));
 		Layer bar = Bar("c4", "e4", "g4");
