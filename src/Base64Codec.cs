@@ -644,28 +644,28 @@ public sealed class Base64Codec
 			dy = firstCenter.Y - contact.Context.Y;
 			angle = Math.Atan2(dy, dx);
 		}
-		double firstSpeed = Math.Sqrt(first.GetOffsetX() * first.GetOffsetX() + first.GetOffsetY() * first.GetOffsetY());
-		double secondSpeed = Math.Sqrt(second.GetOffsetX() * second.GetOffsetX() + second.GetOffsetY() * second.GetOffsetY());
-		double firstDirection = Math.Atan2(first.GetOffsetY(), first.GetOffsetX());
-		double secondDirection = Math.Atan2(second.GetOffsetY(), second.GetOffsetX());
+		double firstSpeed = Math.Sqrt(first.GetVelocityX() * first.GetVelocityX() + first.GetVelocityY() * first.GetVelocityY());
+		double secondSpeed = Math.Sqrt(second.GetVelocityX() * second.GetVelocityX() + second.GetVelocityY() * second.GetVelocityY());
+		double firstDirection = Math.Atan2(first.GetVelocityY(), first.GetVelocityX());
+		double secondDirection = Math.Atan2(second.GetVelocityY(), second.GetVelocityX());
 		double firstNormal = firstSpeed * Math.Cos(firstDirection - angle);
 		double firstTangent = firstSpeed * Math.Sin(firstDirection - angle);
 		double secondNormal = secondSpeed * Math.Cos(secondDirection - angle);
 		double secondTangent = secondSpeed * Math.Sin(secondDirection - angle);
-		double firstMass = first.GetThreshold();
-		double secondMass = second.GetThreshold();
-		// When exactly one body is visible, that body is immovable: its mass counts as 1 against 0,
+		double firstMass = first.GetMass();
+		double secondMass = second.GetMass();
+		// When exactly one body is fixed, that body is immovable: its mass counts as 1 against 0,
 		// the limit of an infinite mass, so the other body's normal speed becomes twice the fixed
-		// body's minus its own. Only the invisible body's velocity is written below. When both are
-		// invisible, both keep their GetThreshold masses and both velocities are written.
-		if (!first.GetIsVisible() || !second.GetIsVisible())
+		// body's minus its own. Only the other body's velocity is written below. When neither is
+		// fixed, both keep their GetMass masses and both velocities are written.
+		if (!first.GetIsFixed() || !second.GetIsFixed())
 		{
-			if (first.GetIsVisible())
+			if (first.GetIsFixed())
 			{
 				firstMass = 1.0;
 				secondMass = 0.0;
 			}
-			if (second.GetIsVisible())
+			if (second.GetIsFixed())
 			{
 				firstMass = 0.0;
 				secondMass = 1.0;
@@ -677,25 +677,25 @@ public sealed class Base64Codec
 		double secondNewNormal = (2.0 * firstMass * firstNormal + (secondMass - firstMass) * secondNormal) / (firstMass + secondMass);
 		double firstNewTangent = firstTangent;
 		double secondNewTangent = secondTangent;
-		if (first.GetIsVisible() && second.GetIsVisible())
+		if (first.GetIsFixed() && second.GetIsFixed())
 		{
 			// Adding 1.5707963267948966 (pi/2) to the angle gives the tangent direction. Only the
-			// tangent part is multiplied by GetScaleX; the normal part is not.
-			first.SetOffsetX(Math.Cos(angle) * firstNewNormal + Math.Cos(angle + 1.5707963267948966) * firstNewTangent * first.GetScaleX());
-			first.SetOffsetY(Math.Sin(angle) * firstNewNormal + Math.Sin(angle + 1.5707963267948966) * firstNewTangent * first.GetScaleX());
-			second.SetOffsetX(Math.Cos(angle) * secondNewNormal + Math.Cos(angle + 1.5707963267948966) * secondNewTangent * second.GetScaleX());
-			second.SetOffsetY(Math.Sin(angle) * secondNewNormal + Math.Sin(angle + 1.5707963267948966) * secondNewTangent * second.GetScaleX());
+			// tangent part is multiplied by GetTangentFactor; the normal part is not.
+			first.SetVelocityX(Math.Cos(angle) * firstNewNormal + Math.Cos(angle + 1.5707963267948966) * firstNewTangent * first.GetTangentFactor());
+			first.SetVelocityY(Math.Sin(angle) * firstNewNormal + Math.Sin(angle + 1.5707963267948966) * firstNewTangent * first.GetTangentFactor());
+			second.SetVelocityX(Math.Cos(angle) * secondNewNormal + Math.Cos(angle + 1.5707963267948966) * secondNewTangent * second.GetTangentFactor());
+			second.SetVelocityY(Math.Sin(angle) * secondNewNormal + Math.Sin(angle + 1.5707963267948966) * secondNewTangent * second.GetTangentFactor());
 			return;
 		}
-		if (!first.GetIsVisible())
+		if (!first.GetIsFixed())
 		{
-			first.SetOffsetX(Math.Cos(angle) * firstNewNormal + Math.Cos(angle + 1.5707963267948966) * firstNewTangent * first.GetScaleX());
-			first.SetOffsetY(Math.Sin(angle) * firstNewNormal + Math.Sin(angle + 1.5707963267948966) * firstNewTangent * first.GetScaleX());
+			first.SetVelocityX(Math.Cos(angle) * firstNewNormal + Math.Cos(angle + 1.5707963267948966) * firstNewTangent * first.GetTangentFactor());
+			first.SetVelocityY(Math.Sin(angle) * firstNewNormal + Math.Sin(angle + 1.5707963267948966) * firstNewTangent * first.GetTangentFactor());
 		}
-		if (!second.GetIsVisible())
+		if (!second.GetIsFixed())
 		{
-			second.SetOffsetX(Math.Cos(angle) * secondNewNormal + Math.Cos(angle + 1.5707963267948966) * secondNewTangent * second.GetScaleX());
-			second.SetOffsetY(Math.Sin(angle) * secondNewNormal + Math.Sin(angle + 1.5707963267948966) * secondNewTangent * second.GetScaleX());
+			second.SetVelocityX(Math.Cos(angle) * secondNewNormal + Math.Cos(angle + 1.5707963267948966) * secondNewTangent * second.GetTangentFactor());
+			second.SetVelocityY(Math.Sin(angle) * secondNewNormal + Math.Sin(angle + 1.5707963267948966) * secondNewTangent * second.GetTangentFactor());
 		}
 	}
 	/// <summary>

@@ -71,7 +71,7 @@ public sealed class BoxShape : DataSource
     public override DataSource Clone()
     {
         BoxShape copy = new BoxShape();
-        copy.xg = this.xg;
+        copy.Name = this.Name;
         copy.center = this.center;
         copy.radiusX = this.radiusX;
         copy.radiusY = this.radiusY;

@@ -3,7 +3,7 @@
 /// </summary>
 public abstract class DataSource
 {
-    public string xg;
+    public string Name;
 
     public abstract DataSource Clone();
 }

@@ -9,12 +9,12 @@ public sealed class DrawingElement
 {
     private readonly Series document = new Series(new PointCluster());
     private SizeF size;
-    public double HorizontalGap;
-    public double VerticalGap;
-    public float ScaleX = 1f;
-    public int Layer;
-    public float ScaleY = 1f;
-    public float Opacity;
+    public double MoveSpeed;
+    public double DashSpeed;
+    public float SpeedFactor = 1f;
+    public int SpeedCountdown;
+    public float HeightFactor = 1f;
+    public float HeightCountdown;
     public Color ColorNormal;
     public Color ColorBrillo;
 
@@ -23,7 +23,7 @@ public sealed class DrawingElement
         this.Place(new PointD(), new SizeF());
     }
 
-    public Series Document()
+    public Series Body()
     {
         return this.document;
     }
@@ -49,19 +49,19 @@ public sealed class DrawingElement
         this.Place(this.Location(), value);
     }
 
-    public double Skew()
+    public double VerticalSpeed()
     {
-        return this.document.GetOffsetY();
+        return this.document.GetVelocityY();
     }
 
-    public void Skew(double value)
+    public void VerticalSpeed(double value)
     {
-        this.document.SetOffsetY(value);
+        this.document.SetVelocityY(value);
     }
 
-    public void Rotation(double value)
+    public void HorizontalSpeed(double value)
     {
-        this.document.SetOffsetX(value);
+        this.document.SetVelocityX(value);
     }
 
     /// <summary>

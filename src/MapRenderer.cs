@@ -86,28 +86,28 @@ public sealed class MapRenderer : IDisposable
 		gr.SmoothingMode = SmoothingMode.Default;
 
 		// Las palas
-		if (gameModel.GetLeftPaddle().Document().GetSource() is PointCluster)
+		if (gameModel.GetLeftPaddle().Body().GetSource() is PointCluster)
 		{
 			rectCampo = new Rectangle( ((int)gameModel.GetLeftPaddle().Location().X), ((int)gameModel.GetLeftPaddle().Location().Y), (int)gameModel.GetLeftPaddle().Size().Width, (int)gameModel.GetLeftPaddle().Size().Height);
-			if (gameModel.GetLeftPaddle().Layer > 0 && gameModel.GetLeftPaddle().ScaleX>1)
+			if (gameModel.GetLeftPaddle().SpeedCountdown > 0 && gameModel.GetLeftPaddle().SpeedFactor>1)
 				FillRoundedRectangle(gr, rectCampo, 7, penMovimientoRojo, penColorRojo.Color, 360);
 			else
 				FillRoundedRectangle(gr, rectCampo, 7, penBrilloRojo, penColorRojo.Color, 360);
 		}
-		if (gameModel.GetRightPaddle().Document().GetSource() is PointCluster)
+		if (gameModel.GetRightPaddle().Body().GetSource() is PointCluster)
 		{
 			rectCampo = new Rectangle( ((int)gameModel.GetRightPaddle().Location().X), ((int)gameModel.GetRightPaddle().Location().Y), (int)gameModel.GetRightPaddle().Size().Width, (int)gameModel.GetRightPaddle().Size().Height);
-			if (gameModel.GetRightPaddle().Layer > 0 && gameModel.GetRightPaddle().ScaleX>1)
+			if (gameModel.GetRightPaddle().SpeedCountdown > 0 && gameModel.GetRightPaddle().SpeedFactor>1)
 				FillRoundedRectangle(gr, rectCampo, 7, penMovimientoAzul, penColorAzul.Color, 360);
 			else
 				FillRoundedRectangle(gr, rectCampo, 7, penBrilloAzul, penColorAzul.Color, 180);
 		}
 		// La pelota
-		BoxShape cuerpo = gameModel.GetBall().GetRootElement() as BoxShape;
+		BoxShape cuerpo = gameModel.GetBall().GetShape() as BoxShape;
 		rectCampo = new Rectangle((int)(cuerpo.GetCenter().X - cuerpo.GetRadiusX()), (int)(cuerpo.GetCenter().Y - cuerpo.GetRadiusY()), (int)(cuerpo.GetRadiusX() * 2), (int)(cuerpo.GetRadiusY() * 2));
 		Level fig = Levels.Profiles[gameModel.GetLevel() - 1];
 		double tope = gameModel.GetScreen().GetWidth() / 700.0f;
-		if (Math.Abs(gameModel.GetBall().GetWidth()) > 1.2 * gameModel.GetBallSpeed()*tope*fig.BallSpeedFactor)
+		if (Math.Abs(gameModel.GetBall().GetVelocityX()) > 1.2 * gameModel.GetBallSpeed()*tope*fig.BallSpeedFactor)
 			gr.DrawImage(Resources2.GetAlternateMarker(), rectCampo);
 		else
 			gr.DrawImage(Resources2.GetStandardMarker(), rectCampo);

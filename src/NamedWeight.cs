@@ -4,10 +4,10 @@
 /// </summary>
 public sealed class NamedWeight
 {
-    public NamedWeight ( string p1 , int p2 )
+    public NamedWeight ( string name , int weight )
 	{
-        Name = p1;
-        Weight = p2;
+        Name = name;
+        Weight = weight;
     }
 
     public string Name;

@@ -11,12 +11,12 @@ public sealed class PointCluster : DataSource
     private double maxRadius = -1;
     public PointCluster()
     {
-        this.xg = StringTable.aln(916894413);
+        this.Name = StringTable.aln(916894413);
     }
 
     public PointCluster(string name)
     {
-        this.xg = name;
+        this.Name = name;
     }
 
     public PointD GetPoint(int index)
@@ -104,7 +104,7 @@ public sealed class PointCluster : DataSource
     public override DataSource Clone()
     {
         PointCluster copy = new PointCluster();
-        copy.xg = this.xg ?? string.Empty;
+        copy.Name = this.Name ?? string.Empty;
         for (int i = 0; i < this.Points.Count; i++)
         {
             copy.AddPoint(this.Points[i]);

@@ -183,14 +183,14 @@ public sealed class PongGame : IDisposable
 		this.rightScore.Streak = 0;
 		this.leftScore.Hits = 0;
 		this.rightScore.Hits = 0;
-		this.leftPaddle.ScaleX = 1f;
-		this.rightPaddle.ScaleX = 1f;
-		this.leftPaddle.Layer = 0;
-		this.rightPaddle.Layer = 0;
-		this.leftPaddle.ScaleY = 1f;
-		this.rightPaddle.ScaleY = 1f;
-		this.leftPaddle.Opacity = 0f;
-		this.rightPaddle.Opacity = 0f;
+		this.leftPaddle.SpeedFactor = 1f;
+		this.rightPaddle.SpeedFactor = 1f;
+		this.leftPaddle.SpeedCountdown = 0;
+		this.rightPaddle.SpeedCountdown = 0;
+		this.leftPaddle.HeightFactor = 1f;
+		this.rightPaddle.HeightFactor = 1f;
+		this.leftPaddle.HeightCountdown = 0f;
+		this.rightPaddle.HeightCountdown = 0f;
 		this.UpdatePaddleSizes();
 		this.servingSide = 0;
 		this.licenseCheckCounter = 0;
@@ -225,7 +225,7 @@ public sealed class PongGame : IDisposable
 		// currentLevel is 1-based and must index a valid entry of Levels.Profiles. This holds
 		// wherever the profile is read.
 		Level profile = Levels.Profiles[this.currentLevel - 1];
-		if (((first.GetIndex() == this.leftPaddle.Document().GetIndex()) && (second.GetIndex() == this.ball.GetRootModel().GetIndex())) || ((second.GetIndex() == this.leftPaddle.Document().GetIndex()) && (first.GetIndex() == this.ball.GetRootModel().GetIndex())))
+		if (((first.GetIndex() == this.leftPaddle.Body().GetIndex()) && (second.GetIndex() == this.ball.GetBody().GetIndex())) || ((second.GetIndex() == this.leftPaddle.Body().GetIndex()) && (first.GetIndex() == this.ball.GetBody().GetIndex())))
 		{
 			this.awaitingFirstHit = false;
 			if (ViewSettings.IsEnabled && (this.hitSound != null))
@@ -256,7 +256,7 @@ public sealed class PongGame : IDisposable
 				double edgeLine = this.leftPaddle.Location().Y + edge;
 				double offset = edgeLine - this.ball.GetPosition().Y;
 				double heightScale = this.screen.GetHeight() / 400f;
-				this.ball.SetHeight(-0.7 * (offset + (edge / 8.0)) * heightScale * profile.BallSpeedFactor);
+				this.ball.SetVelocityY(-0.7 * (offset + (edge / 8.0)) * heightScale * profile.BallSpeedFactor);
 			}
 			else if (this.ball.GetPosition().Y > (this.leftPaddle.Location().Y + ((1.0 - this.paddleEdgeRatio) * this.leftPaddle.Size().Height)))
 			{
@@ -264,7 +264,7 @@ public sealed class PongGame : IDisposable
 				double edgeLine = (this.leftPaddle.Location().Y + this.leftPaddle.Size().Height) - edge;
 				double offset = this.ball.GetPosition().Y - edgeLine;
 				double heightScale = this.screen.GetHeight() / 400f;
-				this.ball.SetHeight(0.7 * (offset + (edge / 8.0)) * heightScale * profile.BallSpeedFactor);
+				this.ball.SetVelocityY(0.7 * (offset + (edge / 8.0)) * heightScale * profile.BallSpeedFactor);
 			}
 			float widthScale = this.screen.GetWidth() / 700f;
 			// While dashing, a ball faster than nominal keeps its speed and is only raised to
@@ -272,17 +272,17 @@ public sealed class PongGame : IDisposable
 			// keeps the direction the simulation gave it.
 			if (this.leftDashing)
 			{
-				if (Math.Abs(this.ball.GetWidth()) < ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor))
+				if (Math.Abs(this.ball.GetVelocityX()) < ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor))
 				{
-					this.ball.SetWidth(Math.Sign(this.ball.GetWidth()) * ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor));
+					this.ball.SetVelocityX(Math.Sign(this.ball.GetVelocityX()) * ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor));
 				}
 			}
 			else
 			{
-				this.ball.SetWidth(Math.Sign(this.ball.GetWidth()) * ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor));
+				this.ball.SetVelocityX(Math.Sign(this.ball.GetVelocityX()) * ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor));
 			}
 		}
-		else if (((first.GetIndex() == this.rightPaddle.Document().GetIndex()) && (second.GetIndex() == this.ball.GetRootModel().GetIndex())) || ((second.GetIndex() == this.rightPaddle.Document().GetIndex()) && (first.GetIndex() == this.ball.GetRootModel().GetIndex())))
+		else if (((first.GetIndex() == this.rightPaddle.Body().GetIndex()) && (second.GetIndex() == this.ball.GetBody().GetIndex())) || ((second.GetIndex() == this.rightPaddle.Body().GetIndex()) && (first.GetIndex() == this.ball.GetBody().GetIndex())))
 		{
 			this.awaitingFirstHit = false;
 			if (ViewSettings.IsEnabled && (this.hitSound != null))
@@ -306,7 +306,7 @@ public sealed class PongGame : IDisposable
 				double edgeLine = this.rightPaddle.Location().Y + edge;
 				double offset = edgeLine - this.ball.GetPosition().Y;
 				double heightScale = this.screen.GetHeight() / 400f;
-				this.ball.SetHeight(-0.7 * (offset + (edge / 8.0)) * heightScale * profile.BallSpeedFactor);
+				this.ball.SetVelocityY(-0.7 * (offset + (edge / 8.0)) * heightScale * profile.BallSpeedFactor);
 			}
 			else if (this.ball.GetPosition().Y > (this.rightPaddle.Location().Y + ((1.0 - this.paddleEdgeRatio) * this.rightPaddle.Size().Height)))
 			{
@@ -314,19 +314,19 @@ public sealed class PongGame : IDisposable
 				double edgeLine = (this.rightPaddle.Location().Y + this.rightPaddle.Size().Height) - edge;
 				double offset = this.ball.GetPosition().Y - edgeLine;
 				double heightScale = this.screen.GetHeight() / 400f;
-				this.ball.SetHeight(0.7 * (offset + (edge / 8.0)) * heightScale * profile.BallSpeedFactor);
+				this.ball.SetVelocityY(0.7 * (offset + (edge / 8.0)) * heightScale * profile.BallSpeedFactor);
 			}
 			float widthScale = this.screen.GetWidth() / 700f;
 			if (this.rightDashing)
 			{
-				if (Math.Abs(this.ball.GetWidth()) < ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor))
+				if (Math.Abs(this.ball.GetVelocityX()) < ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor))
 				{
-					this.ball.SetWidth(Math.Sign(this.ball.GetWidth()) * ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor));
+					this.ball.SetVelocityX(Math.Sign(this.ball.GetVelocityX()) * ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor));
 				}
 			}
 			else
 			{
-				this.ball.SetWidth(Math.Sign(this.ball.GetWidth()) * ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor));
+				this.ball.SetVelocityX(Math.Sign(this.ball.GetVelocityX()) * ((this.baseBallSpeed * widthScale) * profile.BallSpeedFactor));
 			}
 		}
 		else if (ViewSettings.IsEnabled && (this.hitSound != null))
@@ -367,14 +367,14 @@ public sealed class PongGame : IDisposable
 		this.paddleWidth = (int) (this.paddleHeight / 5f);
 		this.leftPaddle.FillColor(Color.Blue);
 		this.rightPaddle.FillColor(Color.Red);
-		this.leftPaddle.Document().SetScaleY(0.0);
-		this.rightPaddle.Document().SetScaleY(0.0);
-		this.leftPaddle.Document().SetIsVisible(true);
-		this.rightPaddle.Document().SetIsVisible(true);
-		this.leftPaddle.Skew(0.0);
-		this.rightPaddle.Skew(0.0);
-		this.leftPaddle.Rotation(0.0);
-		this.rightPaddle.Rotation(0.0);
+		this.leftPaddle.Body().SetRestitution(0.0);
+		this.rightPaddle.Body().SetRestitution(0.0);
+		this.leftPaddle.Body().SetIsFixed(true);
+		this.rightPaddle.Body().SetIsFixed(true);
+		this.leftPaddle.VerticalSpeed(0.0);
+		this.rightPaddle.VerticalSpeed(0.0);
+		this.leftPaddle.HorizontalSpeed(0.0);
+		this.rightPaddle.HorizontalSpeed(0.0);
 		this.leftPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight));
 		this.leftPaddle.Location(new PointD(this.paddleMargin, (this.screen.GetHeight() / 2f) - (this.paddleHeight / 2f)));
 		this.rightPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight));
@@ -383,28 +383,28 @@ public sealed class PongGame : IDisposable
 		// 25*0.4 = 10. In single-player mode the computer paddle is further scaled by its own
 		// factor.
 		double paddleSpeed = ((profile.PaddleSpeedFactor * 0.4) * this.screen.GetHeight()) / 400.0;
-		this.leftPaddle.HorizontalGap = this.baseBallSpeed * paddleSpeed;
-		this.rightPaddle.HorizontalGap = this.baseBallSpeed * paddleSpeed;
+		this.leftPaddle.MoveSpeed = this.baseBallSpeed * paddleSpeed;
+		this.rightPaddle.MoveSpeed = this.baseBallSpeed * paddleSpeed;
 		if (this.mode == ConnectionMode.SinglePlayer)
 		{
-			this.rightPaddle.HorizontalGap *= profile.ComputerSpeedFactor;
+			this.rightPaddle.MoveSpeed *= profile.ComputerSpeedFactor;
 		}
-		this.leftPaddle.VerticalGap = (profile.PaddleSpeedFactor * this.leftPaddle.HorizontalGap) * 0.75;
-		this.rightPaddle.VerticalGap = (profile.PaddleSpeedFactor * this.rightPaddle.HorizontalGap) * 0.75;
+		this.leftPaddle.DashSpeed = (profile.PaddleSpeedFactor * this.leftPaddle.MoveSpeed) * 0.75;
+		this.rightPaddle.DashSpeed = (profile.PaddleSpeedFactor * this.rightPaddle.MoveSpeed) * 0.75;
 		float widthScale = this.screen.GetWidth() / 700f;
 		float radius = this.paddleHeight / 6f;
-		this.ball.SetScale((double) radius);
+		this.ball.SetRadius((double) radius);
 		if (this.GetServingSide() == 1)
 		{
-			this.ball.SetWidth((profile.BallSpeedFactor * this.baseBallSpeed) * widthScale);
+			this.ball.SetVelocityX((profile.BallSpeedFactor * this.baseBallSpeed) * widthScale);
 			// The serve starts the ball one pixel clear of the serving paddle, so it does not
 			// begin overlapping it.
-			this.ball.SetPosition(new PointD((this.paddleMargin + this.paddleWidth) + this.ball.GetScale() + 1.0, this.screen.GetHeight() / 2f));
+			this.ball.SetPosition(new PointD((this.paddleMargin + this.paddleWidth) + this.ball.GetRadius() + 1.0, this.screen.GetHeight() / 2f));
 		}
 		else
 		{
-			this.ball.SetWidth(-profile.BallSpeedFactor * this.baseBallSpeed * widthScale);
-			this.ball.SetPosition(new PointD((this.rightPaddle.Location().X - this.ball.GetScale()) - 1.0, this.screen.GetHeight() / 2f));
+			this.ball.SetVelocityX(-profile.BallSpeedFactor * this.baseBallSpeed * widthScale);
+			this.ball.SetPosition(new PointD((this.rightPaddle.Location().X - this.ball.GetRadius()) - 1.0, this.screen.GetHeight() / 2f));
 		}
 		// The X bounds reach 10% of the width past each side so the ball can leave the field to
 		// score. The Y bounds keep it 2 pixels inside the top and bottom.
@@ -413,9 +413,9 @@ public sealed class PongGame : IDisposable
 		// The body list is rebuilt so only the current paddles, ball and level obstacles take
 		// part. Obstacles are added by CreateObstacles afterwards.
 		this.simulation.Bodies.Clear();
-		this.simulation.AddBody(this.leftPaddle.Document());
-		this.simulation.AddBody(this.rightPaddle.Document());
-		this.simulation.AddBody(this.ball.GetRootModel());
+		this.simulation.AddBody(this.leftPaddle.Body());
+		this.simulation.AddBody(this.rightPaddle.Body());
+		this.simulation.AddBody(this.ball.GetBody());
 		this.predictionSimulation.SetMinBounds(this.simulation.GetMinBounds());
 		this.predictionSimulation.SetMaxBounds(this.simulation.GetMaxBounds());
 		this.UpdatePaddleSizes();
@@ -445,10 +445,10 @@ public sealed class PongGame : IDisposable
 			box.SetHeight(20.0);
 			box.SetCenter(new PointD(this.screen.GetWidth() / 2f, this.screen.GetHeight() / 2f));
 			Series obstacle;
-			(obstacle = new Series(box)).SetIsVisible(true);
-			obstacle.SetThreshold(1.0);
-			obstacle.SetScaleX(0.7);
-			obstacle.SetOffsetY(-1.5);
+			(obstacle = new Series(box)).SetIsFixed(true);
+			obstacle.SetMass(1.0);
+			obstacle.SetTangentFactor(0.7);
+			obstacle.SetVelocityY(-1.5);
 			this.simulation.AddBody(obstacle);
 			object addLock;
 			Monitor.Enter(addLock = this.obstacleLock);
@@ -468,10 +468,10 @@ public sealed class PongGame : IDisposable
 			upperBox.SetHeight(20.0);
 			upperBox.SetCenter(new PointD(this.screen.GetWidth() / 2f, this.screen.GetHeight() / 4f));
 			Series upperObstacle;
-			(upperObstacle = new Series(upperBox)).SetIsVisible(true);
-			upperObstacle.SetThreshold(1.0);
-			upperObstacle.SetScaleX(0.8);
-			upperObstacle.SetOffsetY(-1.0);
+			(upperObstacle = new Series(upperBox)).SetIsFixed(true);
+			upperObstacle.SetMass(1.0);
+			upperObstacle.SetTangentFactor(0.8);
+			upperObstacle.SetVelocityY(-1.0);
 			this.simulation.AddBody(upperObstacle);
 			object upperLock;
 			Monitor.Enter(upperLock = this.obstacleLock);
@@ -488,10 +488,10 @@ public sealed class PongGame : IDisposable
 			lowerBox.SetHeight(20.0);
 			lowerBox.SetCenter(new PointD(this.screen.GetWidth() / 2f, 0.75 * this.screen.GetHeight()));
 			Series lowerObstacle;
-			(lowerObstacle = new Series(lowerBox)).SetIsVisible(true);
-			lowerObstacle.SetThreshold(1.0);
-			lowerObstacle.SetScaleX(0.8);
-			lowerObstacle.SetOffsetY(1.0);
+			(lowerObstacle = new Series(lowerBox)).SetIsFixed(true);
+			lowerObstacle.SetMass(1.0);
+			lowerObstacle.SetTangentFactor(0.8);
+			lowerObstacle.SetVelocityY(1.0);
 			this.simulation.AddBody(lowerObstacle);
 			object lowerLock;
 			Monitor.Enter(lowerLock = this.obstacleLock);
@@ -525,18 +525,18 @@ public sealed class PongGame : IDisposable
 		this.rightPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight));
 		this.rightPaddle.Location(new PointD(this.screen.GetWidth() - this.paddleMargin - this.paddleWidth, this.rightPaddle.Location().Y * heightRatio));
 		double paddleSpeed = ((profile.PaddleSpeedFactor * 0.4) * this.screen.GetHeight()) / 400.0;
-		this.leftPaddle.HorizontalGap = this.baseBallSpeed * paddleSpeed;
-		this.rightPaddle.HorizontalGap = this.baseBallSpeed * paddleSpeed;
+		this.leftPaddle.MoveSpeed = this.baseBallSpeed * paddleSpeed;
+		this.rightPaddle.MoveSpeed = this.baseBallSpeed * paddleSpeed;
 		if (this.mode == ConnectionMode.SinglePlayer)
 		{
-			this.rightPaddle.HorizontalGap *= profile.ComputerSpeedFactor;
+			this.rightPaddle.MoveSpeed *= profile.ComputerSpeedFactor;
 		}
-		this.leftPaddle.VerticalGap = (profile.PaddleSpeedFactor * this.leftPaddle.HorizontalGap) * 0.75;
-		this.rightPaddle.VerticalGap = (profile.PaddleSpeedFactor * this.rightPaddle.HorizontalGap) * 0.75;
+		this.leftPaddle.DashSpeed = (profile.PaddleSpeedFactor * this.leftPaddle.MoveSpeed) * 0.75;
+		this.rightPaddle.DashSpeed = (profile.PaddleSpeedFactor * this.rightPaddle.MoveSpeed) * 0.75;
 		float radius = this.paddleHeight / 6f;
-		this.ball.SetScale((double) radius);
-		this.ball.SetWidth(this.ball.GetWidth() * widthRatio);
-		this.ball.SetHeight(this.ball.GetHeight() * heightRatio);
+		this.ball.SetRadius((double) radius);
+		this.ball.SetVelocityX(this.ball.GetVelocityX() * widthRatio);
+		this.ball.SetVelocityY(this.ball.GetVelocityY() * heightRatio);
 		// When not running, the ball is placed beside the serving paddle ready to serve, and only
 		// its height is scaled.
 		if (this.running)
@@ -545,14 +545,14 @@ public sealed class PongGame : IDisposable
 		}
 		else
 		{
-			this.ball.SetPosition(new PointD(this.GetServingSide() == 1 ? (this.paddleMargin + this.paddleWidth) + this.ball.GetScale() + 1.0 : (this.rightPaddle.Location().X - this.ball.GetScale()) - 1.0, this.ball.GetPosition().Y * heightRatio));
+			this.ball.SetPosition(new PointD(this.GetServingSide() == 1 ? (this.paddleMargin + this.paddleWidth) + this.ball.GetRadius() + 1.0 : (this.rightPaddle.Location().X - this.ball.GetRadius()) - 1.0, this.ball.GetPosition().Y * heightRatio));
 		}
 		this.simulation.SetMinBounds(new PointD(-this.screen.GetWidth() / 10f, 2.0));
 		this.simulation.SetMaxBounds(new PointD(this.screen.GetWidth() + (this.screen.GetWidth() / 10f), this.screen.GetHeight() - 2f));
 		this.simulation.Bodies.Clear();
-		this.simulation.AddBody(this.leftPaddle.Document());
-		this.simulation.AddBody(this.rightPaddle.Document());
-		this.simulation.AddBody(this.ball.GetRootModel());
+		this.simulation.AddBody(this.leftPaddle.Body());
+		this.simulation.AddBody(this.rightPaddle.Body());
+		this.simulation.AddBody(this.ball.GetBody());
 		this.predictionSimulation.SetMinBounds(this.simulation.GetMinBounds());
 		this.predictionSimulation.SetMaxBounds(this.simulation.GetMaxBounds());
 		this.UpdatePaddleSizes();
@@ -561,25 +561,25 @@ public sealed class PongGame : IDisposable
 
 	public void UpdatePaddleSizes()
 	{
-		if (this.leftPaddle.Opacity > 0f)
+		if (this.leftPaddle.HeightCountdown > 0f)
 		{
-			// A paddle is enlarged by ScaleY only while its Opacity countdown is positive, its
+			// A paddle is enlarged by HeightFactor only while its HeightCountdown is positive, its
 			// size is still the base size, and it sits near the vertical middle. Otherwise it is
 			// reverted to base size once the countdown ends.
-			if (((this.leftPaddle.ScaleY > 1f) && (this.paddleHeight == this.leftPaddle.Size().Height)) && ((this.leftPaddle.Location().Y >= ((this.screen.GetHeight() / 2f) - this.leftPaddle.Size().Height)) && (this.leftPaddle.Location().Y <= ((this.screen.GetHeight() / 2f) + (this.leftPaddle.Size().Height / 2f)))))
+			if (((this.leftPaddle.HeightFactor > 1f) && (this.paddleHeight == this.leftPaddle.Size().Height)) && ((this.leftPaddle.Location().Y >= ((this.screen.GetHeight() / 2f) - this.leftPaddle.Size().Height)) && (this.leftPaddle.Location().Y <= ((this.screen.GetHeight() / 2f) + (this.leftPaddle.Size().Height / 2f)))))
 			{
-				this.leftPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight * this.leftPaddle.ScaleY));
+				this.leftPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight * this.leftPaddle.HeightFactor));
 			}
 		}
 		else if (this.paddleHeight != this.leftPaddle.Size().Height)
 		{
 			this.leftPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight));
 		}
-		if (this.rightPaddle.Opacity > 0f)
+		if (this.rightPaddle.HeightCountdown > 0f)
 		{
-			if (((this.rightPaddle.ScaleY > 1f) && (this.paddleHeight == this.rightPaddle.Size().Height)) && ((this.rightPaddle.Location().Y >= ((this.screen.GetHeight() / 2f) - this.rightPaddle.Size().Height)) && (this.rightPaddle.Location().Y <= ((this.screen.GetHeight() / 2f) + (this.rightPaddle.Size().Height / 2f)))))
+			if (((this.rightPaddle.HeightFactor > 1f) && (this.paddleHeight == this.rightPaddle.Size().Height)) && ((this.rightPaddle.Location().Y >= ((this.screen.GetHeight() / 2f) - this.rightPaddle.Size().Height)) && (this.rightPaddle.Location().Y <= ((this.screen.GetHeight() / 2f) + (this.rightPaddle.Size().Height / 2f)))))
 			{
-				this.rightPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight * this.rightPaddle.ScaleY));
+				this.rightPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight * this.rightPaddle.HeightFactor));
 			}
 		}
 		else if (this.paddleHeight != this.rightPaddle.Size().Height)
@@ -710,11 +710,11 @@ public sealed class PongGame : IDisposable
 		{
 			if (side == 1)
 			{
-				this.leftPaddle.Skew(-this.leftPaddle.HorizontalGap * this.leftPaddle.ScaleX);
+				this.leftPaddle.VerticalSpeed(-this.leftPaddle.MoveSpeed * this.leftPaddle.SpeedFactor);
 			}
 			else if (side == 2)
 			{
-				this.rightPaddle.Skew(-this.rightPaddle.HorizontalGap * this.rightPaddle.ScaleX);
+				this.rightPaddle.VerticalSpeed(-this.rightPaddle.MoveSpeed * this.rightPaddle.SpeedFactor);
 			}
 		}
 	}
@@ -747,11 +747,11 @@ public sealed class PongGame : IDisposable
 		{
 			if (side == 1)
 			{
-				this.leftPaddle.Skew(this.leftPaddle.HorizontalGap * this.leftPaddle.ScaleX);
+				this.leftPaddle.VerticalSpeed(this.leftPaddle.MoveSpeed * this.leftPaddle.SpeedFactor);
 			}
 			else if (side == 2)
 			{
-				this.rightPaddle.Skew(this.rightPaddle.HorizontalGap * this.rightPaddle.ScaleX);
+				this.rightPaddle.VerticalSpeed(this.rightPaddle.MoveSpeed * this.rightPaddle.SpeedFactor);
 			}
 		}
 	}
@@ -776,7 +776,7 @@ public sealed class PongGame : IDisposable
 				{
 					this.leftScore.SetDashes(this.leftScore.GetDashes() - 1);
 				}
-				this.leftPaddle.Rotation(this.leftPaddle.VerticalGap);
+				this.leftPaddle.HorizontalSpeed(this.leftPaddle.DashSpeed);
 				this.leftDashTicks = 0;
 				this.leftDashing = true;
 				if (ViewSettings.IsEnabled)
@@ -804,7 +804,7 @@ public sealed class PongGame : IDisposable
 				{
 					this.rightScore.SetDashes(this.rightScore.GetDashes() - 1);
 				}
-				this.rightPaddle.Rotation(-this.rightPaddle.VerticalGap);
+				this.rightPaddle.HorizontalSpeed(-this.rightPaddle.DashSpeed);
 				this.rightDashTicks = 0;
 				this.rightDashing = true;
 				if (ViewSettings.IsEnabled)
@@ -827,11 +827,11 @@ public sealed class PongGame : IDisposable
 		{
 			if (side == 1)
 			{
-				this.leftPaddle.Skew(0.0);
+				this.leftPaddle.VerticalSpeed(0.0);
 			}
 			else if (side == 2)
 			{
-				this.rightPaddle.Skew(0.0);
+				this.rightPaddle.VerticalSpeed(0.0);
 			}
 		}
 	}
@@ -938,22 +938,22 @@ public sealed class PongGame : IDisposable
 					this.UpdateBall();
 					if (this.ball.GetPosition().X > (this.screen.GetWidth() / 2f))
 					{
-						if (((this.leftPaddle.Opacity > 0f) && (this.leftPaddle.ScaleY > 1f)) && (((this.paddleHeight == this.leftPaddle.Size().Height) && (this.leftPaddle.Location().Y >= ((this.screen.GetHeight() / 2f) - this.leftPaddle.Size().Height))) && (this.leftPaddle.Location().Y <= ((this.screen.GetHeight() / 2f) + (this.leftPaddle.Size().Height / 2f)))))
+						if (((this.leftPaddle.HeightCountdown > 0f) && (this.leftPaddle.HeightFactor > 1f)) && (((this.paddleHeight == this.leftPaddle.Size().Height) && (this.leftPaddle.Location().Y >= ((this.screen.GetHeight() / 2f) - this.leftPaddle.Size().Height))) && (this.leftPaddle.Location().Y <= ((this.screen.GetHeight() / 2f) + (this.leftPaddle.Size().Height / 2f)))))
 						{
-							this.leftPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight * this.leftPaddle.ScaleY));
+							this.leftPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight * this.leftPaddle.HeightFactor));
 						}
-						else if ((this.leftPaddle.Opacity <= 0f) && (this.paddleHeight != this.leftPaddle.Size().Height))
+						else if ((this.leftPaddle.HeightCountdown <= 0f) && (this.paddleHeight != this.leftPaddle.Size().Height))
 						{
 							this.leftPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight));
 						}
 					}
 					if (this.ball.GetPosition().X < (this.screen.GetWidth() / 2f))
 					{
-						if (((this.rightPaddle.Opacity > 0f) && (this.rightPaddle.ScaleY > 1f)) && (((this.paddleHeight == this.rightPaddle.Size().Height) && (this.rightPaddle.Location().Y >= ((this.screen.GetHeight() / 2f) - this.rightPaddle.Size().Height))) && (this.rightPaddle.Location().Y <= ((this.screen.GetHeight() / 2f) + (this.rightPaddle.Size().Height / 2f)))))
+						if (((this.rightPaddle.HeightCountdown > 0f) && (this.rightPaddle.HeightFactor > 1f)) && (((this.paddleHeight == this.rightPaddle.Size().Height) && (this.rightPaddle.Location().Y >= ((this.screen.GetHeight() / 2f) - this.rightPaddle.Size().Height))) && (this.rightPaddle.Location().Y <= ((this.screen.GetHeight() / 2f) + (this.rightPaddle.Size().Height / 2f)))))
 						{
-							this.rightPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight * this.rightPaddle.ScaleY));
+							this.rightPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight * this.rightPaddle.HeightFactor));
 						}
-						else if ((this.rightPaddle.Opacity <= 0f) && (this.paddleHeight != this.rightPaddle.Size().Height))
+						else if ((this.rightPaddle.HeightCountdown <= 0f) && (this.paddleHeight != this.rightPaddle.Size().Height))
 						{
 							this.rightPaddle.Size(new SizeF(this.paddleWidth, this.paddleHeight));
 						}
@@ -964,39 +964,39 @@ public sealed class PongGame : IDisposable
 						ticks();
 					}
 					this.Wait(this.physicsStep);
-					// Layer and Opacity count down one per tick. When each reaches zero, its scale
+					// SpeedCountdown and HeightCountdown count down one per tick. When each reaches zero, its factor
 					// is restored to 1.
-					if (this.leftPaddle.Layer > 0)
+					if (this.leftPaddle.SpeedCountdown > 0)
 					{
-						this.leftPaddle.Layer -= 1;
+						this.leftPaddle.SpeedCountdown -= 1;
 					}
 					else
 					{
-						this.leftPaddle.ScaleX = 1f;
+						this.leftPaddle.SpeedFactor = 1f;
 					}
-					if (this.rightPaddle.Layer > 0)
+					if (this.rightPaddle.SpeedCountdown > 0)
 					{
-						this.rightPaddle.Layer -= 1;
-					}
-					else
-					{
-						this.rightPaddle.ScaleX = 1f;
-					}
-					if (this.leftPaddle.Opacity > 0f)
-					{
-						this.leftPaddle.Opacity -= 1f;
+						this.rightPaddle.SpeedCountdown -= 1;
 					}
 					else
 					{
-						this.leftPaddle.ScaleY = 1f;
+						this.rightPaddle.SpeedFactor = 1f;
 					}
-					if (this.rightPaddle.Opacity > 0f)
+					if (this.leftPaddle.HeightCountdown > 0f)
 					{
-						this.rightPaddle.Opacity -= 1f;
+						this.leftPaddle.HeightCountdown -= 1f;
 					}
 					else
 					{
-						this.rightPaddle.ScaleY = 1f;
+						this.leftPaddle.HeightFactor = 1f;
+					}
+					if (this.rightPaddle.HeightCountdown > 0f)
+					{
+						this.rightPaddle.HeightCountdown -= 1f;
+					}
+					else
+					{
+						this.rightPaddle.HeightFactor = 1f;
 					}
 					if (!this.licenseVerified)
 					{
@@ -1019,7 +1019,7 @@ public sealed class PongGame : IDisposable
 					}
 					if (this.mode == ConnectionMode.SinglePlayer)
 					{
-						if (this.ball.GetWidth() > 0.0)
+						if (this.ball.GetVelocityX() > 0.0)
 						{
 							// The AI tracks only once the ball is within the profile's reach
 							// fraction of the right edge, or before the first paddle hit. Before
@@ -1033,7 +1033,7 @@ public sealed class PongGame : IDisposable
 									// moved.
 									ShapeSettings prediction = this.ball.Clone();
 									this.predictionSimulation.Bodies.Clear();
-									this.predictionSimulation.AddBody(prediction.GetRootModel());
+									this.predictionSimulation.AddBody(prediction.GetBody());
 									System.Collections.Generic.List<Series> obstacleCopy = this.GetObstacles();
 									int index = 0;
 									while (index < obstacleCopy.Count)
@@ -1082,15 +1082,15 @@ public sealed class PongGame : IDisposable
 								}
 								else
 								{
-									if ((this.rightPaddle.Location().Y < this.aiTargetY) && (this.rightPaddle.Skew() != this.rightPaddle.HorizontalGap))
+									if ((this.rightPaddle.Location().Y < this.aiTargetY) && (this.rightPaddle.VerticalSpeed() != this.rightPaddle.MoveSpeed))
 									{
 										this.aiMoveCount++;
-										this.rightPaddle.Skew(this.rightPaddle.HorizontalGap);
+										this.rightPaddle.VerticalSpeed(this.rightPaddle.MoveSpeed);
 									}
-									else if ((this.rightPaddle.Location().Y > this.aiTargetY) && (this.rightPaddle.Skew() != -this.rightPaddle.HorizontalGap))
+									else if ((this.rightPaddle.Location().Y > this.aiTargetY) && (this.rightPaddle.VerticalSpeed() != -this.rightPaddle.MoveSpeed))
 									{
 										this.aiMoveCount++;
-										this.rightPaddle.Skew(-this.rightPaddle.HorizontalGap);
+										this.rightPaddle.VerticalSpeed(-this.rightPaddle.MoveSpeed);
 									}
 									// After more than 3 direction changes for one target, the
 									// paddle snaps to the target and stops, which ends any
@@ -1098,19 +1098,19 @@ public sealed class PongGame : IDisposable
 									if (this.aiMoveCount > 3)
 									{
 										this.rightPaddle.Location(new PointD(this.rightPaddle.Location().X, this.aiTargetY));
-										this.rightPaddle.Skew(0.0);
+										this.rightPaddle.VerticalSpeed(0.0);
 									}
 								}
 							}
-							else if (this.rightPaddle.Skew() != 0.0)
+							else if (this.rightPaddle.VerticalSpeed() != 0.0)
 							{
-								this.rightPaddle.Skew(0.0);
+								this.rightPaddle.VerticalSpeed(0.0);
 							}
 							// Clearing this lets the next leftward ball choose a fresh return
 							// position.
 							this.aiReturnComputed = false;
 						}
-						else if (this.ball.GetWidth() < 0.0)
+						else if (this.ball.GetVelocityX() < 0.0)
 						{
 							this.aiTargetComputed = false;
 							if (!this.aiReturnComputed)
@@ -1137,11 +1137,11 @@ public sealed class PongGame : IDisposable
 								this.aiReturnComputed = true;
 								if (this.rightPaddle.Location().Y > this.aiReturnY)
 								{
-									this.rightPaddle.Skew(-this.rightPaddle.HorizontalGap);
+									this.rightPaddle.VerticalSpeed(-this.rightPaddle.MoveSpeed);
 								}
 								else if (this.rightPaddle.Location().Y < this.aiReturnY)
 								{
-									this.rightPaddle.Skew(this.rightPaddle.HorizontalGap);
+									this.rightPaddle.VerticalSpeed(this.rightPaddle.MoveSpeed);
 								}
 							}
 							// The paddle stops once it is within 1/15 of its height of the return
@@ -1149,7 +1149,7 @@ public sealed class PongGame : IDisposable
 							// overshoot.
 							if (Math.Abs(this.rightPaddle.Location().Y - this.aiReturnY) < (this.rightPaddle.Size().Height / 15f))
 							{
-								this.rightPaddle.Skew(0.0);
+								this.rightPaddle.VerticalSpeed(0.0);
 							}
 						}
 					}
@@ -1194,13 +1194,13 @@ public sealed class PongGame : IDisposable
 			this.leftDashTicks++;
 			if (this.leftDashTicks == (dashDuration / 2))
 			{
-				this.leftPaddle.Rotation(-this.leftPaddle.VerticalGap);
+				this.leftPaddle.HorizontalSpeed(-this.leftPaddle.DashSpeed);
 			}
 			if (this.leftDashTicks > dashDuration)
 			{
 				this.leftDashing = false;
 				this.leftPaddle.Location(new PointD(this.paddleMargin, this.leftPaddle.Location().Y));
-				this.leftPaddle.Rotation(0.0);
+				this.leftPaddle.HorizontalSpeed(0.0);
 			}
 		}
 		if (this.rightDashing)
@@ -1208,13 +1208,13 @@ public sealed class PongGame : IDisposable
 			this.rightDashTicks++;
 			if (this.rightDashTicks == (dashDuration / 2))
 			{
-				this.rightPaddle.Rotation(this.rightPaddle.VerticalGap);
+				this.rightPaddle.HorizontalSpeed(this.rightPaddle.DashSpeed);
 			}
 			if (this.rightDashTicks > dashDuration)
 			{
 				this.rightDashing = false;
 				this.rightPaddle.Location(new PointD((this.screen.GetWidth() - this.paddleMargin) - this.paddleWidth, this.rightPaddle.Location().Y));
-				this.rightPaddle.Rotation(0.0);
+				this.rightPaddle.HorizontalSpeed(0.0);
 			}
 		}
 
@@ -1243,10 +1243,10 @@ public sealed class PongGame : IDisposable
 			// stalled ball pressed against a paddle scores for the opponent. A ball stalled
 			// anywhere else restarts the round asynchronously, because RestartGame stops this very
 			// thread and must not run on it.
-			double threshold = Math.Abs((double) (this.ball.GetWidth() * 0.25)) * 5.0;
+			double threshold = Math.Abs((double) (this.ball.GetVelocityX() * 0.25)) * 5.0;
 			if (total < threshold)
 			{
-				if (this.ball.GetPosition().X < ((this.leftPaddle.Location().X + this.leftPaddle.Size().Width) + (this.ball.GetScale() / 2.0)))
+				if (this.ball.GetPosition().X < ((this.leftPaddle.Location().X + this.leftPaddle.Size().Width) + (this.ball.GetRadius() / 2.0)))
 				{
 					this.lastScoringSide = 2;
 					this.rightScore.SetPoints(this.rightScore.GetPoints() + 1);
@@ -1260,7 +1260,7 @@ public sealed class PongGame : IDisposable
 						this.scoreHandlers(1);
 					}
 				}
-				else if (this.ball.GetPosition().X > (this.rightPaddle.Location().X - (this.ball.GetScale() / 2.0)))
+				else if (this.ball.GetPosition().X > (this.rightPaddle.Location().X - (this.ball.GetRadius() / 2.0)))
 				{
 					this.lastScoringSide = 1;
 					this.leftScore.SetPoints(this.leftScore.GetPoints() + 1);
@@ -1283,7 +1283,7 @@ public sealed class PongGame : IDisposable
 		// Scoring only fires on the step where the ball crosses one ball radius past an edge. The
 		// previous position must still be inside, so each exit counts once. The bounds allow 10%
 		// of the width beyond each side for this.
-		if ((previous.X >= -this.ball.GetScale()) && (this.ball.GetPosition().X < -this.ball.GetScale()))
+		if ((previous.X >= -this.ball.GetRadius()) && (this.ball.GetPosition().X < -this.ball.GetRadius()))
 		{
 			this.lastScoringSide = 2;
 			this.rightScore.SetPoints(this.rightScore.GetPoints() + 1);
@@ -1297,7 +1297,7 @@ public sealed class PongGame : IDisposable
 				this.scoreHandlers(1);
 			}
 		}
-		else if ((previous.X <= (this.screen.GetWidth() + this.ball.GetScale())) && (this.ball.GetPosition().X > (this.screen.GetWidth() + this.ball.GetScale())))
+		else if ((previous.X <= (this.screen.GetWidth() + this.ball.GetRadius())) && (this.ball.GetPosition().X > (this.screen.GetWidth() + this.ball.GetRadius())))
 		{
 			this.lastScoringSide = 1;
 			this.leftScore.SetPoints(this.leftScore.GetPoints() + 1);
@@ -1322,23 +1322,23 @@ public sealed class PongGame : IDisposable
 		// range of 12.5 to 62.5. A horizontal speed of exactly zero stays zero, because
 		// Math.Sign(0) is 0.
 		double maxVertical = (10f * scale) * profile.BallSpeedFactor;
-		if (target.GetHeight() > maxVertical)
+		if (target.GetVelocityY() > maxVertical)
 		{
-			target.SetHeight(maxVertical);
+			target.SetVelocityY(maxVertical);
 		}
-		if (target.GetHeight() < -maxVertical)
+		if (target.GetVelocityY() < -maxVertical)
 		{
-			target.SetHeight(-maxVertical);
+			target.SetVelocityY(-maxVertical);
 		}
 		scale = this.screen.GetWidth() / 700f;
 		double nominal = Math.Abs((this.baseBallSpeed * scale) * profile.BallSpeedFactor);
-		if (Math.Abs(target.GetWidth()) < (nominal / 2.0))
+		if (Math.Abs(target.GetVelocityX()) < (nominal / 2.0))
 		{
-			target.SetWidth(Math.Sign(target.GetWidth()) * (nominal / 2.0));
+			target.SetVelocityX(Math.Sign(target.GetVelocityX()) * (nominal / 2.0));
 		}
-		else if (Math.Abs(target.GetWidth()) > (nominal * 2.5))
+		else if (Math.Abs(target.GetVelocityX()) > (nominal * 2.5))
 		{
-			target.SetWidth(Math.Sign(target.GetWidth()) * (nominal * 2.5));
+			target.SetVelocityX(Math.Sign(target.GetVelocityX()) * (nominal * 2.5));
 		}
 	}
 

@@ -3,18 +3,18 @@ public sealed class Series
     private int index;
     private string title = StringTable.aln(916907962);
     private DataSource source;
-    private double threshold;
+    private double mass;
     private PointD averagePoint = new PointD();
     private PointD origin = new PointD();
     private bool isEnabled;
-    private double offsetX;
-    private double offsetY;
+    private double velocityX;
+    private double velocityY;
     private double width;
     private double height;
-    private double scaleX = 1.0;
-    private double scaleY = 1.0;
+    private double tangentFactor = 1.0;
+    private double restitution = 1.0;
     private double spacing;
-    private bool isVisible;
+    private bool isFixed;
 
     public Series()
     {
@@ -55,14 +55,14 @@ public sealed class Series
         this.source = value;
     }
 
-    public double GetThreshold()
+    public double GetMass()
     {
-        return this.threshold;
+        return this.mass;
     }
 
-    public void SetThreshold(double value)
+    public void SetMass(double value)
     {
-        this.threshold = value;
+        this.mass = value;
     }
 
     public PointD GetAveragePoint()
@@ -90,24 +90,24 @@ public sealed class Series
         this.isEnabled = value;
     }
 
-    public double GetScaleX()
+    public double GetTangentFactor()
     {
-        return this.scaleX;
+        return this.tangentFactor;
     }
 
-    public void SetScaleX(double value)
+    public void SetTangentFactor(double value)
     {
-        this.scaleX = value;
+        this.tangentFactor = value;
     }
 
-    public double GetScaleY()
+    public double GetRestitution()
     {
-        return this.scaleY;
+        return this.restitution;
     }
 
-    public void SetScaleY(double value)
+    public void SetRestitution(double value)
     {
-        this.scaleY = value;
+        this.restitution = value;
     }
 
     public double GetSpacing()
@@ -120,24 +120,24 @@ public sealed class Series
         this.spacing = value;
     }
 
-    public double GetOffsetX()
+    public double GetVelocityX()
     {
-        return this.offsetX;
+        return this.velocityX;
     }
 
-    public void SetOffsetX(double value)
+    public void SetVelocityX(double value)
     {
-        this.offsetX = value;
+        this.velocityX = value;
     }
 
-    public double GetOffsetY()
+    public double GetVelocityY()
     {
-        return this.offsetY;
+        return this.velocityY;
     }
 
-    public void SetOffsetY(double value)
+    public void SetVelocityY(double value)
     {
-        this.offsetY = value;
+        this.velocityY = value;
     }
 
     public double GetWidth()
@@ -160,14 +160,14 @@ public sealed class Series
         this.height = value;
     }
 
-    public bool GetIsVisible()
+    public bool GetIsFixed()
     {
-        return this.isVisible;
+        return this.isFixed;
     }
 
-    public void SetIsVisible(bool value)
+    public void SetIsFixed(bool value)
     {
-        this.isVisible = value;
+        this.isFixed = value;
     }
 
     /// <summary>
@@ -218,18 +218,18 @@ public sealed class Series
         clone.index = this.index;
         // A null title is stored as an empty string in the copy, so a clone's title is never null.
         clone.title = this.title ?? string.Empty;
-        clone.threshold = this.threshold;
+        clone.mass = this.mass;
         clone.averagePoint = this.averagePoint;
         clone.origin = this.origin;
         clone.isEnabled = this.isEnabled;
-        clone.offsetX = this.offsetX;
-        clone.offsetY = this.offsetY;
+        clone.velocityX = this.velocityX;
+        clone.velocityY = this.velocityY;
         clone.width = this.width;
         clone.height = this.height;
-        clone.scaleX = this.scaleX;
-        clone.scaleY = this.scaleY;
+        clone.tangentFactor = this.tangentFactor;
+        clone.restitution = this.restitution;
         clone.spacing = this.spacing;
-        clone.isVisible = this.isVisible;
+        clone.isFixed = this.isFixed;
         return clone;
     }
 }

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 /// <summary>
-/// Display settings for one shape. Scale and position live on a BoxShape held as the series source;
-/// width and height live on the series offsets instead.
+/// The ball: a body whose radius and position live on a BoxShape held as the series source, and
+/// whose velocity lives on the series.
 /// </summary>
 public sealed class ShapeSettings
 {
@@ -21,11 +21,11 @@ public sealed class ShapeSettings
         shape.SetHeight(10d);
         shape.SetPosition(new PointD(shape.GetWidth(), shape.GetHeight()));
         series.SetSource((DataSource) shape);
-        // The threshold of 1 is set once here; Clone gets whatever value the cloned series
+        // The mass of 1 is set once here; Clone gets whatever value the cloned series
         // carries.
-        series.SetThreshold(1d);
+        series.SetMass(1d);
     }
-    public Series GetRootModel()
+    public Series GetBody()
     {
         return series;
     }
@@ -33,16 +33,16 @@ public sealed class ShapeSettings
     /// This and the other shape accessors assume the series source is a BoxShape; any other source
     /// makes the cast null and the call throws.
     /// </summary>
-    public double GetScale()
+    public double GetRadius()
     {
         BoxShape shape = series.GetSource() as BoxShape;
         return shape.GetWidth();
     }
     /// <summary>
-    /// Width and height are always set together, so the shape stays square and GetScale can read
+    /// Width and height are always set together, so the shape stays round and GetRadius can read
     /// the width alone.
     /// </summary>
-    public void SetScale(double value)
+    public void SetRadius(double value)
     {
         BoxShape shape = series.GetSource() as BoxShape;
         shape.SetWidth(value);
@@ -58,28 +58,25 @@ public sealed class ShapeSettings
         BoxShape shape = series.GetSource() as BoxShape;
         shape.SetPosition(value);
     }
-    public DataSource GetRootElement()
+    public DataSource GetShape()
     {
         return series.GetSource();
     }
-    /// <summary>
-    /// This is the series X offset, not the shape's width; SetScale does not change it.
-    /// </summary>
-    public double GetWidth()
+    public double GetVelocityX()
     {
-        return series.GetOffsetX();
+        return series.GetVelocityX();
     }
-    public void SetWidth(double value)
+    public void SetVelocityX(double value)
     {
-        series.SetOffsetX(value);
+        series.SetVelocityX(value);
     }
-    public double GetHeight()
+    public double GetVelocityY()
     {
-        return series.GetOffsetY();
+        return series.GetVelocityY();
     }
-    public void SetHeight(double value)
+    public void SetVelocityY(double value)
     {
-        series.SetOffsetY(value);
+        series.SetVelocityY(value);
     }
     public System.Drawing.Color GetAccentColor()
     {

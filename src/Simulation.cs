@@ -21,7 +21,7 @@ public sealed class Simulation
     private Simulation.CollisionHandler collisionHandler;
     /// <summary>
     /// Counts the retries in the current MoveCluster call chain; Step resets it to zero for each
-    /// round body.
+    /// polygon body.
     /// </summary>
     private int clusterIterations = 0;
     private int boxIterations = 0;
@@ -33,7 +33,7 @@ public sealed class Simulation
     private PointD maxBounds = new PointD(1000, 700);
     public double LinearDamping = 0.01;
     /// <summary>
-    /// Added to the y offset after each move, and only when ApplyResponse is set.
+    /// Added to the y velocity after each move, and only when ApplyResponse is set.
     /// </summary>
     public double GravityStep = 0.01;
 
@@ -120,7 +120,7 @@ public sealed class Simulation
 
 	/// <summary>
 	/// elapsed is narrowed to float before the move; passing zero stops every body by clearing its
-	/// offsets.
+	/// velocities.
 	/// </summary>
 	public void Step(double elapsed) {		
 		for (int i = 0; i < this.Bodies.Count; i++) {
@@ -129,7 +129,7 @@ public sealed class Simulation
 			double moveY = this.GravityStep; // How much to move y.
 			double moveX = 0; // How much to move x.
 			PointCluster cluster = body.GetSource() as PointCluster;
-			// Process circle behavior.
+			// Process polygon behavior.
 			if (cluster != null) {
 				// Without this reset the retry count would carry over from the last body and could
 				// trip the cap of 100 early.
@@ -138,19 +138,19 @@ public sealed class Simulation
 				this.MoveCluster(body, cluster, (float) elapsed);				
 				if (this.ApplyResponse) {
 					// Move the object if it is supposed to be moved.
-					body.SetOffsetX(body.GetOffsetX() + moveX);
-					body.SetOffsetY(body.GetOffsetY() + moveY);
+					body.SetVelocityX(body.GetVelocityX() + moveX);
+					body.SetVelocityY(body.GetVelocityY() + moveY);
 				}
 			} else {
 				BoxShape box = body.GetSource() as BoxShape;
-				// Process square/rectangle behavior.
+				// Process circle behavior.
 				if (box != null) {
 					this.boxIterations = 0;
 					this.MoveBox(body, box, (float) elapsed);					
 					if (this.ApplyResponse) {
 						// Move the object if it is supposed to be moved.
-						body.SetOffsetX(body.GetOffsetX() + moveX);
-						body.SetOffsetY(body.GetOffsetY() + moveY);
+						body.SetVelocityX(body.GetVelocityX() + moveX);
+						body.SetVelocityY(body.GetVelocityY() + moveY);
 					}
 				}
 			}
@@ -158,24 +158,24 @@ public sealed class Simulation
 	}
 
     /// <summary>
-    /// Moves a round body by offset times elapsed, bounces it at the edges and resolves at most one
+    /// Moves a polygon body by velocity times elapsed, bounces it at the edges and resolves at most one
     /// contact per call. After a contact it undoes the move and tries again with half the time, so
     /// the depth is capped by clusterIterations passing 100, where the body is stopped.
     /// </summary>
     private void MoveCluster(Series body, PointCluster cluster, float elapsed) {		
-		// Both ways out stop the body for good: the offsets are cleared, not just the move
+		// Both ways out stop the body for good: the velocities are cleared, not just the move
 		// skipped.
 		if (this.clusterIterations > 100 || elapsed == 0) {
-			body.SetOffsetX(0);
-			body.SetOffsetY(0);			
+			body.SetVelocityX(0);
+			body.SetVelocityY(0);			
 			return;
 		}		
-		// A body with both offsets at zero is not moved and not checked for contacts.
-		if (System.Math.Abs(body.GetOffsetX()) > 0 || System.Math.Abs(body.GetOffsetY()) > 0) {
+		// A body with both velocities at zero is not moved and not checked for contacts.
+		if (System.Math.Abs(body.GetVelocityX()) > 0 || System.Math.Abs(body.GetVelocityY()) > 0) {
 			// Check for collision with all obstacles.
 			// Determine how far the object will move.
-			double deltaX = body.GetOffsetX() * elapsed;
-			double deltaY = body.GetOffsetY() * elapsed;
+			double deltaX = body.GetVelocityX() * elapsed;
+			double deltaY = body.GetVelocityY() * elapsed;
 			// Move the shape according to the vector.
 			TranslateCluster(cluster, deltaX, deltaY);
 			// Check if the shape gets outside the treatment boundries.
@@ -213,11 +213,11 @@ public sealed class Simulation
 				// Boundry hit
 				if (hitMaxX || hitMinX) {
 					// Moving too far along the x axis.
-					body.SetOffsetX(body.GetOffsetX() * -body.GetScaleY()); // Change the direction.
+					body.SetVelocityX(body.GetVelocityX() * -body.GetRestitution()); // Change the direction.
 				}
                 if (hitMinY || hitMaxY) {
 					// Moving too far along the y axis.
-					body.SetOffsetY(body.GetOffsetY() * -body.GetScaleY()); // Change the direction.
+					body.SetVelocityY(body.GetVelocityY() * -body.GetRestitution()); // Change the direction.
 				}
 				// Move the obstacle back into position.
 				TranslateCluster(cluster, -deltaX, -deltaY);
@@ -233,9 +233,9 @@ public sealed class Simulation
                 {
                     PointCluster otherCluster = other.GetSource() as PointCluster;
                     if (otherCluster != null) {
-                        // No chance of collision if the next point of the circle is too far away from 
-                        // the center of the circles.
-						// Get the center of the circles.
+                        // No chance of collision if the next point of the polygon is too far away from 
+                        // the center of the polygons.
+						// Get the center of the polygons.
 						PointD otherCenter = otherCluster.ComputeCentroid();
 						// Cheap skip before the full test: centres more than both radii plus 30
 						// apart can't touch.
@@ -296,15 +296,15 @@ public sealed class Simulation
 		if (this.boxIterations > 100 || elapsed == 0) {
 			Console.WriteLine(StringTable.GetString(916896249) + this.boxIterations.ToString());
 			Console.WriteLine(StringTable.GetString(916896146) + elapsed.ToString());
-			body.SetOffsetX(0);
-			body.SetOffsetY(0);			
+			body.SetVelocityX(0);
+			body.SetVelocityY(0);			
 			return;
 		}		
-		if (System.Math.Abs(body.GetOffsetX()) > 0 || System.Math.Abs(body.GetOffsetY()) > 0) {
+		if (System.Math.Abs(body.GetVelocityX()) > 0 || System.Math.Abs(body.GetVelocityY()) > 0) {
 			// Check for collision with all obstacles.
 			// Determine how far the object will move.
-			double deltaX = body.GetOffsetX() * elapsed;
-			double deltaY = body.GetOffsetY() * elapsed;
+			double deltaX = body.GetVelocityX() * elapsed;
+			double deltaY = body.GetVelocityY() * elapsed;
 			// Move the shape according to the vector.
 			TranslateBox(box, deltaX, deltaY);
 			// Check if the shape gets outside the treatment boundries.
@@ -340,11 +340,11 @@ public sealed class Simulation
 				// Boundry hit
 				if (hitMaxX || hitMinX) {
 					// Moving too far along the x axis.
-					body.SetOffsetX(body.GetOffsetX() * -body.GetScaleY()); // Change the direction.
+					body.SetVelocityX(body.GetVelocityX() * -body.GetRestitution()); // Change the direction.
 				}
                 if (hitMinY || hitMaxY) {
 					// Moving too far along the y axis.
-					body.SetOffsetY(body.GetOffsetY() * -body.GetScaleY()); // Change the direction.
+					body.SetVelocityY(body.GetVelocityY() * -body.GetRestitution()); // Change the direction.
 				}
 				// Move the obstacle back into position.
 				TranslateBox(box, -deltaX, -deltaY);
@@ -357,14 +357,14 @@ public sealed class Simulation
                 if (other != null && body.GetIndex() != other.GetIndex()) {
                     PointCluster otherCluster = other.GetSource() as PointCluster;
                     if (otherCluster != null) {
-						// No chance of collision if the next point of the circle is too far away from 
-						// the center of the circles.
-						// Get the center of the circles.
+						// No chance of collision if the next point of the polygon is too far away from 
+						// the center of the polygons.
+						// Get the center of the polygons.
 						PointD otherCenter = otherCluster.ComputeCentroid();
 						if (Base64Codec.DistanceBetweenPoints(box.GetCenter(), otherCenter) > box.GetHalfWidth() + otherCluster.GetMaxRadius() + 30)
 							continue; // Too far away hardly makes a point of calculating									
 						ViewState info = null;
-						// Round body comes first here, matching the argument order of
+						// The polygon comes first here, matching the argument order of
 						// FindLineCircleIntersection in MoveCluster.
 						if (Base64Codec.FindLineCircleIntersection(other, body, ref  info)) {
 							// Move the shapes into position checker.

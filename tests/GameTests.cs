@@ -25,8 +25,8 @@ public sealed class GameTests
 		for (int i = 0; i < 600; i++)
 		{
 			game.UpdateBall();
-			Assert.False(double.IsNaN(game.GetBall().GetPosition().X) || double.IsNaN(game.GetBall().GetWidth()));
-			int direction = Math.Sign(game.GetBall().GetWidth());
+			Assert.False(double.IsNaN(game.GetBall().GetPosition().X) || double.IsNaN(game.GetBall().GetVelocityX()));
+			int direction = Math.Sign(game.GetBall().GetVelocityX());
 			if (directions.Count == 0 || directions[directions.Count - 1] != direction)
 			{
 				directions.Add(direction);
@@ -42,7 +42,7 @@ public sealed class GameTests
 		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
 		List<int> sides = new List<int>();
 		game.AddScoreListener(side => sides.Add(side));
-		game.GetBall().SetWidth(-game.GetBall().GetWidth() * Math.Sign(game.GetBall().GetWidth()));
+		game.GetBall().SetVelocityX(-game.GetBall().GetVelocityX() * Math.Sign(game.GetBall().GetVelocityX()));
 		game.GetLeftPaddle().Location(new PointD(game.paddleMargin, 3));
 		for (int i = 0; i < 400 && sides.Count == 0; i++)
 		{
@@ -83,14 +83,14 @@ public sealed class GameTests
 		Assert.Equal(2, NewMatch(ConnectionMode.TwoPlayers, 5).GetObstacles().Count);
 		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 3);
 		Series post = Assert.Single(game.GetObstacles());
-		post.SetOffsetY(0);
+		post.SetVelocityY(0);
 		game.GetBall().SetPosition(new PointD(100, ((BoxShape) post.GetSource()).GetCenter().Y));
-		game.GetBall().SetWidth(Math.Abs(game.GetBall().GetWidth()));
-		for (int i = 0; i < 100 && game.GetBall().GetWidth() > 0; i++)
+		game.GetBall().SetVelocityX(Math.Abs(game.GetBall().GetVelocityX()));
+		for (int i = 0; i < 100 && game.GetBall().GetVelocityX() > 0; i++)
 		{
 			game.UpdateBall();
 		}
-		Assert.True(game.GetBall().GetWidth() < 0);
+		Assert.True(game.GetBall().GetVelocityX() < 0);
 		Assert.False(double.IsNaN(game.GetBall().GetPosition().X));
 	}
 
@@ -109,8 +109,8 @@ public sealed class GameTests
 	public void TheGameThreadKeepsRunningWhileTheWindowIsResized()
 	{
 		PongGame game = NewMatch(ConnectionMode.TwoPlayers, 1);
-		game.GetBall().SetWidth(0);
-		game.GetBall().SetHeight(5);
+		game.GetBall().SetVelocityX(0);
+		game.GetBall().SetVelocityY(5);
 		// At a tick of at least 1 ms, the licence check's first period (about 4000 ticks) is seconds away.
 		game.SetPhysicsStep(1);
 		game.StartGameThread();
@@ -134,9 +134,9 @@ public sealed class GameTests
 	{
 		PongGame game = NewMatch(ConnectionMode.SinglePlayer, 4);
 		double paddle = 25 * (1.9 * 0.4 * 300 / 400.0);
-		Assert.Equal(paddle, game.GetLeftPaddle().HorizontalGap, 6);
-		Assert.Equal(paddle * 0.7, game.GetRightPaddle().HorizontalGap, 6);
-		Assert.Equal(1.9 * paddle * 0.75, game.GetLeftPaddle().VerticalGap, 6);
-		Assert.Equal(1.5 * 25 * (500 / 700f), game.GetBall().GetWidth(), 4);
+		Assert.Equal(paddle, game.GetLeftPaddle().MoveSpeed, 6);
+		Assert.Equal(paddle * 0.7, game.GetRightPaddle().MoveSpeed, 6);
+		Assert.Equal(1.9 * paddle * 0.75, game.GetLeftPaddle().DashSpeed, 6);
+		Assert.Equal(1.5 * 25 * (500 / 700f), game.GetBall().GetVelocityX(), 4);
 	}
 }
