@@ -217,10 +217,10 @@ public sealed class Base64Codec
 						if (hits == 2)
 						{
 							state = new ViewState();
-							state.Context = new PointD((firstHit.X + secondHit.X) / 2.0, (firstHit.Y + secondHit.Y) / 2.0);
-							state.Provider = edge;
-							state.Limit = first.GetIndex();
-							state.Offset = second.GetIndex();
+							state.ContactPoint = new PointD((firstHit.X + secondHit.X) / 2.0, (firstHit.Y + secondHit.Y) / 2.0);
+							state.Edge = edge;
+							state.FirstIndex = first.GetIndex();
+							state.SecondIndex = second.GetIndex();
 							state.IsEnabled = true;
 							bool result = true;
 							return result;
@@ -235,15 +235,15 @@ public sealed class Base64Codec
 				double rightDistance = DistanceBetweenPoints(edge.Right, firstHit);
 				if (leftDistance < rightDistance)
 				{
-					state.Context = edge.Left;
+					state.ContactPoint = edge.Left;
 				}
 				else
 				{
-					state.Context = edge.Right;
+					state.ContactPoint = edge.Right;
 				}
-				state.Provider = edge;
-				state.Limit = first.GetIndex();
-				state.Offset = second.GetIndex();
+				state.Edge = edge;
+				state.FirstIndex = first.GetIndex();
+				state.SecondIndex = second.GetIndex();
 				state.IsEnabled = true;
 				bool result = true;
 				return result;
@@ -266,9 +266,9 @@ public sealed class Base64Codec
 			if (IsPointInPolygon(array[m], array2))
 			{
 				state = new ViewState();
-				state.Context = array[m];
-				state.Limit = first.GetIndex();
-				state.Offset = second.GetIndex();
+				state.ContactPoint = array[m];
+				state.FirstIndex = first.GetIndex();
+				state.SecondIndex = second.GetIndex();
 				bool result = true;
 				return result;
 			}
@@ -278,9 +278,9 @@ public sealed class Base64Codec
 			if (IsPointInPolygon(array2[n], array))
 			{
 				state = new ViewState();
-				state.Context = array2[n];
-				state.Limit = first.GetIndex();
-				state.Offset = second.GetIndex();
+				state.ContactPoint = array2[n];
+				state.FirstIndex = first.GetIndex();
+				state.SecondIndex = second.GetIndex();
 				bool result = true;
 				return result;
 			}
@@ -417,10 +417,10 @@ public sealed class Base64Codec
 			if (firstOnEdge && secondOnEdge)
 			{
 				state = new ViewState();
-				state.Context = new PointD((hitX1 + hitX2) / 2.0, (hitY1 + hitY2) / 2.0);
-				state.Provider = new CommandPair(start, end);
-				state.Limit = polygonSeries.GetIndex();
-				state.Offset = circleSeries.GetIndex();
+				state.ContactPoint = new PointD((hitX1 + hitX2) / 2.0, (hitY1 + hitY2) / 2.0);
+				state.Edge = new CommandPair(start, end);
+				state.FirstIndex = polygonSeries.GetIndex();
+				state.SecondIndex = circleSeries.GetIndex();
 				state.IsEnabled = true;
 				bool result = true;
 				return result;
@@ -471,19 +471,19 @@ public sealed class Base64Codec
 					double secondDistance = DistanceBetweenPoints(corner, secondHit);
 					if (firstDistance < secondDistance)
 					{
-						state.Context = new PointD((corner.X + firstHit.X) / 2.0, (corner.Y + firstHit.Y) / 2.0);
+						state.ContactPoint = new PointD((corner.X + firstHit.X) / 2.0, (corner.Y + firstHit.Y) / 2.0);
 					}
 					else
 					{
-						state.Context = new PointD((corner.X + secondHit.X) / 2.0, (corner.Y + secondHit.Y) / 2.0);
+						state.ContactPoint = new PointD((corner.X + secondHit.X) / 2.0, (corner.Y + secondHit.Y) / 2.0);
 					}
 				}
 				else
 				{
-					state.Context = corner;
+					state.ContactPoint = corner;
 				}
-				state.Limit = polygonSeries.GetIndex();
-				state.Offset = circleSeries.GetIndex();
+				state.FirstIndex = polygonSeries.GetIndex();
+				state.SecondIndex = circleSeries.GetIndex();
 				bool result = true;
 				return result;
 			}
@@ -500,9 +500,9 @@ public sealed class Base64Codec
 			if (IsPointInPolygon(circle.GetCenter(), array))
 			{
 				state = new ViewState();
-				state.Context = array[l];
-				state.Limit = polygonSeries.GetIndex();
-				state.Offset = circleSeries.GetIndex();
+				state.ContactPoint = array[l];
+				state.FirstIndex = polygonSeries.GetIndex();
+				state.SecondIndex = circleSeries.GetIndex();
 				bool result = true;
 				return result;
 			}
@@ -640,8 +640,8 @@ public sealed class Base64Codec
 		double angle = Math.Atan2(dy, dx);
 		if (contact != null)
 		{
-			dx = firstCenter.X - contact.Context.X;
-			dy = firstCenter.Y - contact.Context.Y;
+			dx = firstCenter.X - contact.ContactPoint.X;
+			dy = firstCenter.Y - contact.ContactPoint.Y;
 			angle = Math.Atan2(dy, dx);
 		}
 		double firstSpeed = Math.Sqrt(first.GetVelocityX() * first.GetVelocityX() + first.GetVelocityY() * first.GetVelocityY());

@@ -426,11 +426,9 @@ public sealed class OptionsDialog2 : Form
 	
 	private void PaintGradient(object sender, PaintEventArgs e)
 	{
-		long val = (long) unchecked((int) 4282668424);
-		long val2 = (long) unchecked((int) 4287146734);
 		// The brush rectangle starts at half the width, but the fill covers the whole form, so the
 		// gradient repeats outside it.
-		Brush brush = new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(this.Width / 2, 0, this.Width, this.Height), Color.FromArgb((int) val), Color.FromArgb((int) val2), 90.0F);
+		Brush brush = new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(this.Width / 2, 0, this.Width, this.Height), Color.FromArgb(unchecked((int) 4282668424)), Color.FromArgb(unchecked((int) 4287146734)), 90.0F);
 		e.Graphics.FillRectangle(brush, new Rectangle(0, 0, this.Width, this.Height));
 		brush.Dispose();
 	}

@@ -204,7 +204,7 @@ public sealed class PongGame : IDisposable
 			// In two-player mode the first server is chosen by the parity of a random number below
 			// 1000. In single-player mode the left side always serves.
 			Random r = new Random((int) DateTime.Now.Ticks);
-			int roll = r.Next(0x3e8);
+			int roll = r.Next(1000);
 			if ((roll % 2) == 0)
 			{
 				this.servingSide = 1;
@@ -235,7 +235,7 @@ public sealed class PongGame : IDisposable
 					// DateTime ticks are 100 ns units, so dividing by 10000 gives milliseconds. A
 					// hit sound plays at most once every 100 ms, so rapid repeated contacts don't
 					// stack sounds.
-					long elapsed = (DateTime.Now.Ticks - this.lastSoundTicks) / ((long) 0x2710);
+					long elapsed = (DateTime.Now.Ticks - this.lastSoundTicks) / TimeSpan.TicksPerMillisecond;
 					if (elapsed > 100L)
 					{
 						this.lastSoundTicks = DateTime.Now.Ticks;
@@ -289,7 +289,7 @@ public sealed class PongGame : IDisposable
 			{
 				try
 				{
-					long elapsed = (DateTime.Now.Ticks - this.lastSoundTicks) / ((long) 0x2710);
+					long elapsed = (DateTime.Now.Ticks - this.lastSoundTicks) / TimeSpan.TicksPerMillisecond;
 					if (elapsed > 100L)
 					{
 						this.lastSoundTicks = DateTime.Now.Ticks;
@@ -333,7 +333,7 @@ public sealed class PongGame : IDisposable
 		{
 			try
 			{
-				long elapsed = (DateTime.Now.Ticks - this.lastSoundTicks) / ((long) 0x2710);
+				long elapsed = (DateTime.Now.Ticks - this.lastSoundTicks) / TimeSpan.TicksPerMillisecond;
 				if (elapsed > 100L)
 				{
 					this.lastSoundTicks = DateTime.Now.Ticks;
@@ -900,7 +900,7 @@ public sealed class PongGame : IDisposable
 			if (this.gameThread != null)
 			{
 				// The stop waits at most 5 seconds for the loop thread to exit.
-				this.gameThread.Join(0x1388);
+				this.gameThread.Join(5000);
 			}
 			this.state = DisplayMode.Idle;
 		}
@@ -1047,7 +1047,7 @@ public sealed class PongGame : IDisposable
 										// The prediction gives up after 10000 steps and marks the
 										// target as computed, so the search is not repeated each
 										// tick. aiTargetY keeps its previous value.
-										if (steps > 0x2710)
+										if (steps > 10000)
 										{
 											this.aiMoveCount = 0;
 											this.aiTargetComputed = true;
@@ -1243,7 +1243,7 @@ public sealed class PongGame : IDisposable
 			// stalled ball pressed against a paddle scores for the opponent. A ball stalled
 			// anywhere else restarts the round asynchronously, because RestartGame stops this very
 			// thread and must not run on it.
-			double threshold = Math.Abs((double) (this.ball.GetVelocityX() * 0.25)) * 5.0;
+			double threshold = Math.Abs(this.ball.GetVelocityX() * 0.25) * 5.0;
 			if (total < threshold)
 			{
 				if (this.ball.GetPosition().X < ((this.leftPaddle.Location().X + this.leftPaddle.Size().Width) + (this.ball.GetRadius() / 2.0)))

@@ -1,12 +1,12 @@
 /// <summary>
-/// A plain holder with public fields and no constructor. Every field starts at its default, so
-/// IsEnabled is false and Limit and Offset are 0 until assigned.
+/// A contact between two bodies: the point, the edge it lies on and the two bodies' indexes. A plain
+/// holder with public fields and no constructor: IsEnabled is false and the indexes are 0 until assigned.
 /// </summary>
 public sealed class ViewState
 {
-    public PointD Context;
-    public CommandPair Provider; 
+    public PointD ContactPoint;
+    public CommandPair Edge;
     public bool IsEnabled;
-    public int Limit;
-    public int Offset;
+    public int FirstIndex;
+    public int SecondIndex;
 }
