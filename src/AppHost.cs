@@ -443,7 +443,7 @@ public sealed class AppHost : Form
 	}
 
 	/// <summary>
-	/// Draws the report. A section that compares (ze 2) gives its bars as the reference the
+	/// Draws the report. A section that compares (Columns 2) gives its bars as the reference the
 	/// entered bars are checked against.
 	/// </summary>
 	internal void ShowReport(Report report)
@@ -451,8 +451,8 @@ public sealed class AppHost : Form
 		this.staffConfig.SetReport(report);
 		this.staffConfig.GetEntered().Clear();
 		this.staffConfig.GetReference().Clear();
-		Section section = report.bpt();
-		for (int i = 0; section.ze == 2 && i < section.LayerCount(); i++)
+		Section section = report.GetCurrentSection();
+		for (int i = 0; section.Columns == 2 && i < section.LayerCount(); i++)
 		{
 			this.staffConfig.GetReference().Add(section.GetLayer(i));
 		}
@@ -521,7 +521,7 @@ public sealed class AppHost : Form
 		{
 			return;
 		}
-		Layer bar = this.staffConfig.GetReport().bpt().GetLayer(this.staffConfig.GetSelected());
+		Layer bar = this.staffConfig.GetReport().GetCurrentSection().GetLayer(this.staffConfig.GetSelected());
 		Report altered = new Report(string.Empty, 0);
 		altered.Sections.Add(new Section(string.Empty));
 		altered.Sections.At(0).AddLayer(bar);

@@ -22,17 +22,14 @@ public sealed class Cell
         this.third = third;
     }
 
-    public bool rz { get { return this.end; } set { this.end = value; } }
     public bool IsFlagged { get { return this.end; } set { this.end = value; } }
     public bool IsStretched { get { return this.end; } set { this.end = value; } }
     public bool IsBold { get { return this.end; } set { this.end = value; } }
     public bool IsHighlighted { get { return this.end; } set { this.end = value; } }
 
-    public bool rw { get { return this.mark; } set { this.mark = value; } }
     public bool IsMarked { get { return this.mark; } set { this.mark = value; } }
     public bool IsDefault { get { return this.mark; } set { this.mark = value; } }
 
-    public int sk { get { return this.span; } set { this.span = value; } }
     public int Span { get { return this.span; } set { this.span = value; } }
     public int RepeatCount { get { return this.span; } set { this.span = value; } }
     public int ColumnSpan { get { return this.span; } set { this.span = value; } }
@@ -45,7 +42,7 @@ public sealed class Cell
     /// <summary>
     /// A copy with the same values.
     /// </summary>
-    public static Cell bml(Cell source)
+    public static Cell Copy(Cell source)
     {
         Cell copy = new Cell(source.text, source.label, source.third);
         copy.end = source.end;
@@ -91,7 +88,7 @@ public sealed class Cell
     /// <summary>
     /// The staff step: 0 is c4, one step per letter.
     /// </summary>
-    public int bmd()
+    public int GetStep()
     {
         int letter, alteration, octave;
         return this.ReadNote(out letter, out alteration, out octave) ? (octave - 4) * 7 + letter : 0;
@@ -100,7 +97,7 @@ public sealed class Cell
     /// <summary>
     /// The pitch number: 60 is c4, one per semitone.
     /// </summary>
-    public int bmj()
+    public int GetPitch()
     {
         int letter, alteration, octave;
         return this.ReadNote(out letter, out alteration, out octave) ? 12 * (octave + 1) + NaturalPitches[letter] + alteration : 0;
@@ -109,7 +106,7 @@ public sealed class Cell
     /// <summary>
     /// The octave number shown under the letter.
     /// </summary>
-    public int bmf()
+    public int GetOctave()
     {
         int letter, alteration, octave;
         this.ReadNote(out letter, out alteration, out octave);
@@ -123,15 +120,15 @@ public sealed class Cell
         return alteration;
     }
 
-    public bool bme() { return this.Alteration() == 1; }
-    public bool bmg() { return this.Alteration() == 2; }
-    public bool bmh() { return this.Alteration() == -1; }
-    public bool sp() { return this.Alteration() == -2; }
+    public bool IsSharp() { return this.Alteration() == 1; }
+    public bool IsDoubleSharp() { return this.Alteration() == 2; }
+    public bool IsFlat() { return this.Alteration() == -1; }
+    public bool IsDoubleFlat() { return this.Alteration() == -2; }
 
     /// <summary>
     /// True when the text is no note: the view draws no head for it.
     /// </summary>
-    public bool sb
+    public bool IsNoNote
     {
         get
         {
@@ -143,7 +140,7 @@ public sealed class Cell
     /// <summary>
     /// The text's length: an empty cell is drawn as a tick.
     /// </summary>
-    public double sc
+    public double TextLength
     {
         get { return this.text == null ? 0 : this.text.Length; }
     }
@@ -151,7 +148,7 @@ public sealed class Cell
     /// <summary>
     /// The label under the note, or null when the cell has none.
     /// </summary>
-    public string sl()
+    public string GetLabel()
     {
         return string.IsNullOrEmpty(this.label) ? null : this.label;
     }
@@ -159,7 +156,7 @@ public sealed class Cell
     /// <summary>
     /// The note's letter.
     /// </summary>
-    public string so()
+    public string GetLetter()
     {
         return this.text.Substring(0, 1);
     }

@@ -28,28 +28,28 @@ public sealed class ContextMenuBuilder
 		if (icType == 0)
 		{
 			report = panelFactory.ala(tab, loc, loc2, array, icType);
-			report.bhu(MessageCodes.aba + 16);
+			report.SetKey(MessageCodes.aba + 16);
 		}
 		else
 		{
 			if (icType == 1)
 			{
 				report = panelFactory.ala(tab, loc, loc2, array, icType);
-				report.bhu(MessageCodes.aba + 17);
+				report.SetKey(MessageCodes.aba + 17);
 			}
 			else
 			{
 				if (icType == 2)
 				{
 					report = panelFactory.ala(tab, loc, loc2, array, icType);
-					report.bhu(MessageCodes.aba + 18);
+					report.SetKey(MessageCodes.aba + 18);
 				}
 			}
 		}
 		// These calls run for every handled index, after the command code is set.
-		report.bhu(StringTable.aln(916906912));
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916907079));
+		report.SetKey(StringTable.aln(916906912));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916907079));
 		return report;
 	}
 }

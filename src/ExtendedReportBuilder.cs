@@ -19,14 +19,14 @@ public sealed class ExtendedReportBuilder
 		// Offset 34, one past the 33 used by ReportBuilder2.
 		Report report = new Report(StringTable.aln(916906411), TimeoutLimits.BaseIndex + 34);
 
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916906599));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916906599));
 
 		Section section = new Section(string.Empty);
-		section.zh = StringTable.aln(916912370);
-		section.zg = string.Empty;
-		section.ze = 2;
-		section.zf = true;
+		section.Heading = StringTable.aln(916912370);
+		section.Body = string.Empty;
+		section.Columns = 2;
+		section.IsLocked = true;
 
 		Layer layer;
 		// Number of header layers at the start of each source section, which the loops below skip.
@@ -39,88 +39,88 @@ public sealed class ExtendedReportBuilder
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912237), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912268), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912290), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912276), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912483), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912504), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912946), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912953), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		// A complete ReportBuilder2 report is built only to take its rows. The report itself is
 		// not kept.
 		ReportBuilder2 reportBuilder = new ReportBuilder2();
 		Report sourceReport = reportBuilder.BuildReport();
-		// Reads indices n through bnh() - 1. If bnh() returns 63 for the source built above (15
-		// headers plus 48 rows), the loop runs 48 times and reads indices 15 to 62. If bnh()
+		// Reads indices n through LayerCount() - 1. If LayerCount() returns 63 for the source built above (15
+		// headers plus 48 rows), the loop runs 48 times and reads indices 15 to 62. If LayerCount()
 		// returns n or less, the body never runs.
-		for (int num = 0; num < sourceReport.bpq(0).bnh() - n; num++)
+		for (int num = 0; num < sourceReport.GetSection(0).LayerCount() - n; num++)
 		{
-			section.zi(sourceReport.bpq(0).zi(n + num));
+			section.AddLayer(sourceReport.GetSection(0).GetLayer(n + num));
 		}
 
 		FilterPresetFactory filterFactory = new FilterPresetFactory();
@@ -128,9 +128,9 @@ public sealed class ExtendedReportBuilder
 		// filter report, not from the first one.
 		sourceReport = filterFactory.CreateDefaultFilter();
 		// As above, the first n layers are skipped and only layers from index n onward are copied.
-		for (int num2 = 0; num2 < sourceReport.bpq(0).bnh() - n; num2++)
+		for (int num2 = 0; num2 < sourceReport.GetSection(0).LayerCount() - n; num2++)
 		{
-			section.zi(sourceReport.bpq(0).zi(n + num2));
+			section.AddLayer(sourceReport.GetSection(0).GetLayer(n + num2));
 		}
 
 		// These 12 rows are added after every copied row, so all copied rows come ahead of them in
@@ -141,7 +141,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912290), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -149,7 +149,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912276), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912640), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913250), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -157,7 +157,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912756), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -165,7 +165,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -173,7 +173,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912640), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913250), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916908866), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -181,7 +181,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -189,7 +189,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912037), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -197,7 +197,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -205,7 +205,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913285), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -213,7 +213,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912037), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916906200), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -221,7 +221,7 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912696), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -229,11 +229,11 @@ public sealed class ExtendedReportBuilder
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913285), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916906222), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		// Added only once the section holds the headers, both sets of copied rows and the 12 own
 		// rows.
-		report.bhs.air(section);
+		report.Sections.Add(section);
 
 		return report;
 	}

@@ -437,7 +437,7 @@ public sealed class ItemCatalog : CatalogBase
                     Selected = alternateLoader.xk(StringTable.aln(916913658), StringTable.aln(916911440));
                     // Tags the item with AlternateLoader.xi plus key+1, so keys 0 to 7 get offsets
                     // 1 to 8.
-                    Selected.bhu(AlternateLoader.xi + 1);
+                    Selected.SetKey(AlternateLoader.xi + 1);
                     // bhk cycles 1, 2, 3, 0 across keys 0 to 3 and again across keys 4 to 7. bhl
                     // is 0 for the xk keys and 1 for the xj keys.
                     FlagStore.bhk(1);
@@ -446,49 +446,49 @@ public sealed class ItemCatalog : CatalogBase
                 else if (key == 1)
                 {
                     Selected = alternateLoader.xk(StringTable.aln(916913561), StringTable.aln(916911472));
-                    Selected.bhu(AlternateLoader.xi + 2);
+                    Selected.SetKey(AlternateLoader.xi + 2);
                     FlagStore.bhk(2);
                     FlagStore.bhl(0);
                 }
                 else if (key == 2)
                 {
                     Selected = alternateLoader.xk(StringTable.aln(916913592), StringTable.aln(916911376));
-                    Selected.bhu(AlternateLoader.xi + 3);
+                    Selected.SetKey(AlternateLoader.xi + 3);
                     FlagStore.bhk(3);
                     FlagStore.bhl(0);
                 }
                 else if (key == 3)
                 {
                     Selected = alternateLoader.xk(StringTable.aln(916913767), StringTable.aln(916893222));
-                    Selected.bhu(AlternateLoader.xi + 4);
+                    Selected.SetKey(AlternateLoader.xi + 4);
                     FlagStore.bhk(0);
                     FlagStore.bhl(0);
                 }
                 else if (key == 4)
                 {
                     Selected = alternateLoader.xj(StringTable.aln(916913671), StringTable.aln(916911408));
-                    Selected.bhu(AlternateLoader.xi + 5);
+                    Selected.SetKey(AlternateLoader.xi + 5);
                     FlagStore.bhk(1);
                     FlagStore.bhl(1);
                 }
                 else if (key == 5)
                 {
                     Selected = alternateLoader.xj(StringTable.aln(916913688), StringTable.aln(916911570));
-                    Selected.bhu(AlternateLoader.xi + 6);
+                    Selected.SetKey(AlternateLoader.xi + 6);
                     FlagStore.bhk(2);
                     FlagStore.bhl(1);
                 }
                 else if (key == 6)
                 {
                     Selected = alternateLoader.xj(StringTable.aln(916913721), StringTable.aln(916911604));
-                    Selected.bhu(AlternateLoader.xi + 7);
+                    Selected.SetKey(AlternateLoader.xi + 7);
                     FlagStore.bhk(3);
                     FlagStore.bhl(1);
                 }
                 else if (key == 7)
                 {
                     Selected = alternateLoader.xj(StringTable.aln(916913882), StringTable.aln(916893383));
-                    Selected.bhu(AlternateLoader.xi + 8);
+                    Selected.SetKey(AlternateLoader.xi + 8);
                     FlagStore.bhk(0);
                     FlagStore.bhl(1);
                 }

@@ -77,7 +77,7 @@ public sealed class Layer
         return secondaryCount;
     }
     /// <summary>
-    /// Copies the title, flags and depth and clones each cell through Cell.bml. IsPinned, Left,
+    /// Copies the title, flags and depth and clones each cell through Cell.Copy. IsPinned, Left,
     /// Top, Right, Bottom and Order are not copied and keep their defaults.
     /// </summary>
     public static Layer CloneLayer(Layer source)
@@ -91,12 +91,12 @@ public sealed class Layer
         copy.Depth = source.Depth;
         for (int i = 0; i < source.primaryCount; i++)
         {
-            Cell cell = Cell.bml(source.GetPrimary(i));
+            Cell cell = Cell.Copy(source.GetPrimary(i));
             copy.AddPrimary(cell);
         }
         for (int j = 0; j < source.SecondaryCount(); j++)
         {
-            Cell cell = Cell.bml(source.GetSecondary(j));
+            Cell cell = Cell.Copy(source.GetSecondary(j));
             copy.AddSecondary(cell);
         }
         return copy;

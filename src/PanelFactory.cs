@@ -63,7 +63,7 @@ public sealed class PanelFactory
                 }
                 foreach (Cell cell in secondary)
                 {
-                    layer.AddSecondary(Cell.bml(cell));
+                    layer.AddSecondary(Cell.Copy(cell));
                 }
                 section.AddLayer(layer);
             }
@@ -90,7 +90,7 @@ public sealed class PanelFactory
         }
         for (int i = 0; i < source.SecondaryCount(); i++)
         {
-            target.AddSecondary(Cell.bml(source.GetSecondary(i)));
+            target.AddSecondary(Cell.Copy(source.GetSecondary(i)));
         }
     }
 
@@ -108,14 +108,14 @@ public sealed class PanelFactory
 
     private static Cell Move(Cell cell, int semitones, int steps)
     {
-        if (cell.sb)
+        if (cell.IsNoNote)
         {
-            return Cell.bml(cell);
+            return Cell.Copy(cell);
         }
-        Cell moved = Cell.FromNote(cell.bmd() + steps, cell.bmj() + semitones, cell.sl());
-        moved.rz = cell.rz;
-        moved.rw = cell.rw;
-        moved.sk = cell.sk;
+        Cell moved = Cell.FromNote(cell.GetStep() + steps, cell.GetPitch() + semitones, cell.GetLabel());
+        moved.IsBold = cell.IsBold;
+        moved.IsMarked = cell.IsMarked;
+        moved.Span = cell.Span;
         moved.Enabled = cell.Enabled;
         return moved;
     }

@@ -28,14 +28,14 @@ public sealed class PanelFactory2
 		cells[4] = new Cell(StringTable.aln(916912677), string.Empty, string.Empty);
 		Report report = panelFactory.ala(tableFactory.CreateFirstTable(), -1, -1, cells);
 
-		// The same text id goes to both bhu and bhv, so changing the title means changing both
+		// The same text id goes to both SetKey and SetTitle, so changing the title means changing both
 		// calls.
-		report.bhu(StringTable.aln(916896504));
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916896504));
+		report.SetKey(StringTable.aln(916896504));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916896504));
 		// Offsets 43, 44 and 45 give each panel its own command. A new panel needs an offset none
 		// of these uses.
-		report.bhu(CommandIds.tt + 43);
+		report.SetKey(CommandIds.tt + 43);
 
 		return report;
 	}
@@ -56,10 +56,10 @@ public sealed class PanelFactory2
 		cells[4] = new Cell(StringTable.aln(916912677), string.Empty, string.Empty);
 		Report report = panelFactory.ala(tableFactory.CreateSecondTable(), -1, -1, cells);
 
-		report.bhu(StringTable.aln(916896406));
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916896406));
-		report.bhu(CommandIds.tt + 44);
+		report.SetKey(StringTable.aln(916896406));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916896406));
+		report.SetKey(CommandIds.tt + 44);
 
 		return report;
 	}
@@ -80,10 +80,10 @@ public sealed class PanelFactory2
 		cells[4] = new Cell(StringTable.aln(916912677), string.Empty, string.Empty);
 		Report report = panelFactory.ala(tableFactory.CreateThirdTable(), -1, -1, cells);
 
-		report.bhu(StringTable.aln(916896420));
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916896420));
-		report.bhu(CommandIds.tt + 45);
+		report.SetKey(StringTable.aln(916896420));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916896420));
+		report.SetKey(CommandIds.tt + 45);
 
 		return report;
 	}

@@ -42,16 +42,16 @@ public static class PatternMatcher
     /// </summary>
     public static int GetLeadingSign(Layer layer, Cell cell)
     {
-        if (cell.sb)
+        if (cell.IsNoNote)
         {
             return 0;
         }
         for (int i = 0; i < layer.SecondaryCount(); i++)
         {
             Cell key = layer.GetSecondary(i);
-            if (!key.sb && key.so() == cell.so())
+            if (!key.IsNoNote && key.GetLetter() == cell.GetLetter())
             {
-                return key.bme() || key.bmg() ? 1 : key.bmh() || key.sp() ? -1 : 0;
+                return key.IsSharp() || key.IsDoubleSharp() ? 1 : key.IsFlat() || key.IsDoubleFlat() ? -1 : 0;
             }
         }
         return 0;
@@ -79,16 +79,16 @@ public static class PatternMatcher
     public static int GetAccidentalInForce(Layer layer, int index)
     {
         Cell cell = layer.GetPrimary(index);
-        for (int i = index - 1; i >= 0 && !cell.sb; i--)
+        for (int i = index - 1; i >= 0 && !cell.IsNoNote; i--)
         {
             Cell earlier = layer.GetPrimary(i);
-            if (!earlier.sb && earlier.bmd() == cell.bmd())
+            if (!earlier.IsNoNote && earlier.GetStep() == cell.GetStep())
             {
-                if (earlier.rw)
+                if (earlier.IsMarked)
                 {
                     return 0;
                 }
-                int alteration = earlier.bme() ? 1 : earlier.bmg() ? 2 : earlier.bmh() ? -1 : earlier.sp() ? -2 : 0;
+                int alteration = earlier.IsSharp() ? 1 : earlier.IsDoubleSharp() ? 2 : earlier.IsFlat() ? -1 : earlier.IsDoubleFlat() ? -2 : 0;
                 if (alteration != 0)
                 {
                     return alteration;
@@ -112,7 +112,7 @@ public static class PatternMatcher
         {
             Cell a = first.GetPrimary(i);
             Cell b = second.GetPrimary(i);
-            bool same = a.sb || b.sb ? a.sb == b.sb && a.GetText() == b.GetText() : a.bmd() == b.bmd() && a.bmj() == b.bmj();
+            bool same = a.IsNoNote || b.IsNoNote ? a.IsNoNote == b.IsNoNote && a.GetText() == b.GetText() : a.GetStep() == b.GetStep() && a.GetPitch() == b.GetPitch();
             if (!same)
             {
                 return false;

@@ -21,7 +21,6 @@ public sealed class Report
     public int GetFlag() { return this.flag; }
     public string GetTitle() { return this.title; }
 
-    public SectionCollection bhs { get { return this.Sections; } }
     public SectionCollection Body { get { return this.Sections; } }
     public SectionCollection ListTeams { get { return this.Sections; } }
 
@@ -29,7 +28,6 @@ public sealed class Report
     public int Style { get { return this.flag; } set { this.flag = value; } }
     public int Kind { get { return this.flag; } set { this.flag = value; } }
     public int map_Type { get { return this.flag; } set { this.flag = value; } }
-    public int bhr { get { return this.flag; } set { this.flag = value; } }
     public int DisplayMode { get { return this.flag; } set { this.flag = value; } }
     public int Revision { get { return this.flag; } set { this.flag = value; } }
     public int Version { get { return this.flag; } set { this.flag = value; } }
@@ -41,7 +39,6 @@ public sealed class Report
     public void SetCaption(string value) { this.title = value; }
     public void AssignMapMusic(string value) { this.title = value; }
     public void SetDescription(string value) { this.title = value; }
-    public void bhv(string value) { this.title = value; }
     public void SetLabel(string value) { this.title = value; }
     public void SetServerPassword(string value) { this.title = value; }
     public void Save(string value) { this.title = value; }
@@ -49,22 +46,19 @@ public sealed class Report
 
     public void SetKey(string value) { this.name = value; }
     public void AddEntry(string value) { this.name = value; }
-    public void bhu(string value) { this.name = value; }
     public void Add(string value) { this.name = value; }
 
     public void SetKey(int value) { this.id = value; }
     public void AddEntry(int value) { this.id = value; }
-    public void bhu(int value) { this.id = value; }
     public void Add(int value) { this.id = value; }
     public void SetCommandId(int value) { this.id = value; }
     public void SetId(int value) { this.id = value; }
     public void SetCode(int value) { this.id = value; }
 
     public Section GetSection(int index) { return this.Sections.GetSection(index); }
-    public Section bpq(int index) { return this.Sections.GetSection(index); }
 
     /// <summary>
     /// The section at the collection's position: the one a view shows.
     /// </summary>
-    public Section bpt() { return this.Sections.GetSection(this.Sections.GetPosition()); }
+    public Section GetCurrentSection() { return this.Sections.GetSection(this.Sections.GetPosition()); }
 }

@@ -20,16 +20,16 @@ public sealed class ReportBuilder2
 		// this value.
 		Report report = new Report(StringTable.aln(916906481), TimeoutLimits.BaseIndex + 33);
 
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916906387));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916906387));
 
-		// ExtendedReportBuilder gives its own section these same zh, zg, ze and zf values and
+		// ExtendedReportBuilder gives its own section these same Heading, Body, Columns and IsLocked values and
 		// copies this section's rows into it. Change the settings in both places together.
 		Section section = new Section(string.Empty);
-		section.zh = StringTable.aln(916912370);
-		section.zg = string.Empty;
-		section.ze = 2;
-		section.zf = true;
+		section.Heading = StringTable.aln(916912370);
+		section.Body = string.Empty;
+		section.Columns = 2;
+		section.IsLocked = true;
 
 		// The first 15 layers are the hidden headers, one cell each. ExtendedReportBuilder skips
 		// exactly this many leading layers (its n = 15) when copying rows. Adding or removing a
@@ -39,77 +39,77 @@ public sealed class ReportBuilder2
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912237), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912268), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912290), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912276), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912483), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912504), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912946), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsVisible = false;
 		layer.AddPrimary(new Cell(StringTable.aln(916912953), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		// Data rows start here, at layer index 15. Each row adds exactly four cells and is marked
 		// non-selectable. Rows from this grid are appended to the extended grid, which already has
@@ -120,7 +120,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912290), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -128,7 +128,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912276), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912640), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -136,7 +136,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916913244), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912043), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -144,7 +144,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -152,7 +152,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912640), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913250), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -160,7 +160,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -168,7 +168,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -176,7 +176,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912201), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -184,7 +184,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912483), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -192,7 +192,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912037), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912696), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -200,7 +200,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912504), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -208,7 +208,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913285), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912946), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -216,7 +216,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916909279), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912640), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -224,7 +224,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912276), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -232,7 +232,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916913244), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -240,7 +240,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912312), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -248,7 +248,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912640), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -256,7 +256,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912043), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -264,7 +264,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -272,7 +272,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916913250), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -280,7 +280,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912201), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -288,7 +288,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912483), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -296,7 +296,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912201), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912690), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -304,7 +304,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912483), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912504), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -312,7 +312,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912276), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -320,7 +320,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912756), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912762), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -328,7 +328,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -336,7 +336,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912762), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913361), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912312), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -344,7 +344,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -352,7 +352,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -360,7 +360,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912312), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -368,7 +368,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -376,7 +376,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912312), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912677), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912201), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -384,7 +384,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912483), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -392,7 +392,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912696), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -400,7 +400,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912201), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912504), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -408,7 +408,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912741), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912756), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -416,7 +416,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912290), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -424,7 +424,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912276), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912640), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913250), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -432,7 +432,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912756), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -440,7 +440,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912298), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -448,7 +448,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912762), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -456,7 +456,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912283), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -464,7 +464,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912305), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913256), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912037), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -472,7 +472,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912512), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -480,7 +480,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912625), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913001), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916913285), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -488,7 +488,7 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912312), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912469), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912483), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		layer = new Layer();
 		layer.IsSelectable = false;
@@ -496,12 +496,12 @@ public sealed class ReportBuilder2
 		layer.AddPrimary(new Cell(StringTable.aln(916912462), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912476), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.aln(916912696), string.Empty, string.Empty));
-		section.zi(layer);
+		section.AddLayer(layer);
 
 		// Added only after all 63 layers are in place. ExtendedReportBuilder reads this report
-		// through bpq(0) and expects the 15 headers to come first. Adding another section before
+		// through GetSection(0) and expects the 15 headers to come first. Adding another section before
 		// this one could change what that call returns.
-		report.bhs.air(section);
+		report.Sections.Add(section);
 
 		return report;
 	}

@@ -16,12 +16,12 @@ public sealed class ReportFactory
         Report report = null;
         int count = 4;
         int step = 2;
-        // maxpts must be 0, 1 or 2. Any other value leaves report null, so the first bhu call
+        // maxpts must be 0, 1 or 2. Any other value leaves report null, so the first SetKey call
         // below throws NullReferenceException.
         if (maxpts == 0)
         {
             report = panelFactory.ala(baseReport, count, step, cells, maxpts);
-            report.bhu(MessageCodes.aba + 115);
+            report.SetKey(MessageCodes.aba + 115);
         }
         else if (maxpts == 1)
         {
@@ -29,17 +29,17 @@ public sealed class ReportFactory
             count = -8;
             step = -5;
             report = panelFactory.ala(baseReport, count, step, cells, maxpts);
-            report.bhu(MessageCodes.aba + 116);
+            report.SetKey(MessageCodes.aba + 116);
         }
         else if (maxpts == 2)
         {
             report = panelFactory.ala(baseReport, count, step, cells, maxpts);
-            report.bhu(MessageCodes.aba + 117);
+            report.SetKey(MessageCodes.aba + 117);
         }
         // These settings run after the mode branch, so every mode gets them.
-        report.bhu(StringTable.aln(916907019));
-        report.bhr = 1;
-        report.bhv(StringTable.aln(916907042));
+        report.SetKey(StringTable.aln(916907019));
+        report.Mode = 1;
+        report.SetTitle(StringTable.aln(916907042));
 
         return report;
     }

@@ -7,7 +7,7 @@ public sealed class ResponseFactory
 	}
 
 	/// <summary>
-	/// Only modes 0, 1 and 2 are handled. Any other mode leaves gameData null, so the first bhu
+	/// Only modes 0, 1 and 2 are handled. Any other mode leaves gameData null, so the first SetKey
 	/// call below throws NullReferenceException.
 	/// </summary>
 	public Report CreateResponse(int mode)
@@ -30,21 +30,21 @@ public sealed class ResponseFactory
 			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
 			// The mode-specific code is added before the fixed texts below. It is aba plus 109
 			// plus the mode, so mode 2 gives aba + 111.
-			gameData.bhu(MessageCodes.aba + 109);
+			gameData.SetKey(MessageCodes.aba + 109);
 		}
 		else if (mode == 1)
 		{
 			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
-			gameData.bhu(MessageCodes.aba + 110);
+			gameData.SetKey(MessageCodes.aba + 110);
 		}
 		else if (mode == 2)
 		{
 			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
-			gameData.bhu(MessageCodes.aba + 111);
+			gameData.SetKey(MessageCodes.aba + 111);
 		}
-		gameData.bhu(StringTable.aln(916908212));
-		gameData.bhr = 1;
-		gameData.bhv(StringTable.aln(916908364));
+		gameData.SetKey(StringTable.aln(916908212));
+		gameData.Mode = 1;
+		gameData.SetTitle(StringTable.aln(916908364));
 		return gameData;
 
 	}

@@ -20,7 +20,6 @@ public sealed class Section
 
     public string GetKey() { return this.key; }
     public string Caption { get { return this.heading; } set { this.heading = value; } }
-    public string zh { get { return this.heading; } set { this.heading = value; } }
     public string Background { get { return this.heading; } set { this.heading = value; } }
     public string Title { get { return this.heading; } set { this.heading = value; } }
     public string HeaderStyle { get { return this.heading; } set { this.heading = value; } }
@@ -31,7 +30,6 @@ public sealed class Section
     public string HeaderText { get { return this.heading; } set { this.heading = value; } }
     public string Style { get { return this.heading; } set { this.heading = value; } }
 
-    public string zg { get { return this.body; } set { this.body = value; } }
     public string Subtitle { get { return this.body; } set { this.body = value; } }
     public string Overlay { get { return this.body; } set { this.body = value; } }
     public string StyleName { get { return this.body; } set { this.body = value; } }
@@ -47,7 +45,6 @@ public sealed class Section
     public string Hint { get { return this.body; } set { this.body = value; } }
 
     public int Columns { get { return this.columns; } set { this.columns = value; } }
-    public int ze { get { return this.columns; } set { this.columns = value; } }
     public int Depth { get { return this.columns; } set { this.columns = value; } }
     public int Level { get { return this.columns; } set { this.columns = value; } }
     public int ColumnCount { get { return this.columns; } set { this.columns = value; } }
@@ -58,7 +55,6 @@ public sealed class Section
     public int Priority { get { return this.columns; } set { this.columns = value; } }
 
     public bool IsLocked { get { return this.flag; } set { this.flag = value; } }
-    public bool zf { get { return this.flag; } set { this.flag = value; } }
     public bool IsFixed { get { return this.flag; } set { this.flag = value; } }
     public bool IsCompact { get { return this.flag; } set { this.flag = value; } }
     public bool IsFloating { get { return this.flag; } set { this.flag = value; } }
@@ -72,18 +68,13 @@ public sealed class Section
     public bool IsOptional { get { return this.flag; } set { this.flag = value; } }
 
     public void AddLayer(Layer layer) { this.layers.Add(layer); }
-    public void zi(Layer layer) { this.layers.Add(layer); }
     public void AddPlayer(Layer layer) { this.layers.Add(layer); }
 
     public Layer GetLayer(int index) { return this.layers[index]; }
-    public Layer zj(int index) { return this.layers[index]; }
-    public Layer zi(int index) { return this.layers[index]; }
     public Layer LayerAt(int index) { return this.layers[index]; }
 
     public int LayerCount() { return this.layers.Count; }
-    public int zj() { return this.layers.Count; }
     public int RowCount() { return this.layers.Count; }
-    public int bnh() { return this.layers.Count; }
 
     public void SetLayer(Layer layer, int index) { this.layers[index] = layer; }
     public void LayerAt(Layer layer, int index) { this.layers[index] = layer; }

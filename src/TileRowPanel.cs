@@ -386,15 +386,15 @@ public sealed class TileRowPanel : IDisposable
                 for (int i = 0; i < group.SecondaryCount(); i++)
                 {
                     Cell cell = group.GetSecondary(i);
-                    if (cell.bme())
+                    if (cell.IsSharp())
                     {
-                        // Only bme and bmh key symbols take width. Any other kind adds nothing,
+                        // Only IsSharp and IsFlat key symbols take width. Any other kind adds nothing,
                         // which matches DrawGroup where such symbols are not drawn.
                         width += this.SharpImage.Width + (int)scale;
                     }
                     else
                     {
-                        if (cell.bmh())
+                        if (cell.IsFlat())
                         {
                             width += this.FlatImage.Width + (int)scale;
                         }
@@ -414,32 +414,32 @@ public sealed class TileRowPanel : IDisposable
         {
             Cell cell2 = group.GetPrimary(j);
             int alteration = 0;
-            if (cell2.bme())
+            if (cell2.IsSharp())
             {
                 alteration = 1;
             }
             else
             {
-                if (cell2.bmg())
+                if (cell2.IsDoubleSharp())
                 {
                     alteration = 2;
                 }
                 else
                 {
-                    if (cell2.bmh())
+                    if (cell2.IsFlat())
                     {
                         alteration = -1;
                     }
                     else
                     {
-                        if (cell2.sp())
+                        if (cell2.IsDoubleFlat())
                         {
                             alteration = -2;
                         }
                     }
                 }
             }
-            if (cell2.rw)
+            if (cell2.IsMarked)
             {
                 width += this.NaturalImage.Width + (int)scale;
             }
@@ -561,22 +561,22 @@ public sealed class TileRowPanel : IDisposable
                         int num;
                         if (Config.Clef == 0)
                         {
-                            num = cell.bmd();
+                            num = cell.GetStep();
                         }
                         else
                         {
-                            num = cell.bmd() - 2;
+                            num = cell.GetStep() - 2;
                         }
-                        if (cell.bme())
+                        if (cell.IsSharp())
                         {
                             // Key symbols are placed half a line per step like the notes, centred
-                            // on their own height. bmh symbols sit 2*scale higher.
+                            // on their own height. IsFlat symbols sit 2*scale higher.
                             dc.DrawImage(this.SharpImage, x, top + this.staffHeight - num * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2);
                             x += this.SharpImage.Width + (int)scale;
                         }
                         else
                         {
-                            if (cell.bmh())
+                            if (cell.IsFlat())
                             {
                                 dc.DrawImage(this.FlatImage, (float)x, top + this.staffHeight - num * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2);
                                 x += this.FlatImage.Width + (int)scale;
@@ -600,35 +600,35 @@ public sealed class TileRowPanel : IDisposable
                 int step;
                 if (Config.Clef == 0)
                 {
-                    step = cell2.bmd();
+                    step = cell2.GetStep();
                 }
                 else
                 {
                     // When Config.Clef is non-zero, primary steps are shifted by +5 and key symbols
                     // by -2 (see the secondary loop). MeasureGroup does not depend on this shift,
                     // so widths are the same either way.
-                    step = cell2.bmd() + 5;
+                    step = cell2.GetStep() + 5;
                 }
                 int alteration = 0;
-                if (cell2.bme())
+                if (cell2.IsSharp())
                 {
                     alteration = 1;
                 }
                 else
                 {
-                    if (cell2.bmg())
+                    if (cell2.IsDoubleSharp())
                     {
                         alteration = 2;
                     }
                     else
                     {
-                        if (cell2.bmh())
+                        if (cell2.IsFlat())
                         {
                             alteration = -1;
                         }
                         else
                         {
-                            if (cell2.sp())
+                            if (cell2.IsDoubleFlat())
                             {
                                 alteration = -2;
                             }
@@ -696,12 +696,12 @@ public sealed class TileRowPanel : IDisposable
                         }
                     }
                 }
-                // A cell with sb set draws no head. It draws only a short vertical tick at the top
-                // line when sc is 0, and still takes a full head-plus-gap slot so the spacing
+                // A cell with IsNoNote set draws no head. It draws only a short vertical tick at the top
+                // line when TextLength is 0, and still takes a full head-plus-gap slot so the spacing
                 // matches MeasureGroup.
-                if (cell2.sb)
+                if (cell2.IsNoNote)
                 {
-                    if ((int)cell2.sc == 0)
+                    if ((int)cell2.TextLength == 0)
                     {
                         dc.DrawLine(black, (float)x + 6f * scale, (float)top - 2f * scale, (float)x + 6f * scale, (float)top + 2f * scale);
                     }
@@ -710,8 +710,8 @@ public sealed class TileRowPanel : IDisposable
                 else
                 {
                     // The natural takes priority over any other accidental, whether it comes
-                    // from rw or from the focus rule above.
-                    if (cell2.rw || (natural && focus))
+                    // from IsMarked or from the focus rule above.
+                    if (cell2.IsMarked || (natural && focus))
                     {
                         if (!focus)
                         {
@@ -815,7 +815,7 @@ public sealed class TileRowPanel : IDisposable
                             }
                         }
                     }
-                    if (cell2.sk > 0)
+                    if (cell2.Span > 0)
                     {
                         // The dot sits right of the head, 3*scale clear, at the height of the
                         // note's step.
@@ -829,14 +829,14 @@ public sealed class TileRowPanel : IDisposable
                         {
                             num8 = (short)(10f * scale);
                         }
-                        string text = cell2.sl();
+                        string text = cell2.GetLabel();
                         if (text != null)
                         {
                             float num9 = (float)x + 2f * scale;
                             float num10 = (float)top - (float)num8 + (float)this.staffHeight + (float)this.lineSpacing * 3f + 8f * scale;
                             dc.DrawString(text, this.largeFont, pen2.Brush, num9, num10);
                             SizeF sizeF = dc.MeasureString(text, this.largeFont);
-                            if (cell2.bmh() || cell2.sp())
+                            if (cell2.IsFlat() || cell2.IsDoubleFlat())
                             {
                                 // The prefix is measured in the medium font but drawn in the large
                                 // one, then placed just left of the label.
@@ -845,14 +845,14 @@ public sealed class TileRowPanel : IDisposable
                             }
                             else
                             {
-                                if (cell2.bme() || cell2.bmg())
+                                if (cell2.IsSharp() || cell2.IsDoubleSharp())
                                 {
                                     sizeF = dc.MeasureString(StringTable.aln(916896496), this.mediumFont);
                                     dc.DrawString(StringTable.aln(916896496), this.largeFont, pen2.Brush, num9 - sizeF.Width + scale, num10);
                                 }
                                 else
                                 {
-                                    if (cell2.rw)
+                                    if (cell2.IsMarked)
                                     {
                                         int num11 = PatternMatcher.GetDirection(group, k, Config.NoteOrder);
                                         if (num11 == -1)
@@ -887,20 +887,20 @@ public sealed class TileRowPanel : IDisposable
                                 {
                                     b = 10;
                                 }
-                                char c = char.Parse(cell2.so().Substring(0, 1));
+                                char c = char.Parse(cell2.GetLetter().Substring(0, 1));
                                 int num12 = x;
-                                if (cell2.bme() || cell2.bmh() || cell2.bmg() || cell2.sp())
+                                if (cell2.IsSharp() || cell2.IsFlat() || cell2.IsDoubleSharp() || cell2.IsDoubleFlat())
                                 {
                                     num12 -= (int)(2f * scale);
                                 }
-                                int num13 = cell2.bmf();
+                                int num13 = cell2.GetOctave();
                                 if (Config.Clef == 1)
                                 {
                                     if (num13 == 0)
                                     {
-                                        // With Config.Clef at 1 and bmf() at 0, the character moves
+                                        // With Config.Clef at 1 and GetOctave() at 0, the character moves
                                         // down 32 code points. For ASCII lower-case letters this
-                                        // is the upper-case form. The number shown is then bmf() -
+                                        // is the upper-case form. The number shown is then GetOctave() -
                                         // 1.
                                         c = (char)(c - 32);
                                     }
@@ -945,31 +945,31 @@ public sealed class TileRowPanel : IDisposable
                                         }
                                     }
                                 }
-                                if (cell2.bme())
+                                if (cell2.IsSharp())
                                 {
                                     dc.DrawImage(this.SmallSharpImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
                                 }
                                 else
                                 {
-                                    if (cell2.bmg())
+                                    if (cell2.IsDoubleSharp())
                                     {
                                         dc.DrawImage(this.TwoSmallSharpsImage, (int)((float)num12 + sizeF2.Width), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallSharpsImage.Height / 2 + 4f * scale));
                                     }
                                     else
                                     {
-                                        if (cell2.bmh())
+                                        if (cell2.IsFlat())
                                         {
                                             dc.DrawImage(this.SmallFlatImage, (int)((float)num12 + sizeF2.Width - 1f * scale), top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2);
                                         }
                                         else
                                         {
-                                            if (cell2.sp())
+                                            if (cell2.IsDoubleFlat())
                                             {
                                                 dc.DrawImage(this.TwoSmallFlatsImage, (int)((float)num12 + sizeF2.Width), top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallFlatsImage.Height / 2 + 2);
                                             }
                                             else
                                             {
-                                                if (!cell2.rw)
+                                                if (!cell2.IsMarked)
                                                 {
                                                     // GetAccidentalInForce returns -5 when it has no answer.
                                                     // In that case the symbol is chosen by matching this
@@ -1007,8 +1007,8 @@ public sealed class TileRowPanel : IDisposable
                                                     {
                                                         for (int n = 0; n < (int)group.SecondaryCount(); n++)
                                                         {
-                                                            int num19 = group.GetSecondary(n).bmj();
-                                                            if (group.GetSecondary(n).bme())
+                                                            int num19 = group.GetSecondary(n).GetPitch();
+                                                            if (group.GetSecondary(n).IsSharp())
                                                             {
                                                                 num19--;
                                                             }
@@ -1019,16 +1019,16 @@ public sealed class TileRowPanel : IDisposable
                                                             // The match is on pitch class: both values are
                                                             // reduced modulo 12 after the key symbol's value is
                                                             // moved one step in its own direction. The first
-                                                            // match ends the search, and only bme or bmh key
+                                                            // match ends the search, and only IsSharp or IsFlat key
                                                             // symbols draw a mark.
-                                                            if (num19 % 12 == cell2.bmj() % 12)
+                                                            if (num19 % 12 == cell2.GetPitch() % 12)
                                                             {
-                                                                if (group.GetSecondary(n).bme())
+                                                                if (group.GetSecondary(n).IsSharp())
                                                                 {
                                                                     dc.DrawImage(this.SmallSharpImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
                                                                     break;
                                                                 }
-                                                                if (!group.GetSecondary(n).bmh())
+                                                                if (!group.GetSecondary(n).IsFlat())
                                                                 {
                                                                     break;
                                                                 }
@@ -1353,13 +1353,13 @@ public sealed class TileRowPanel : IDisposable
                         int num2;
                         if (Config.Clef == 0)
                         {
-                            num2 = cell.bmd();
+                            num2 = cell.GetStep();
                         }
                         else
                         {
-                            num2 = cell.bmd() - 2;
+                            num2 = cell.GetStep() - 2;
                         }
-                        if (cell.bme())
+                        if (cell.IsSharp())
                         {
                             dc.DrawImage(this.SharpImage, num, y + this.staffHeight - num2 * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2);
                             // Here key symbols advance only by image width, with no extra
@@ -1369,7 +1369,7 @@ public sealed class TileRowPanel : IDisposable
                         }
                         else
                         {
-                            if (cell.bmh())
+                            if (cell.IsFlat())
                             {
                                 dc.DrawImage(this.FlatImage, (float)num, y + this.staffHeight - num2 * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2);
                                 num += this.FlatImage.Width;
@@ -1388,32 +1388,32 @@ public sealed class TileRowPanel : IDisposable
                 int num4;
                 if (Config.Clef == 0)
                 {
-                    num4 = cell2.bmd();
+                    num4 = cell2.GetStep();
                 }
                 else
                 {
-                    num4 = cell2.bmd() + 5;
+                    num4 = cell2.GetStep() + 5;
                 }
                 int num5 = 0;
-                if (cell2.bme())
+                if (cell2.IsSharp())
                 {
                     num5 = 1;
                 }
                 else
                 {
-                    if (cell2.bmg())
+                    if (cell2.IsDoubleSharp())
                     {
                         num5 = 2;
                     }
                     else
                     {
-                        if (cell2.bmh())
+                        if (cell2.IsFlat())
                         {
                             num5 = -1;
                         }
                         else
                         {
-                            if (cell2.sp())
+                            if (cell2.IsDoubleFlat())
                             {
                                 num5 = -2;
                             }
@@ -1469,7 +1469,7 @@ public sealed class TileRowPanel : IDisposable
                         }
                     }
                 }
-                if (cell2.sk > 0)
+                if (cell2.Span > 0)
                 {
                     dc.FillRectangle(pen4.Brush, image.Width + num + 3f * scale, y + image.Height + this.staffHeight + this.lineSpacing / 2 - scale - num4 * this.lineSpacing / 2, 2f * scale, 2f * scale);
                 }
@@ -1502,9 +1502,9 @@ public sealed class TileRowPanel : IDisposable
     public int MeasureSection(Section section, bool firstOnly)
     {
         int num = 0;
-        for (int i = 0; i < section.zj(); i++)
+        for (int i = 0; i < section.LayerCount(); i++)
         {
-            Layer layer = section.zj(i);
+            Layer layer = section.GetLayer(i);
             bool first = false;
             if (i == 0)
             {
@@ -1518,7 +1518,7 @@ public sealed class TileRowPanel : IDisposable
                 }
             }
             bool last = false;
-            if (i == section.zj() - 1)
+            if (i == section.LayerCount() - 1)
             {
                 last = true;
             }
@@ -1541,7 +1541,7 @@ public sealed class TileRowPanel : IDisposable
     public void DrawRow(System.Drawing.Graphics gr, int selected, int w, int height)
     {
         Report report = this.config.GetReport();
-        Section section = report.bpt();
+        Section section = report.GetCurrentSection();
         int num = height >= 500 ? 3 : this.maxRows;
         // pageCount is -1 only after ResetLayout. So the row estimate is worked out once per
         // reset; the screen-height row limit (3 rows from 500 pixels high) holds on every call.
@@ -1588,7 +1588,7 @@ public sealed class TileRowPanel : IDisposable
         // further down.
         if (this.contentWidth > w - this.leftMargin - num2 && selected != -1)
         {
-            Layer layer = section.zj(selected);
+            Layer layer = section.GetLayer(selected);
             int num3 = layer.Left;
             int num4 = layer.Left + layer.Right;
             // Keep the selected group at least 30 pixels inside both edges. If its right edge is
@@ -1628,9 +1628,9 @@ public sealed class TileRowPanel : IDisposable
             }
         }
         int num11 = -1;
-        for (int i = 0; i < section.zj(); i++)
+        for (int i = 0; i < section.LayerCount(); i++)
         {
-            Layer layer2 = section.zj(i);
+            Layer layer2 = section.GetLayer(i);
             bool first = false;
             if ((int)num8 == 0)
             {
@@ -1644,7 +1644,7 @@ public sealed class TileRowPanel : IDisposable
                 }
             }
             bool last = false;
-            if (i == section.zj() - 1)
+            if (i == section.LayerCount() - 1)
             {
                 last = true;
             }
@@ -1707,7 +1707,7 @@ public sealed class TileRowPanel : IDisposable
                 Image im;
                 // Every group is indexed at primary 0 here, so each one needs at least one primary
                 // cell.
-                if (layer2.GetPrimary(0).rz)
+                if (layer2.GetPrimary(0).IsBold)
                 {
                     im = this.SelectedOpenHeadImage;
                 }
@@ -1720,7 +1720,7 @@ public sealed class TileRowPanel : IDisposable
             else
             {
                 Image im2;
-                if (layer2.GetPrimary(0).rz)
+                if (layer2.GetPrimary(0).IsBold)
                 {
                     im2 = this.OpenHeadImage;
                 }
@@ -1763,10 +1763,10 @@ public sealed class TileRowPanel : IDisposable
             this.overflowing = true;
         }
         this.DrawScrollArrows(gr, w);
-        // The comparison row is drawn only when the section's ze is 2 and the user has entered at
+        // The comparison row is drawn only when the section's Columns is 2 and the user has entered at
         // least one group (GetEntered). It is skipped when the reference GetReference() holds a single group and
         // either matches GetEntered() or does not match while Config.ShowSingleMismatch is off.
-        if (report.bpt().ze == 2 && this.config.GetEntered().Count > 0)
+        if (report.GetCurrentSection().Columns == 2 && this.config.GetEntered().Count > 0)
         {
             // The comparison row sits below the last laid-out staff row, 10*scale higher than a
             // full rowSpacing.
@@ -1786,9 +1786,9 @@ public sealed class TileRowPanel : IDisposable
     private int CountPrimaries(Section section)
     {
         int num = 0;
-        for (int i = 0; i < section.zj(); i++)
+        for (int i = 0; i < section.LayerCount(); i++)
         {
-            num += section.zj(i).PrimaryCount();
+            num += section.GetLayer(i).PrimaryCount();
         }
         return num;
     }
@@ -1894,15 +1894,15 @@ public sealed class TileRowPanel : IDisposable
         {
             this.config.SetSelected(0);
         }
-        Section section = this.config.GetReport().bpt();
-        int row = section.zj(this.config.GetSelected()).Bottom;
+        Section section = this.config.GetReport().GetCurrentSection();
+        int row = section.GetLayer(this.config.GetSelected()).Bottom;
         int num = 1000;
         int result = -1;
-        for (int i = 0; i < section.zj(); i++)
+        for (int i = 0; i < section.LayerCount(); i++)
         {
-            if (section.zj(i).Bottom == row - 1 && Math.Abs(section.zj(i).Left - section.zj(this.config.GetSelected()).Left) < num)
+            if (section.GetLayer(i).Bottom == row - 1 && Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left) < num)
             {
-                num = Math.Abs(section.zj(i).Left - section.zj(this.config.GetSelected()).Left);
+                num = Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left);
                 result = i;
             }
         }
@@ -1928,15 +1928,15 @@ public sealed class TileRowPanel : IDisposable
         {
             this.config.SetSelected(0);
         }
-        Section section = this.config.GetReport().bpt();
-        int row = section.zj(this.config.GetSelected()).Bottom;
+        Section section = this.config.GetReport().GetCurrentSection();
+        int row = section.GetLayer(this.config.GetSelected()).Bottom;
         int num = 1000;
         int result = -1;
-        for (int i = 0; i < section.zj(); i++)
+        for (int i = 0; i < section.LayerCount(); i++)
         {
-            if (section.zj(i).Bottom == row + 1 && Math.Abs(section.zj(i).Left - section.zj(this.config.GetSelected()).Left) < num)
+            if (section.GetLayer(i).Bottom == row + 1 && Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left) < num)
             {
-                num = Math.Abs(section.zj(i).Left - section.zj(this.config.GetSelected()).Left);
+                num = Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left);
                 result = i;
             }
         }
@@ -1967,10 +1967,10 @@ public sealed class TileRowPanel : IDisposable
         }
         else
         {
-            Section section = report.bpt();
-            for (int i = 0; i < section.zj(); i++)
+            Section section = report.GetCurrentSection();
+            for (int i = 0; i < section.LayerCount(); i++)
             {
-                Layer layer = section.zj(i);
+                Layer layer = section.GetLayer(i);
                 if (y >= layer.Top == y <= layer.Top + this.staffHeight && x >= layer.Left == x <= layer.Left + layer.Right)
                 {
                     return i;

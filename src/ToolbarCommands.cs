@@ -28,14 +28,14 @@ public sealed class ToolbarCommands
 		cells[6] = new Cell(StringTable.aln(916911945), string.Empty, string.Empty);
 		// Arguments 1 and 0 match loc and loc2 in ContextMenuBuilder.
 		Report report = panelFactory.ala(tableFactory.CreateFirstTable(), 1, 0, cells);
-		// The same key is passed to bhu and bhv, and bhr is set to 1 in between; the other
+		// The same key is passed to SetKey and SetTitle, and Mode is set to 1 in between; the other
 		// builders keep this order.
-		report.bhu(StringTable.aln(916906987));
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916906987));
+		report.SetKey(StringTable.aln(916906987));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916906987));
 		// Offset 17 and 18 go to the second and third layouts, so each layout gets a distinct
 		// code.
-		report.bhu(CommandIds.tt + 16);
+		report.SetKey(CommandIds.tt + 16);
 		return report;
 	}
 
@@ -52,10 +52,10 @@ public sealed class ToolbarCommands
 		cells[5] = new Cell(StringTable.aln(916911939), string.Empty, string.Empty);
 		cells[6] = new Cell(StringTable.aln(916911945), string.Empty, string.Empty);
 		Report report = panelFactory.ala(tableFactory.CreateSecondTable(), 1, 0, cells);
-		report.bhu(StringTable.aln(916907000));
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916907000));
-		report.bhu(CommandIds.tt + 17);
+		report.SetKey(StringTable.aln(916907000));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916907000));
+		report.SetKey(CommandIds.tt + 17);
 		return report;
 	}
 
@@ -72,10 +72,10 @@ public sealed class ToolbarCommands
 		cells[5] = new Cell(StringTable.aln(916911939), string.Empty, string.Empty);
 		cells[6] = new Cell(StringTable.aln(916911945), string.Empty, string.Empty);
 		Report report = panelFactory.ala(tableFactory.CreateThirdTable(), 1, 0, cells);
-		report.bhu(StringTable.aln(916906901));
-		report.bhr = 1;
-		report.bhv(StringTable.aln(916906901));
-		report.bhu(CommandIds.tt + 18);
+		report.SetKey(StringTable.aln(916906901));
+		report.Mode = 1;
+		report.SetTitle(StringTable.aln(916906901));
+		report.SetKey(CommandIds.tt + 18);
 		return report;
 	}
 }

@@ -81,7 +81,7 @@ public sealed class CatalogTests
 
 	private static string Pair(Cell cell)
 	{
-		return cell.GetText() + "/" + cell.sl();
+		return cell.GetText() + "/" + cell.GetLabel();
 	}
 
 	private static List<string> Leading(Section section, bool selectable)

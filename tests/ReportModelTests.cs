@@ -78,7 +78,7 @@ public sealed class ReportModelTests
 		Assert.Equal(0, copy.PrimaryCount());
 		factory.MergeLayer(copy, original);
 		Assert.Equal("b##3", copy.GetPrimary(0).GetText());
-		Assert.Equal(original.GetPrimary(1).bmj(), copy.GetPrimary(1).bmj());
+		Assert.Equal(original.GetPrimary(1).GetPitch(), copy.GetPrimary(1).GetPitch());
 		Assert.Equal(original.SecondaryCount(), copy.SecondaryCount());
 	}
 
@@ -86,21 +86,21 @@ public sealed class ReportModelTests
 	public void NoteCellsReadStepPitchAccidentalAndOctaveFromTheirText()
 	{
 		Cell sharp = new Cell("f#4", "label", string.Empty);
-		Assert.Equal(3, sharp.bmd());
-		Assert.Equal(66, sharp.bmj());
-		Assert.True(sharp.bme());
-		Assert.Equal("label", sharp.sl());
+		Assert.Equal(3, sharp.GetStep());
+		Assert.Equal(66, sharp.GetPitch());
+		Assert.True(sharp.IsSharp());
+		Assert.Equal("label", sharp.GetLabel());
 		Cell flat = new Cell("bb3", string.Empty, string.Empty);
-		Assert.Equal(-1, flat.bmd());
-		Assert.Equal(58, flat.bmj());
-		Assert.True(flat.bmh());
-		Assert.Null(flat.sl());
-		Assert.Equal("b", flat.so());
-		Assert.Equal(3, flat.bmf());
-		Assert.True(new Cell("gx5", string.Empty, string.Empty).bmg());
-		Assert.True(new Cell("ebb", string.Empty, string.Empty).sp());
-		Assert.Equal(64 - 2, new Cell("ebb", string.Empty, string.Empty).bmj());
-		Assert.True(new Cell("916912861", string.Empty, string.Empty).sb);
-		Assert.False(sharp.sb);
+		Assert.Equal(-1, flat.GetStep());
+		Assert.Equal(58, flat.GetPitch());
+		Assert.True(flat.IsFlat());
+		Assert.Null(flat.GetLabel());
+		Assert.Equal("b", flat.GetLetter());
+		Assert.Equal(3, flat.GetOctave());
+		Assert.True(new Cell("gx5", string.Empty, string.Empty).IsDoubleSharp());
+		Assert.True(new Cell("ebb", string.Empty, string.Empty).IsDoubleFlat());
+		Assert.Equal(64 - 2, new Cell("ebb", string.Empty, string.Empty).GetPitch());
+		Assert.True(new Cell("916912861", string.Empty, string.Empty).IsNoNote);
+		Assert.False(sharp.IsNoNote);
 	}
 }

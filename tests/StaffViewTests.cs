@@ -56,7 +56,7 @@ public sealed class StaffViewTests
 	public void AnAccidentalStaysInForceOnItsStepUntilANaturalCancelsIt()
 	{
 		Layer bar = Bar("g#4", "a4", "g4", "g4", "g4", "c5");
-		bar.GetPrimary(3).rw = true;
+		bar.GetPrimary(3).IsMarked = true;
 		Assert.Equal(1, PatternMatcher.GetAccidentalInForce(bar, 2));
 		Assert.Equal(0, PatternMatcher.GetAccidentalInForce(bar, 4));
 		Assert.Equal(-5, PatternMatcher.GetAccidentalInForce(bar, 5));

@@ -8,7 +8,7 @@ public sealed class StaffWorkTests
 	{
 		Report report = new Report("exercise", 1);
 		Section section = new Section("section");
-		section.ze = 2;
+		section.Columns = 2;
 		foreach (string[] notes in new[] { new[] { "c4", "e4" }, new[] { "f4", "a4" }, new[] { "g4", "b4" } })
 		{
 			Layer bar = new Layer();
@@ -59,7 +59,7 @@ public sealed class StaffWorkTests
 			h.ChooseCatalog(0, 0, 0, 0);
 			h.ShowReport(Exercise());
 			Draw(h).Dispose();
-			Layer second = h.StaffConfig.GetReport().bpt().GetLayer(1);
+			Layer second = h.StaffConfig.GetReport().GetCurrentSection().GetLayer(1);
 			h.StaffClick(second.Left + 5, second.Top + 5);
 			selected = h.StaffConfig.GetSelected();
 			Bitmap plain = Draw(h);
@@ -115,12 +115,12 @@ public sealed class StaffWorkTests
 			h.ChooseCatalog(0, 0, 0, 0);
 			h.ShowReport(Exercise());
 			Draw(h).Dispose();
-			Layer first = h.StaffConfig.GetReport().bpt().GetLayer(0);
+			Layer first = h.StaffConfig.GetReport().GetCurrentSection().GetLayer(0);
 			h.StaffClick(first.Left + 5, first.Top + 5);
 			h.GameKeyDown(Keys.Enter);
 			firstRight = h.TileRow.markedRight && !h.TileRow.markedWrong;
 			Draw(h).Dispose();
-			Layer second = h.StaffConfig.GetReport().bpt().GetLayer(1);
+			Layer second = h.StaffConfig.GetReport().GetCurrentSection().GetLayer(1);
 			h.StaffClick(second.Left + 5, second.Top + 5);
 			h.GameKeyDown(Keys.Oemplus);
 			h.GameKeyDown(Keys.Enter);
