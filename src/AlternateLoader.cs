@@ -3,8 +3,8 @@
 /// </summary>
 public sealed class AlternateLoader
 {
-    public static int xi { get { return TableFactory.TableIdBase; } }
+    public static int IdBase { get { return TableFactory.TableIdBase; } }
 
-    public Report xj(string name, string music) { return new TableFactory().BuildNamedTable(name, music); }
-    public Report xk(string name, string music) { return new TableFactory().BuildNamedSubTable(name, music); }
+    public Report BuildNamedTable(string name, string music) { return new TableFactory().BuildNamedTable(name, music); }
+    public Report BuildNamedSubTable(string name, string music) { return new TableFactory().BuildNamedSubTable(name, music); }
 }

@@ -24,25 +24,25 @@ public sealed class ContextMenuBuilder
 		Report report = null;
 		int loc = 1;
 		int loc2 = 0;
-		// The command code is MessageCodes.aba plus 16 + icType, so 0 gives +16 and 2 gives +18.
+		// The command code is MessageCodes.Base plus 16 + icType, so 0 gives +16 and 2 gives +18.
 		if (icType == 0)
 		{
-			report = panelFactory.ala(tab, loc, loc2, array, icType);
-			report.SetKey(MessageCodes.aba + 16);
+			report = panelFactory.Build(tab, loc, loc2, array, icType);
+			report.SetKey(MessageCodes.Base + 16);
 		}
 		else
 		{
 			if (icType == 1)
 			{
-				report = panelFactory.ala(tab, loc, loc2, array, icType);
-				report.SetKey(MessageCodes.aba + 17);
+				report = panelFactory.Build(tab, loc, loc2, array, icType);
+				report.SetKey(MessageCodes.Base + 17);
 			}
 			else
 			{
 				if (icType == 2)
 				{
-					report = panelFactory.ala(tab, loc, loc2, array, icType);
-					report.SetKey(MessageCodes.aba + 18);
+					report = panelFactory.Build(tab, loc, loc2, array, icType);
+					report.SetKey(MessageCodes.Base + 18);
 				}
 			}
 		}

@@ -8,6 +8,4 @@ public static class FlagStore
 
     public static void SetFirstFlag(int value) { first = value; }
     public static void SetSecondFlag(int value) { second = value; }
-    public static void bhk(int value) { first = value; }
-    public static void bhl(int value) { second = value; }
 }

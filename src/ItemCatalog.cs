@@ -286,124 +286,124 @@ public sealed class ItemCatalog : CatalogBase
                 {
                     if (key == 0)
                     {
-                        Selected = messageCodes.abg(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup1(variantIndex);
                     }
                     else if (key == 1)
                     {
-                        Selected = messageCodes.abn(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup2(variantIndex);
                     }
                     else if (key == 2)
                     {
-                        Selected = messageCodes.abd(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup3(variantIndex);
                     }
                     else if (key == 3)
                     {
-                        Selected = messageCodes.abl(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup4(variantIndex);
                     }
                     else if (key == 4)
                     {
-                        Selected = messageCodes.abb(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup5(variantIndex);
                     }
                     else if (key == 5)
                     {
-                        Selected = messageCodes.abi(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup6(variantIndex);
                     }
                     else if (key == 6)
                     {
-                        Selected = messageCodes.abp(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup7(variantIndex);
                     }
                     else if (key == 7)
                     {
-                        Selected = messageCodes.abe(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup8(variantIndex);
                     }
                     else if (key == 8)
                     {
-                        Selected = messageCodes.abm(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup9(variantIndex);
                     }
                     else if (key == 9)
                     {
-                        Selected = messageCodes.abc(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup10(variantIndex);
                     }
                     else if (key == 10)
                     {
-                        Selected = messageCodes.abk(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup11(variantIndex);
                     }
                     else if (key == 11)
                     {
-                        Selected = messageCodes.abh(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup12(variantIndex);
                     }
                     else if (key == 12)
                     {
-                        Selected = messageCodes.abj(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup13(variantIndex);
                     }
                     else if (key == 13)
                     {
-                        Selected = messageCodes.abo(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup14(variantIndex);
                     }
                     else if (key == 14)
                     {
-                        Selected = messageCodes.abf(variantIndex);
+                        Selected = messageCodes.BuildFirstGroup15(variantIndex);
                     }
                 }
                 else if (key == 0)
                 {
-                    Selected = messageCodes.acc(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup1(variantIndex);
                 }
                 else if (key == 1)
                 {
-                    Selected = messageCodes.abt(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup2(variantIndex);
                 }
                 else if (key == 2)
                 {
-                    Selected = messageCodes.abz(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup3(variantIndex);
                 }
                 else if (key == 3)
                 {
-                    Selected = messageCodes.abr(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup4(variantIndex);
                 }
                 else if (key == 4)
                 {
-                    Selected = messageCodes.abx(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup5(variantIndex);
                 }
                 else if (key == 5)
                 {
-                    Selected = messageCodes.ace(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup6(variantIndex);
                 }
                 else if (key == 6)
                 {
-                    Selected = messageCodes.abv(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup7(variantIndex);
                 }
                 else if (key == 7)
                 {
-                    Selected = messageCodes.acb(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup8(variantIndex);
                 }
                 else if (key == 8)
                 {
-                    Selected = messageCodes.abs(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup9(variantIndex);
                 }
                 else if (key == 9)
                 {
-                    Selected = messageCodes.aby(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup10(variantIndex);
                 }
                 else if (key == 10)
                 {
-                    Selected = messageCodes.abq(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup11(variantIndex);
                 }
                 else if (key == 11)
                 {
-                    Selected = messageCodes.abw(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup12(variantIndex);
                 }
                 else if (key == 12)
                 {
-                    Selected = messageCodes.acd(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup13(variantIndex);
                 }
                 else if (key == 13)
                 {
-                    Selected = messageCodes.abu(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup14(variantIndex);
                 }
                 else if (key == 14)
                 {
-                    Selected = messageCodes.aca(variantIndex);
+                    Selected = messageCodes.BuildOtherGroup15(variantIndex);
                 }
                 // Leaving mode 0, so the helpers of the other modes are dropped. This is skipped
                 // when a load throws, so they live until a later successful load.
@@ -420,8 +420,8 @@ public sealed class ItemCatalog : CatalogBase
         }
         else if (kind == 2)
         {
-            // Mode 2 ignores variantGroup and variantIndex. Keys 0 to 3 load through xk, keys 4 to
-            // 7 through xj, and each key also sets two FlagStore values.
+            // Mode 2 ignores variantGroup and variantIndex. Keys 0 to 3 load through BuildNamedSubTable, keys 4 to
+            // 7 through BuildNamedTable, and each key also sets two FlagStore values.
             if (key == CachedKey)
             {
                 return Selected;
@@ -434,63 +434,63 @@ public sealed class ItemCatalog : CatalogBase
                 }
                 if (key == 0)
                 {
-                    Selected = alternateLoader.xk(StringTable.aln(916913658), StringTable.aln(916911440));
-                    // Tags the item with AlternateLoader.xi plus key+1, so keys 0 to 7 get offsets
+                    Selected = alternateLoader.BuildNamedSubTable(StringTable.aln(916913658), StringTable.aln(916911440));
+                    // Tags the item with AlternateLoader.IdBase plus key+1, so keys 0 to 7 get offsets
                     // 1 to 8.
-                    Selected.SetKey(AlternateLoader.xi + 1);
-                    // bhk cycles 1, 2, 3, 0 across keys 0 to 3 and again across keys 4 to 7. bhl
-                    // is 0 for the xk keys and 1 for the xj keys.
-                    FlagStore.bhk(1);
-                    FlagStore.bhl(0);
+                    Selected.SetKey(AlternateLoader.IdBase + 1);
+                    // SetFirstFlag cycles 1, 2, 3, 0 across keys 0 to 3 and again across keys 4 to 7. SetSecondFlag
+                    // is 0 for the BuildNamedSubTable keys and 1 for the BuildNamedTable keys.
+                    FlagStore.SetFirstFlag(1);
+                    FlagStore.SetSecondFlag(0);
                 }
                 else if (key == 1)
                 {
-                    Selected = alternateLoader.xk(StringTable.aln(916913561), StringTable.aln(916911472));
-                    Selected.SetKey(AlternateLoader.xi + 2);
-                    FlagStore.bhk(2);
-                    FlagStore.bhl(0);
+                    Selected = alternateLoader.BuildNamedSubTable(StringTable.aln(916913561), StringTable.aln(916911472));
+                    Selected.SetKey(AlternateLoader.IdBase + 2);
+                    FlagStore.SetFirstFlag(2);
+                    FlagStore.SetSecondFlag(0);
                 }
                 else if (key == 2)
                 {
-                    Selected = alternateLoader.xk(StringTable.aln(916913592), StringTable.aln(916911376));
-                    Selected.SetKey(AlternateLoader.xi + 3);
-                    FlagStore.bhk(3);
-                    FlagStore.bhl(0);
+                    Selected = alternateLoader.BuildNamedSubTable(StringTable.aln(916913592), StringTable.aln(916911376));
+                    Selected.SetKey(AlternateLoader.IdBase + 3);
+                    FlagStore.SetFirstFlag(3);
+                    FlagStore.SetSecondFlag(0);
                 }
                 else if (key == 3)
                 {
-                    Selected = alternateLoader.xk(StringTable.aln(916913767), StringTable.aln(916893222));
-                    Selected.SetKey(AlternateLoader.xi + 4);
-                    FlagStore.bhk(0);
-                    FlagStore.bhl(0);
+                    Selected = alternateLoader.BuildNamedSubTable(StringTable.aln(916913767), StringTable.aln(916893222));
+                    Selected.SetKey(AlternateLoader.IdBase + 4);
+                    FlagStore.SetFirstFlag(0);
+                    FlagStore.SetSecondFlag(0);
                 }
                 else if (key == 4)
                 {
-                    Selected = alternateLoader.xj(StringTable.aln(916913671), StringTable.aln(916911408));
-                    Selected.SetKey(AlternateLoader.xi + 5);
-                    FlagStore.bhk(1);
-                    FlagStore.bhl(1);
+                    Selected = alternateLoader.BuildNamedTable(StringTable.aln(916913671), StringTable.aln(916911408));
+                    Selected.SetKey(AlternateLoader.IdBase + 5);
+                    FlagStore.SetFirstFlag(1);
+                    FlagStore.SetSecondFlag(1);
                 }
                 else if (key == 5)
                 {
-                    Selected = alternateLoader.xj(StringTable.aln(916913688), StringTable.aln(916911570));
-                    Selected.SetKey(AlternateLoader.xi + 6);
-                    FlagStore.bhk(2);
-                    FlagStore.bhl(1);
+                    Selected = alternateLoader.BuildNamedTable(StringTable.aln(916913688), StringTable.aln(916911570));
+                    Selected.SetKey(AlternateLoader.IdBase + 6);
+                    FlagStore.SetFirstFlag(2);
+                    FlagStore.SetSecondFlag(1);
                 }
                 else if (key == 6)
                 {
-                    Selected = alternateLoader.xj(StringTable.aln(916913721), StringTable.aln(916911604));
-                    Selected.SetKey(AlternateLoader.xi + 7);
-                    FlagStore.bhk(3);
-                    FlagStore.bhl(1);
+                    Selected = alternateLoader.BuildNamedTable(StringTable.aln(916913721), StringTable.aln(916911604));
+                    Selected.SetKey(AlternateLoader.IdBase + 7);
+                    FlagStore.SetFirstFlag(3);
+                    FlagStore.SetSecondFlag(1);
                 }
                 else if (key == 7)
                 {
-                    Selected = alternateLoader.xj(StringTable.aln(916913882), StringTable.aln(916893383));
-                    Selected.SetKey(AlternateLoader.xi + 8);
-                    FlagStore.bhk(0);
-                    FlagStore.bhl(1);
+                    Selected = alternateLoader.BuildNamedTable(StringTable.aln(916913882), StringTable.aln(916893383));
+                    Selected.SetKey(AlternateLoader.IdBase + 8);
+                    FlagStore.SetFirstFlag(0);
+                    FlagStore.SetSecondFlag(1);
                 }
             }
             catch (AppException ex)
@@ -527,364 +527,364 @@ public sealed class ItemCatalog : CatalogBase
                 {
                     if (key == 0)
                     {
-                        Selected = commandIds.tx();
+                        Selected = commandIds.BuildFirstGroup1();
                     }
                     else if (key == 1)
                     {
-                        Selected = commandIds.ty();
+                        Selected = commandIds.BuildFirstGroup2();
                     }
                     else if (key == 2)
                     {
-                        Selected = commandIds.tz();
+                        Selected = commandIds.BuildFirstGroup3();
                     }
                     else if (key == 3)
                     {
-                        Selected = commandIds.ve();
+                        Selected = commandIds.BuildFirstGroup4();
                     }
                     else if (key == 4)
                     {
-                        Selected = commandIds.vf();
+                        Selected = commandIds.BuildFirstGroup5();
                     }
                     else if (key == 5)
                     {
-                        Selected = commandIds.vg();
+                        Selected = commandIds.BuildFirstGroup6();
                     }
                     else if (key == 6)
                     {
-                        Selected = commandIds.ug();
+                        Selected = commandIds.BuildFirstGroup7();
                     }
                     else if (key == 7)
                     {
-                        Selected = commandIds.uh();
+                        Selected = commandIds.BuildFirstGroup8();
                     }
                     else if (key == 8)
                     {
-                        Selected = commandIds.ui();
+                        Selected = commandIds.BuildFirstGroup9();
                     }
                     else if (key == 9)
                     {
-                        Selected = commandIds.uy();
+                        Selected = commandIds.BuildFirstGroup10();
                     }
                     else if (key == 10)
                     {
-                        Selected = commandIds.uz();
+                        Selected = commandIds.BuildFirstGroup11();
                     }
                     else if (key == 11)
                     {
-                        Selected = commandIds.va();
+                        Selected = commandIds.BuildFirstGroup12();
                     }
                     else if (key == 12)
                     {
-                        Selected = commandIds.up();
+                        Selected = commandIds.BuildFirstGroup13();
                     }
                     else if (key == 13)
                     {
-                        Selected = commandIds.uq();
+                        Selected = commandIds.BuildFirstGroup14();
                     }
                     else if (key == 14)
                     {
-                        Selected = commandIds.ur();
+                        Selected = commandIds.BuildFirstGroup15();
                     }
                     else if (key == 15)
                     {
-                        Selected = commandIds.uj();
+                        Selected = commandIds.BuildFirstGroup16();
                     }
                     else if (key == 16)
                     {
-                        Selected = commandIds.uk();
+                        Selected = commandIds.BuildFirstGroup17();
                     }
                     else if (key == 17)
                     {
-                        Selected = commandIds.ul();
+                        Selected = commandIds.BuildFirstGroup18();
                     }
                     else if (key == 18)
                     {
-                        Selected = commandIds.vh();
+                        Selected = commandIds.BuildFirstGroup19();
                     }
                     else if (key == 19)
                     {
-                        Selected = commandIds.vi();
+                        Selected = commandIds.BuildFirstGroup20();
                     }
                     else if (key == 20)
                     {
-                        Selected = commandIds.vj();
+                        Selected = commandIds.BuildFirstGroup21();
                     }
                     else if (key == 21)
                     {
-                        Selected = commandIds.tu();
+                        Selected = commandIds.BuildFirstGroup22();
                     }
                     else if (key == 22)
                     {
-                        Selected = commandIds.tv();
+                        Selected = commandIds.BuildFirstGroup23();
                     }
                     else if (key == 23)
                     {
-                        Selected = commandIds.tw();
+                        Selected = commandIds.BuildFirstGroup24();
                     }
                     else if (key == 24)
                     {
-                        Selected = commandIds.vb();
+                        Selected = commandIds.BuildFirstGroup25();
                     }
                     else if (key == 25)
                     {
-                        Selected = commandIds.vc();
+                        Selected = commandIds.BuildFirstGroup26();
                     }
                     else if (key == 26)
                     {
-                        Selected = commandIds.vd();
+                        Selected = commandIds.BuildFirstGroup27();
                     }
                     else if (key == 27)
                     {
-                        Selected = commandIds.ud();
+                        Selected = commandIds.BuildFirstGroup28();
                     }
                     else if (key == 28)
                     {
-                        Selected = commandIds.ue();
+                        Selected = commandIds.BuildFirstGroup29();
                     }
                     else if (key == 29)
                     {
-                        Selected = commandIds.uf();
+                        Selected = commandIds.BuildFirstGroup30();
                     }
                     else if (key == 30)
                     {
-                        Selected = commandIds.uv();
+                        Selected = commandIds.BuildFirstGroup31();
                     }
                     else if (key == 31)
                     {
-                        Selected = commandIds.uw();
+                        Selected = commandIds.BuildFirstGroup32();
                     }
                     else if (key == 32)
                     {
-                        Selected = commandIds.ux();
+                        Selected = commandIds.BuildFirstGroup33();
                     }
                     else if (key == 33)
                     {
-                        Selected = commandIds.us();
+                        Selected = commandIds.BuildFirstGroup34();
                     }
                     else if (key == 34)
                     {
-                        Selected = commandIds.ut();
+                        Selected = commandIds.BuildFirstGroup35();
                     }
                     else if (key == 35)
                     {
-                        Selected = commandIds.uu();
+                        Selected = commandIds.BuildFirstGroup36();
                     }
                     else if (key == 36)
                     {
-                        Selected = commandIds.um();
+                        Selected = commandIds.BuildFirstGroup37();
                     }
                     else if (key == 37)
                     {
-                        Selected = commandIds.un();
+                        Selected = commandIds.BuildFirstGroup38();
                     }
                     else if (key == 38)
                     {
-                        Selected = commandIds.uo();
+                        Selected = commandIds.BuildFirstGroup39();
                     }
                     else if (key == 39)
                     {
-                        Selected = commandIds.vk();
+                        Selected = commandIds.BuildFirstGroup40();
                     }
                     else if (key == 40)
                     {
-                        Selected = commandIds.vl();
+                        Selected = commandIds.BuildFirstGroup41();
                     }
                     else if (key == 41)
                     {
-                        Selected = commandIds.vm();
+                        Selected = commandIds.BuildFirstGroup42();
                     }
                     else if (key == 42)
                     {
-                        Selected = commandIds.ua();
+                        Selected = commandIds.BuildFirstGroup43();
                     }
                     else if (key == 43)
                     {
-                        Selected = commandIds.ub();
+                        Selected = commandIds.BuildFirstGroup44();
                     }
                     else if (key == 44)
                     {
-                        Selected = commandIds.uc();
+                        Selected = commandIds.BuildFirstGroup45();
                     }
                 }
                 else if (key == 0)
                 {
-                    Selected = commandIds.vt();
+                    Selected = commandIds.BuildOtherGroup1();
                 }
                 else if (key == 1)
                 {
-                    Selected = commandIds.vu();
+                    Selected = commandIds.BuildOtherGroup2();
                 }
                 else if (key == 2)
                 {
-                    Selected = commandIds.vv();
+                    Selected = commandIds.BuildOtherGroup3();
                 }
                 else if (key == 3)
                 {
-                    Selected = commandIds.wl();
+                    Selected = commandIds.BuildOtherGroup4();
                 }
                 else if (key == 4)
                 {
-                    Selected = commandIds.wm();
+                    Selected = commandIds.BuildOtherGroup5();
                 }
                 else if (key == 5)
                 {
-                    Selected = commandIds.wn();
+                    Selected = commandIds.BuildOtherGroup6();
                 }
                 else if (key == 6)
                 {
-                    Selected = commandIds.xd();
+                    Selected = commandIds.BuildOtherGroup7();
                 }
                 else if (key == 7)
                 {
-                    Selected = commandIds.xe();
+                    Selected = commandIds.BuildOtherGroup8();
                 }
                 else if (key == 8)
                 {
-                    Selected = commandIds.xf();
+                    Selected = commandIds.BuildOtherGroup9();
                 }
                 else if (key == 9)
                 {
-                    Selected = commandIds.wc();
+                    Selected = commandIds.BuildOtherGroup10();
                 }
                 else if (key == 10)
                 {
-                    Selected = commandIds.wd();
+                    Selected = commandIds.BuildOtherGroup11();
                 }
                 else if (key == 11)
                 {
-                    Selected = commandIds.we();
+                    Selected = commandIds.BuildOtherGroup12();
                 }
                 else if (key == 12)
                 {
-                    Selected = commandIds.wx();
+                    Selected = commandIds.BuildOtherGroup13();
                 }
                 else if (key == 13)
                 {
-                    Selected = commandIds.wy();
+                    Selected = commandIds.BuildOtherGroup14();
                 }
                 else if (key == 14)
                 {
-                    Selected = commandIds.wz();
+                    Selected = commandIds.BuildOtherGroup15();
                 }
                 else if (key == 15)
                 {
-                    Selected = commandIds.wf();
+                    Selected = commandIds.BuildOtherGroup16();
                 }
                 else if (key == 16)
                 {
-                    Selected = commandIds.wg();
+                    Selected = commandIds.BuildOtherGroup17();
                 }
                 else if (key == 17)
                 {
-                    Selected = commandIds.wh();
+                    Selected = commandIds.BuildOtherGroup18();
                 }
                 else if (key == 18)
                 {
-                    Selected = commandIds.wo();
+                    Selected = commandIds.BuildOtherGroup19();
                 }
                 else if (key == 19)
                 {
-                    Selected = commandIds.wp();
+                    Selected = commandIds.BuildOtherGroup20();
                 }
                 else if (key == 20)
                 {
-                    Selected = commandIds.wq();
+                    Selected = commandIds.BuildOtherGroup21();
                 }
                 else if (key == 21)
                 {
-                    Selected = commandIds.vn();
+                    Selected = commandIds.BuildOtherGroup22();
                 }
                 else if (key == 22)
                 {
-                    Selected = commandIds.vo();
+                    Selected = commandIds.BuildOtherGroup23();
                 }
                 else if (key == 23)
                 {
-                    Selected = commandIds.vp();
+                    Selected = commandIds.BuildOtherGroup24();
                 }
                 else if (key == 24)
                 {
-                    Selected = commandIds.wi();
+                    Selected = commandIds.BuildOtherGroup25();
                 }
                 else if (key == 25)
                 {
-                    Selected = commandIds.wj();
+                    Selected = commandIds.BuildOtherGroup26();
                 }
                 else if (key == 26)
                 {
-                    Selected = commandIds.wk();
+                    Selected = commandIds.BuildOtherGroup27();
                 }
                 else if (key == 27)
                 {
-                    Selected = commandIds.xa();
+                    Selected = commandIds.BuildOtherGroup28();
                 }
                 else if (key == 28)
                 {
-                    Selected = commandIds.xb();
+                    Selected = commandIds.BuildOtherGroup29();
                 }
                 else if (key == 29)
                 {
-                    Selected = commandIds.xc();
+                    Selected = commandIds.BuildOtherGroup30();
                 }
                 else if (key == 30)
                 {
-                    Selected = commandIds.vw();
+                    Selected = commandIds.BuildOtherGroup31();
                 }
                 else if (key == 31)
                 {
-                    Selected = commandIds.vx();
+                    Selected = commandIds.BuildOtherGroup32();
                 }
                 else if (key == 32)
                 {
-                    Selected = commandIds.vy();
+                    Selected = commandIds.BuildOtherGroup33();
                 }
                 else if (key == 33)
                 {
-                    Selected = commandIds.wu();
+                    Selected = commandIds.BuildOtherGroup34();
                 }
                 else if (key == 34)
                 {
-                    Selected = commandIds.wv();
+                    Selected = commandIds.BuildOtherGroup35();
                 }
                 else if (key == 35)
                 {
-                    Selected = commandIds.ww();
+                    Selected = commandIds.BuildOtherGroup36();
                 }
                 else if (key == 36)
                 {
-                    Selected = commandIds.vz();
+                    Selected = commandIds.BuildOtherGroup37();
                 }
                 else if (key == 37)
                 {
-                    Selected = commandIds.wa();
+                    Selected = commandIds.BuildOtherGroup38();
                 }
                 else if (key == 38)
                 {
-                    Selected = commandIds.wb();
+                    Selected = commandIds.BuildOtherGroup39();
                 }
                 else if (key == 39)
                 {
-                    Selected = commandIds.wr();
+                    Selected = commandIds.BuildOtherGroup40();
                 }
                 else if (key == 40)
                 {
-                    Selected = commandIds.ws();
+                    Selected = commandIds.BuildOtherGroup41();
                 }
                 else if (key == 41)
                 {
-                    Selected = commandIds.wt();
+                    Selected = commandIds.BuildOtherGroup42();
                 }
                 else if (key == 42)
                 {
-                    Selected = commandIds.vq();
+                    Selected = commandIds.BuildOtherGroup43();
                 }
                 else if (key == 43)
                 {
-                    Selected = commandIds.vr();
+                    Selected = commandIds.BuildOtherGroup44();
                 }
                 else if (key == 44)
                 {
-                    Selected = commandIds.vs();
+                    Selected = commandIds.BuildOtherGroup45();
                 }
                 messageCodes = null;
                 alternateLoader = null;

@@ -983,15 +983,15 @@ public sealed class LayoutFactory
     /// <summary>
     /// Kind 0, 1 and 2 give the standard, compact and extended layouts. Any other value returns
     /// null without building anything, so callers must check the result. All three share the first
-    /// Report argument, and the second is MessageCodes.aba + 28 + kind. For example, kind 2 gives
-    /// aba + 30.
+    /// Report argument, and the second is MessageCodes.Base + 28 + kind. For example, kind 2 gives
+    /// Base + 30.
     /// </summary>
     public Report CreateLayout(int kind)
     {
         Report report = null;
         if (kind == 0)
         {
-            report = new Report(StringTable.aln(916903994), MessageCodes.aba + 28);
+            report = new Report(StringTable.aln(916903994), MessageCodes.Base + 28);
             this.FillStandardLayout(report);
             // AddSharedCells must follow the Fill call, because it only visits rows already
             // present. A row added after it would lack the three shared cells.
@@ -1001,7 +1001,7 @@ public sealed class LayoutFactory
         {
             if (kind == 1)
             {
-                report = new Report(StringTable.aln(916903994), MessageCodes.aba + 29);
+                report = new Report(StringTable.aln(916903994), MessageCodes.Base + 29);
                 this.FillCompactLayout(report);
                 this.AddSharedCells(report);
             }
@@ -1013,7 +1013,7 @@ public sealed class LayoutFactory
                 {
                     return null;
                 }
-                report = new Report(StringTable.aln(916903994), MessageCodes.aba + 30);
+                report = new Report(StringTable.aln(916903994), MessageCodes.Base + 30);
                 this.FillExtendedLayout(report);
                 this.AddSharedCells(report);
             }

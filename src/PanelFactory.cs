@@ -17,8 +17,6 @@ public sealed class PanelFactory
     public Report Create(Report source, int semitones, int steps, Cell[] cells, int mode) { return this.Shift(source, semitones, steps, cells); }
     public Report CreatePanel(Report source, int semitones, int steps, Cell[] cells) { return this.Shift(source, semitones, steps, cells); }
     public Report CreatePanel(Report source, int semitones, int steps, Cell[] cells, int mode) { return this.Shift(source, semitones, steps, cells); }
-    public Report ala(Report source, int semitones, int steps, Cell[] cells) { return this.Shift(source, semitones, steps, cells); }
-    public Report ala(Report source, int semitones, int steps, Cell[] cells, int mode) { return this.Shift(source, semitones, steps, cells); }
 
     public Layer DeriveLayer(Layer layer, int steps) { return this.Derive(layer, steps); }
     public Layer Compose(Layer layer, int steps) { return this.Derive(layer, steps); }

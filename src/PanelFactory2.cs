@@ -26,7 +26,7 @@ public sealed class PanelFactory2
 		cells[2] = new Cell(StringTable.aln(916912223), string.Empty, string.Empty);
 		cells[3] = new Cell(StringTable.aln(916912690), string.Empty, string.Empty);
 		cells[4] = new Cell(StringTable.aln(916912677), string.Empty, string.Empty);
-		Report report = panelFactory.ala(tableFactory.CreateFirstTable(), -1, -1, cells);
+		Report report = panelFactory.Build(tableFactory.CreateFirstTable(), -1, -1, cells);
 
 		// The same text id goes to both SetKey and SetTitle, so changing the title means changing both
 		// calls.
@@ -35,7 +35,7 @@ public sealed class PanelFactory2
 		report.SetTitle(StringTable.aln(916896504));
 		// Offsets 43, 44 and 45 give each panel its own command. A new panel needs an offset none
 		// of these uses.
-		report.SetKey(CommandIds.tt + 43);
+		report.SetKey(CommandIds.Base + 43);
 
 		return report;
 	}
@@ -54,12 +54,12 @@ public sealed class PanelFactory2
 		cells[2] = new Cell(StringTable.aln(916912223), string.Empty, string.Empty);
 		cells[3] = new Cell(StringTable.aln(916912690), string.Empty, string.Empty);
 		cells[4] = new Cell(StringTable.aln(916912677), string.Empty, string.Empty);
-		Report report = panelFactory.ala(tableFactory.CreateSecondTable(), -1, -1, cells);
+		Report report = panelFactory.Build(tableFactory.CreateSecondTable(), -1, -1, cells);
 
 		report.SetKey(StringTable.aln(916896406));
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916896406));
-		report.SetKey(CommandIds.tt + 44);
+		report.SetKey(CommandIds.Base + 44);
 
 		return report;
 	}
@@ -78,12 +78,12 @@ public sealed class PanelFactory2
 		cells[2] = new Cell(StringTable.aln(916912223), string.Empty, string.Empty);
 		cells[3] = new Cell(StringTable.aln(916912690), string.Empty, string.Empty);
 		cells[4] = new Cell(StringTable.aln(916912677), string.Empty, string.Empty);
-		Report report = panelFactory.ala(tableFactory.CreateThirdTable(), -1, -1, cells);
+		Report report = panelFactory.Build(tableFactory.CreateThirdTable(), -1, -1, cells);
 
 		report.SetKey(StringTable.aln(916896420));
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916896420));
-		report.SetKey(CommandIds.tt + 45);
+		report.SetKey(CommandIds.Base + 45);
 
 		return report;
 	}

@@ -6,7 +6,7 @@ public sealed class ReportFactory
     public Report CreateReport(int maxpts)
     {
         RequestBuilder builder = new RequestBuilder();
-        Report baseReport = builder.ji(maxpts);
+        Report baseReport = builder.Build(maxpts);
         Cell[] cells = new Cell[4];
         cells[0] = new Cell(StringTable.aln(916912195), string.Empty, string.Empty);
         cells[1] = new Cell(StringTable.aln(916912201), string.Empty, string.Empty);
@@ -20,21 +20,21 @@ public sealed class ReportFactory
         // below throws NullReferenceException.
         if (maxpts == 0)
         {
-            report = panelFactory.ala(baseReport, count, step, cells, maxpts);
-            report.SetKey(MessageCodes.aba + 115);
+            report = panelFactory.Build(baseReport, count, step, cells, maxpts);
+            report.SetKey(MessageCodes.Base + 115);
         }
         else if (maxpts == 1)
         {
             // Mode 1 alone passes count -8 and step -5; modes 0 and 2 keep 4 and 2.
             count = -8;
             step = -5;
-            report = panelFactory.ala(baseReport, count, step, cells, maxpts);
-            report.SetKey(MessageCodes.aba + 116);
+            report = panelFactory.Build(baseReport, count, step, cells, maxpts);
+            report.SetKey(MessageCodes.Base + 116);
         }
         else if (maxpts == 2)
         {
-            report = panelFactory.ala(baseReport, count, step, cells, maxpts);
-            report.SetKey(MessageCodes.aba + 117);
+            report = panelFactory.Build(baseReport, count, step, cells, maxpts);
+            report.SetKey(MessageCodes.Base + 117);
         }
         // These settings run after the mode branch, so every mode gets them.
         report.SetKey(StringTable.aln(916907019));

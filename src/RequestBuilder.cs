@@ -14,5 +14,4 @@ public sealed class RequestBuilder
 	/// The source report for the given variant has no builder in the sources.
 	/// </summary>
 	public Report Build(int variant) { throw new AppException("RequestBuilder.Build " + variant); }
-	public Report ji(int variant) { return this.Build(variant); }
 }

@@ -13,7 +13,7 @@ public sealed class ResponseFactory
 	public Report CreateResponse(int mode)
 	{
 		RequestBuilder requestBuilder = new RequestBuilder();
-		Report dataFile = requestBuilder.ji(mode);
+		Report dataFile = requestBuilder.Build(mode);
 		// Each cell gets a label and two empty strings.
 		Cell[] cells = new Cell[5];
 		cells[0] = new Cell(StringTable.aln(916913001), string.Empty, string.Empty);
@@ -27,20 +27,20 @@ public sealed class ResponseFactory
 		int variableSet = 1;
 		if (mode == 0)
 		{
-			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
-			// The mode-specific code is added before the fixed texts below. It is aba plus 109
-			// plus the mode, so mode 2 gives aba + 111.
-			gameData.SetKey(MessageCodes.aba + 109);
+			gameData = panelFactory.Build(dataFile, seqCount, variableSet, cells, mode);
+			// The mode-specific code is added before the fixed texts below. It is Base plus 109
+			// plus the mode, so mode 2 gives Base + 111.
+			gameData.SetKey(MessageCodes.Base + 109);
 		}
 		else if (mode == 1)
 		{
-			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
-			gameData.SetKey(MessageCodes.aba + 110);
+			gameData = panelFactory.Build(dataFile, seqCount, variableSet, cells, mode);
+			gameData.SetKey(MessageCodes.Base + 110);
 		}
 		else if (mode == 2)
 		{
-			gameData = panelFactory.ala(dataFile, seqCount, variableSet, cells, mode);
-			gameData.SetKey(MessageCodes.aba + 111);
+			gameData = panelFactory.Build(dataFile, seqCount, variableSet, cells, mode);
+			gameData.SetKey(MessageCodes.Base + 111);
 		}
 		gameData.SetKey(StringTable.aln(916908212));
 		gameData.Mode = 1;

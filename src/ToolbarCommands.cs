@@ -1,6 +1,6 @@
 /// <summary>
 /// Builds the three fixed toolbar panels. Each method differs only in its table, its title key and
-/// the offset added to CommandIds.tt (16, 17, 18); everything else is shared.
+/// the offset added to CommandIds.Base (16, 17, 18); everything else is shared.
 /// </summary>
 public sealed class ToolbarCommands
 {
@@ -10,7 +10,7 @@ public sealed class ToolbarCommands
 
 	/// <summary>
 	/// Fixed toolbar layout that uses the first table, its own title key and command code
-	/// CommandIds.tt + 16.
+	/// CommandIds.Base + 16.
 	/// </summary>
 	public Report BuildPrimaryItem()
 	{
@@ -27,7 +27,7 @@ public sealed class ToolbarCommands
 		cells[5] = new Cell(StringTable.aln(916911939), string.Empty, string.Empty);
 		cells[6] = new Cell(StringTable.aln(916911945), string.Empty, string.Empty);
 		// Arguments 1 and 0 match loc and loc2 in ContextMenuBuilder.
-		Report report = panelFactory.ala(tableFactory.CreateFirstTable(), 1, 0, cells);
+		Report report = panelFactory.Build(tableFactory.CreateFirstTable(), 1, 0, cells);
 		// The same key is passed to SetKey and SetTitle, and Mode is set to 1 in between; the other
 		// builders keep this order.
 		report.SetKey(StringTable.aln(916906987));
@@ -35,7 +35,7 @@ public sealed class ToolbarCommands
 		report.SetTitle(StringTable.aln(916906987));
 		// Offset 17 and 18 go to the second and third layouts, so each layout gets a distinct
 		// code.
-		report.SetKey(CommandIds.tt + 16);
+		report.SetKey(CommandIds.Base + 16);
 		return report;
 	}
 
@@ -51,11 +51,11 @@ public sealed class ToolbarCommands
 		cells[4] = new Cell(StringTable.aln(916912677), string.Empty, string.Empty);
 		cells[5] = new Cell(StringTable.aln(916911939), string.Empty, string.Empty);
 		cells[6] = new Cell(StringTable.aln(916911945), string.Empty, string.Empty);
-		Report report = panelFactory.ala(tableFactory.CreateSecondTable(), 1, 0, cells);
+		Report report = panelFactory.Build(tableFactory.CreateSecondTable(), 1, 0, cells);
 		report.SetKey(StringTable.aln(916907000));
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916907000));
-		report.SetKey(CommandIds.tt + 17);
+		report.SetKey(CommandIds.Base + 17);
 		return report;
 	}
 
@@ -71,11 +71,11 @@ public sealed class ToolbarCommands
 		cells[4] = new Cell(StringTable.aln(916912677), string.Empty, string.Empty);
 		cells[5] = new Cell(StringTable.aln(916911939), string.Empty, string.Empty);
 		cells[6] = new Cell(StringTable.aln(916911945), string.Empty, string.Empty);
-		Report report = panelFactory.ala(tableFactory.CreateThirdTable(), 1, 0, cells);
+		Report report = panelFactory.Build(tableFactory.CreateThirdTable(), 1, 0, cells);
 		report.SetKey(StringTable.aln(916906901));
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916906901));
-		report.SetKey(CommandIds.tt + 18);
+		report.SetKey(CommandIds.Base + 18);
 		return report;
 	}
 }

@@ -57,7 +57,7 @@ public sealed class ReportModelTests
 		Report source = NoteReport("c4", "f#4", "bb3", "rest");
 		Report octave = factory.Build(source, 12, 7, cells);
 		Assert.Equal(new[] { "c5", "f#5", "bb4", "rest" }, new[] { Text(octave, 0, 0), Text(octave, 0, 1), Text(octave, 0, 2), Text(octave, 0, 3) });
-		Report third = factory.ala(source, 4, 2, cells, 0);
+		Report third = factory.Build(source, 4, 2, cells, 0);
 		Assert.Equal(new[] { "e4", "a#4", "d4" }, new[] { Text(third, 0, 0), Text(third, 0, 1), Text(third, 0, 2) });
 		Report minor = factory.Compose(source, 3, 2, cells);
 		Assert.Equal("eb4", Text(minor, 0, 0));
