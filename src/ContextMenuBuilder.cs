@@ -5,13 +5,13 @@ public sealed class ContextMenuBuilder
 	}
 
 	/// <summary>
-	/// Only icType 0, 1 and 2 are handled. Any other value leaves report null, so the call below
+	/// Only variant 0, 1 and 2 are handled. Any other value leaves report null, so the call below
 	/// throws NullReferenceException.
 	/// </summary>
-	public Report BuildItemForIndex(int icType)
+	public Report BuildItemForIndex(int variant)
 	{
 		ToolbarBuilder toolbarBuilder = new ToolbarBuilder();
-		Report tab = toolbarBuilder.CreateTab(icType);
+		Report tab = toolbarBuilder.CreateTab(variant);
 		Cell[] array = new Cell[7];
 		array[0] = new Cell(StringTable.aln(916912195), string.Empty, string.Empty);
 		array[1] = new Cell(StringTable.aln(916912201), string.Empty, string.Empty);
@@ -22,26 +22,26 @@ public sealed class ContextMenuBuilder
 		array[6] = new Cell(StringTable.aln(916911945), string.Empty, string.Empty);
 		PanelFactory panelFactory = new PanelFactory();
 		Report report = null;
-		int loc = 1;
-		int loc2 = 0;
-		// The command code is MessageCodes.Base plus 16 + icType, so 0 gives +16 and 2 gives +18.
-		if (icType == 0)
+		int semitones = 1;
+		int steps = 0;
+		// The command code is MessageCodes.Base plus 16 + variant, so 0 gives +16 and 2 gives +18.
+		if (variant == 0)
 		{
-			report = panelFactory.Build(tab, loc, loc2, array, icType);
+			report = panelFactory.Build(tab, semitones, steps, array, variant);
 			report.SetKey(MessageCodes.Base + 16);
 		}
 		else
 		{
-			if (icType == 1)
+			if (variant == 1)
 			{
-				report = panelFactory.Build(tab, loc, loc2, array, icType);
+				report = panelFactory.Build(tab, semitones, steps, array, variant);
 				report.SetKey(MessageCodes.Base + 17);
 			}
 			else
 			{
-				if (icType == 2)
+				if (variant == 2)
 				{
-					report = panelFactory.Build(tab, loc, loc2, array, icType);
+					report = panelFactory.Build(tab, semitones, steps, array, variant);
 					report.SetKey(MessageCodes.Base + 18);
 				}
 			}
