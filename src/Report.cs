@@ -22,25 +22,20 @@ public sealed class Report
     public string GetTitle() { return this.title; }
 
     public SectionCollection Body { get { return this.Sections; } }
-    public SectionCollection ListTeams { get { return this.Sections; } }
 
     public int Mode { get { return this.flag; } set { this.flag = value; } }
     public int Style { get { return this.flag; } set { this.flag = value; } }
     public int Kind { get { return this.flag; } set { this.flag = value; } }
-    public int map_Type { get { return this.flag; } set { this.flag = value; } }
     public int DisplayMode { get { return this.flag; } set { this.flag = value; } }
     public int Revision { get { return this.flag; } set { this.flag = value; } }
     public int Version { get { return this.flag; } set { this.flag = value; } }
-    public int MaxPlayers { get { return this.flag; } set { this.flag = value; } }
     public int Zoom { get { return this.flag; } set { this.flag = value; } }
     public int Level { get { return this.flag; } set { this.flag = value; } }
 
     public void SetTitle(string value) { this.title = value; }
     public void SetCaption(string value) { this.title = value; }
-    public void AssignMapMusic(string value) { this.title = value; }
     public void SetDescription(string value) { this.title = value; }
     public void SetLabel(string value) { this.title = value; }
-    public void SetServerPassword(string value) { this.title = value; }
     public void Save(string value) { this.title = value; }
     public void SetName(string value) { this.title = value; }
 

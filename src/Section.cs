@@ -26,7 +26,6 @@ public sealed class Section
     public string Heading { get { return this.heading; } set { this.heading = value; } }
     public string Header { get { return this.heading; } set { this.heading = value; } }
     public string HeaderKey { get { return this.heading; } set { this.heading = value; } }
-    public string TeamColor { get { return this.heading; } set { this.heading = value; } }
     public string HeaderText { get { return this.heading; } set { this.heading = value; } }
     public string Style { get { return this.heading; } set { this.heading = value; } }
 
@@ -40,7 +39,6 @@ public sealed class Section
     public string Footer { get { return this.body; } set { this.body = value; } }
     public string Note { get { return this.body; } set { this.body = value; } }
     public string SubHeader { get { return this.body; } set { this.body = value; } }
-    public string TeamTitle { get { return this.body; } set { this.body = value; } }
     public string FooterText { get { return this.body; } set { this.body = value; } }
     public string Hint { get { return this.body; } set { this.body = value; } }
 
@@ -50,7 +48,6 @@ public sealed class Section
     public int ColumnCount { get { return this.columns; } set { this.columns = value; } }
     public int Kind { get { return this.columns; } set { this.columns = value; } }
     public int Mode { get { return this.columns; } set { this.columns = value; } }
-    public int TeamMinPlayers { get { return this.columns; } set { this.columns = value; } }
     public int ColumnSpan { get { return this.columns; } set { this.columns = value; } }
     public int Priority { get { return this.columns; } set { this.columns = value; } }
 
@@ -61,14 +58,12 @@ public sealed class Section
     public bool ShowHeader { get { return this.flag; } set { this.flag = value; } }
     public bool IsEnabled { get { return this.flag; } set { this.flag = value; } }
     public bool ShowBorders { get { return this.flag; } set { this.flag = value; } }
-    public bool midfield { get { return this.flag; } set { this.flag = value; } }
     public bool IsExpanded { get { return this.flag; } set { this.flag = value; } }
     public bool ShowBorder { get { return this.flag; } set { this.flag = value; } }
     public bool ShowGrid { get { return this.flag; } set { this.flag = value; } }
     public bool IsOptional { get { return this.flag; } set { this.flag = value; } }
 
     public void AddLayer(Layer layer) { this.layers.Add(layer); }
-    public void AddPlayer(Layer layer) { this.layers.Add(layer); }
 
     public Layer GetLayer(int index) { return this.layers[index]; }
     public Layer LayerAt(int index) { return this.layers[index]; }

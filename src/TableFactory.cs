@@ -26,10 +26,10 @@ public sealed class TableFactory
         // The same key is used for the report name here and for the music below. Changing one
         // without the other separates the map name from its track.
         Report OrbisII_R_IV = new Report(StringTable.Get(916913060), TableIdBase + 1);
-        // All thirteen builders set map_Type to 1, so every layout from this factory has the same
+        // All thirteen builders set Mode to 1, so every layout from this factory has the same
         // map type.
-        OrbisII_R_IV.map_Type = 1;
-        OrbisII_R_IV.AssignMapMusic(StringTable.Get(916913060));
+        OrbisII_R_IV.Mode = 1;
+        OrbisII_R_IV.SetTitle(StringTable.Get(916913060));
         // Every numbered table uses the same section key, background key, overlay key and depth of
         // 2. Only the layers differ between fields.
         Section OrbisCollision_1st_floor = new Section(StringTable.Get(916912355));
@@ -106,8 +106,8 @@ public sealed class TableFactory
     public Report BuildTableTwo()
     {
         Report OrbisII_R_IX = new Report(StringTable.Get(916913278), TableIdBase + 2);
-        OrbisII_R_IX.map_Type = 1;
-        OrbisII_R_IX.AssignMapMusic(StringTable.Get(916913278));
+        OrbisII_R_IX.Mode = 1;
+        OrbisII_R_IX.SetTitle(StringTable.Get(916913278));
         Section OrbisCollision_2nd_floor = new Section(StringTable.Get(916912355));
         OrbisCollision_2nd_floor.Background = StringTable.Get(916913076);
         OrbisCollision_2nd_floor.Overlay = StringTable.Get(916913227);
@@ -171,8 +171,8 @@ public sealed class TableFactory
     public Report BuildTableThree()
     {
         Report OrbisIII_6 = new Report(StringTable.Get(916913166), TableIdBase + 3);
-        OrbisIII_6.map_Type = 1;
-        OrbisIII_6.AssignMapMusic(StringTable.Get(916913166));
+        OrbisIII_6.Mode = 1;
+        OrbisIII_6.SetTitle(StringTable.Get(916913166));
         Section Shape_L3_1st = new Section(StringTable.Get(916912355));
         Shape_L3_1st.Background = StringTable.Get(916913076);
         Shape_L3_1st.Overlay = StringTable.Get(916913227);
@@ -237,8 +237,8 @@ public sealed class TableFactory
     public Report BuildTableFour()
     {
         Report OrbisIII_9 = new Report(StringTable.Get(916913182), TableIdBase + 4);
-        OrbisIII_9.map_Type = 1;
-        OrbisIII_9.AssignMapMusic(StringTable.Get(916913182));
+        OrbisIII_9.Mode = 1;
+        OrbisIII_9.SetTitle(StringTable.Get(916913182));
         Section Shape_L4_1st = new Section(StringTable.Get(916912355));
         Shape_L4_1st.Background = StringTable.Get(916913076);
         Shape_L4_1st.Overlay = StringTable.Get(916913227);
@@ -302,11 +302,11 @@ public sealed class TableFactory
     public Report BuildTableFive()
     {
         Report Orbis_M1_Tutorial = new Report(StringTable.Get(916913205), TableIdBase + 5);
-        // The blank line after map_Type has no effect. Music is still assigned from the same key
+        // The blank line after Mode has no effect. Music is still assigned from the same key
         // as the report name.
-        Orbis_M1_Tutorial.map_Type = 1;
+        Orbis_M1_Tutorial.Mode = 1;
 
-        Orbis_M1_Tutorial.AssignMapMusic(StringTable.Get(916913205));
+        Orbis_M1_Tutorial.SetTitle(StringTable.Get(916913205));
         Section Shape_M1_10 = new Section(StringTable.Get(916912355));
         Shape_M1_10.Background = StringTable.Get(916913076);
         Shape_M1_10.Overlay = StringTable.Get(916913227);
@@ -369,9 +369,9 @@ public sealed class TableFactory
     public Report BuildTableSix()
     {
         Report Orbis_P = new Report(StringTable.Get(916913347), TableIdBase + 6);
-        Orbis_P.map_Type = 1;
+        Orbis_P.Mode = 1;
 
-        Orbis_P.AssignMapMusic(StringTable.Get(916913347));
+        Orbis_P.SetTitle(StringTable.Get(916913347));
         Section Shape_Pond = new Section(StringTable.Get(916912355));
         Shape_Pond.Background = StringTable.Get(916913076);
         Shape_Pond.Overlay = StringTable.Get(916913227);
@@ -434,9 +434,9 @@ public sealed class TableFactory
     public Report BuildTableSeven()
     {
         Report Orbis_X = new Report(StringTable.Get(916913383), TableIdBase + 7);
-        Orbis_X.map_Type = 1;
+        Orbis_X.Mode = 1;
 
-        Orbis_X.AssignMapMusic(StringTable.Get(916913383));
+        Orbis_X.SetTitle(StringTable.Get(916913383));
         Section Shape_Forest_X = new Section(StringTable.Get(916912355));
         Shape_Forest_X.Background = StringTable.Get(916913076);
         Shape_Forest_X.Overlay = StringTable.Get(916913227);
@@ -499,9 +499,9 @@ public sealed class TableFactory
     public Report BuildTableEight()
     {
         Report Orbis_C = new Report(StringTable.Get(916913397), TableIdBase + 8);
-        Orbis_C.map_Type = 1;
+        Orbis_C.Mode = 1;
 
-        Orbis_C.AssignMapMusic(StringTable.Get(916913397));
+        Orbis_C.SetTitle(StringTable.Get(916913397));
         Section Shape_Cemetery = new Section(StringTable.Get(916912355));
         Shape_Cemetery.Background = StringTable.Get(916913076);
         Shape_Cemetery.Overlay = StringTable.Get(916913227);
@@ -564,9 +564,9 @@ public sealed class TableFactory
     public Report BuildTableNine()
     {
         Report Orbis_Ch = new Report(StringTable.Get(916913291), TableIdBase + 9);
-        Orbis_Ch.map_Type = 1;
+        Orbis_Ch.Mode = 1;
 
-        Orbis_Ch.AssignMapMusic(StringTable.Get(916913291));
+        Orbis_Ch.SetTitle(StringTable.Get(916913291));
         Section Shape_In_The_Lake = new Section(StringTable.Get(916912355));
         Shape_In_The_Lake.Background = StringTable.Get(916913076);
         Shape_In_The_Lake.Overlay = StringTable.Get(916913227);
@@ -629,9 +629,9 @@ public sealed class TableFactory
     public Report BuildTableTen()
     {
         Report Orbis_B = new Report(StringTable.Get(916913307), TableIdBase + 10);
-        Orbis_B.map_Type = 1;
+        Orbis_B.Mode = 1;
 
-        Orbis_B.AssignMapMusic(StringTable.Get(916913307));
+        Orbis_B.SetTitle(StringTable.Get(916913307));
         Section Shape_Wild = new Section(StringTable.Get(916912355));
         Shape_Wild.Background = StringTable.Get(916913076);
         Shape_Wild.Overlay = StringTable.Get(916913227);
@@ -695,9 +695,9 @@ public sealed class TableFactory
     public Report BuildTableEleven()
     {
         Report Orbis_E = new Report(StringTable.Get(916913323), TableIdBase + 11);
-        Orbis_E.map_Type = 1;
+        Orbis_E.Mode = 1;
 
-        Orbis_E.AssignMapMusic(StringTable.Get(916913323));
+        Orbis_E.SetTitle(StringTable.Get(916913323));
         Section Shape_Exile = new Section(StringTable.Get(916912355));
         Shape_Exile.Background = StringTable.Get(916913076);
         Shape_Exile.Overlay = StringTable.Get(916913227);
@@ -757,23 +757,23 @@ public sealed class TableFactory
     /// <summary>
     /// Builds the layout whose report name comes from id_1 and whose music comes from id_2. The
     /// values are passed straight through without any check, so null or empty strings reach Report
-    /// and AssignMapMusic unchanged. Each call gets the id TableIdBase + 12, so two named tables
+    /// and SetTitle unchanged. Each call gets the id TableIdBase + 12, so two named tables
     /// built this way share one id.
     /// </summary>
     public Report BuildNamedTable(string id_1, string id_2)
     {
         Report Orbis_Ox = new Report(id_1, TableIdBase + 12);
-        Orbis_Ox.map_Type = 1;
-        Orbis_Ox.AssignMapMusic(id_2);
+        Orbis_Ox.Mode = 1;
+        Orbis_Ox.SetTitle(id_2);
         // Unlike the numbered fields, this section has an empty name and an empty overlay, and it
-        // sets midfield. It has seventeen layers with one cell each.
+        // sets IsLocked. It has seventeen layers with one cell each.
         Section Soccer_Shape = new Section(string.Empty);
         Soccer_Shape.Background = StringTable.Get(916913076);
         Soccer_Shape.Overlay = string.Empty;
         Soccer_Shape.Depth = 2;
-        // Only the two named builders set midfield. The numbered fields leave it at whatever
+        // Only the two named builders set IsLocked. The numbered fields leave it at whatever
         // Section sets by default.
-        Soccer_Shape.midfield = true;
+        Soccer_Shape.IsLocked = true;
         // Each layer here holds a single cell. Several keys are the same ones the numbered fields
         // use in pairs, such as 916912268 and 916912290.
         Layer layer = new Layer();
@@ -839,15 +839,15 @@ public sealed class TableFactory
     public Report BuildNamedSubTable(string id_1, string id_2)
     {
         Report Orbis_Kun = new Report(id_1, TableIdBase + 13);
-        Orbis_Kun.map_Type = 1;
-        Orbis_Kun.AssignMapMusic(id_2);
-        // The section name and overlay are empty, and midfield is set, the same as in
+        Orbis_Kun.Mode = 1;
+        Orbis_Kun.SetTitle(id_2);
+        // The section name and overlay are empty, and IsLocked is set, the same as in
         // BuildNamedTable.
         Section Shape_Kunitsu_Gami = new Section(string.Empty);
         Shape_Kunitsu_Gami.Background = StringTable.Get(916913076);
         Shape_Kunitsu_Gami.Overlay = string.Empty;
         Shape_Kunitsu_Gami.Depth = 2;
-        Shape_Kunitsu_Gami.midfield = true;
+        Shape_Kunitsu_Gami.IsLocked = true;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912268), string.Empty, string.Empty));
         Shape_Kunitsu_Gami.AddLayer(layer);
