@@ -5,6 +5,6 @@ public sealed class AlternateLoader
 {
     public static int IdBase { get { return TableFactory.TableIdBase; } }
 
-    public Report BuildNamedTable(string name, string music) { return new TableFactory().BuildNamedTable(name, music); }
-    public Report BuildNamedSubTable(string name, string music) { return new TableFactory().BuildNamedSubTable(name, music); }
+    public Report BuildNamedTable(string name, string title) { return new TableFactory().BuildNamedTable(name, title); }
+    public Report BuildNamedSubTable(string name, string title) { return new TableFactory().BuildNamedSubTable(name, title); }
 }

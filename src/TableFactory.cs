@@ -18,12 +18,12 @@ public sealed class TableFactory
     public static int TableIdBase = 11000;
 
     /// <summary>
-    /// Field one gets the id TableIdBase + 1. Its report name and its music both come from the same
+    /// Field one gets the id TableIdBase + 1. Its report name and its title both come from the same
     /// string key. It has one section of twelve layers, and each layer holds two cells.
     /// </summary>
     public Report BuildTableOne()
     {
-        // The same key is used for the report name here and for the music below. Changing one
+        // The same key is used for the report name here and for the title below. Changing one
         // without the other separates the map name from its track.
         Report OrbisII_R_IV = new Report(StringTable.Get(916913060), TableIdBase + 1);
         // All thirteen builders set Mode to 1, so every layout from this factory has the same
@@ -100,7 +100,7 @@ public sealed class TableFactory
 
     /// <summary>
     /// Field two gets the id TableIdBase + 2 and follows the same pattern as field one: a shared
-    /// name and music key, and twelve two-cell layers. It pairs different cell keys, and its last
+    /// name and title key, and twelve two-cell layers. It pairs different cell keys, and its last
     /// two layers use keys that field one does not use.
     /// </summary>
     public Report BuildTableTwo()
@@ -302,7 +302,7 @@ public sealed class TableFactory
     public Report BuildTableFive()
     {
         Report Orbis_M1_Tutorial = new Report(StringTable.Get(916913205), TableIdBase + 5);
-        // The blank line after Mode has no effect. Music is still assigned from the same key
+        // The blank line after Mode has no effect. The title is still set from the same key
         // as the report name.
         Orbis_M1_Tutorial.Mode = 1;
 
@@ -755,7 +755,7 @@ public sealed class TableFactory
     }
 
     /// <summary>
-    /// Builds the layout whose report name comes from id_1 and whose music comes from id_2. The
+    /// Builds the layout whose report name comes from id_1 and whose title comes from id_2. The
     /// values are passed straight through without any check, so null or empty strings reach Report
     /// and SetTitle unchanged. Each call gets the id TableIdBase + 12, so two named tables
     /// built this way share one id.
