@@ -14,9 +14,9 @@ public sealed class PageBuilder
 
     private static Cell NewHighlightedCell(int text, int style)
     {
-        Cell item3 = NewCell(text, style);
-        item3.IsHighlighted = true;
-        return item3;
+        Cell cell = NewCell(text, style);
+        cell.IsHighlighted = true;
+        return cell;
     }
 
     /// <summary>
@@ -24,17 +24,17 @@ public sealed class PageBuilder
     /// </summary>
     private static Cell NewSpanCell(int text, int style)
     {
-        Cell item3 = NewCell(text, style);
-        item3.Span = 4;
-        return item3;
+        Cell cell = NewCell(text, style);
+        cell.Span = 4;
+        return cell;
     }
 
     private static Layer NewLayer(params Cell[] cells)
     {
-        Layer item2 = new Layer();
+        Layer layer = new Layer();
         foreach (Cell cell in cells)
-            item2.AddPrimary(cell);
-        return item2;
+            layer.AddPrimary(cell);
+        return layer;
     }
 
     /// <summary>
@@ -42,11 +42,11 @@ public sealed class PageBuilder
     /// </summary>
     private static Layer NewFixedLayer(params Cell[] cells)
     {
-        Layer item2 = new Layer();
-        item2.IsSelectable = false;
+        Layer layer = new Layer();
+        layer.IsSelectable = false;
         foreach (Cell cell in cells)
-            item2.AddPrimary(cell);
-        return item2;
+            layer.AddPrimary(cell);
+        return layer;
     }
 
     /// <summary>
@@ -54,37 +54,37 @@ public sealed class PageBuilder
     /// </summary>
     private static Layer NewTitledLayer(params Cell[] cells)
     {
-        Layer item2 = new Layer();
-        item2.Depth = 18;
-        item2.Title = StringTable.Get(916912734);
+        Layer layer = new Layer();
+        layer.Depth = 18;
+        layer.Title = StringTable.Get(916912734);
         foreach (Cell cell in cells)
-            item2.AddPrimary(cell);
-        return item2;
+            layer.AddPrimary(cell);
+        return layer;
     }
 
     private static Section NewSection(int title, int header, int footer, bool optional)
     {
-        Section item = new Section(StringTable.Get(title));
-        item.Priority = 2;
-        item.Header = StringTable.Get(header);
-        item.Footer = StringTable.Get(footer);
+        Section section = new Section(StringTable.Get(title));
+        section.Priority = 2;
+        section.Header = StringTable.Get(header);
+        section.Footer = StringTable.Get(footer);
         // IsOptional is only ever set to true here; when optional is false the Section keeps
         // whatever default it starts with.
         if (optional)
-            item.IsOptional = true;
-        return item;
+            section.IsOptional = true;
+        return section;
     }
 
-    private static void AddClosingLayers(Section item)
+    private static void AddClosingLayers(Section section)
     {
-        item.AddLayer(NewLayer(NewCell(916912476, 916912617), NewCell(916912483, 916912632), NewCell(916912504, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912201, 916912617), NewCell(916912690, 916912632), NewCell(916912504, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912483, 916912632), NewCell(916912504, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912690, 916912632), NewCell(916912504, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912504, 916912585), NewCell(916912469, 916912577), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912476, 916912617), NewCell(916912483, 916912632), NewCell(916912504, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912201, 916912617), NewCell(916912690, 916912632), NewCell(916912504, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912483, 916912632), NewCell(916912504, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912690, 916912632), NewCell(916912504, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912504, 916912585), NewCell(916912469, 916912577), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
     }
 
-    private static void AddExtraLayers(Section item, bool titled)
+    private static void AddExtraLayers(Section section, bool titled)
     {
         // The span cell comes first so that, with Span set to 4, it covers the positions of the
         // cells that follow in this layer.
@@ -98,116 +98,116 @@ public sealed class PageBuilder
         };
         // The same cells array goes to either builder, so only Depth and Title differ between the
         // titled and plain forms.
-        item.AddLayer(titled ? NewTitledLayer(cells) : NewLayer(cells));
-        item.AddLayer(NewLayer(NewCell(916907365, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912312, 916912601), NewCell(916912462, 916912609), NewCell(916907984, 916912601), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912677, 916912609), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916913001, 916912577), NewCell(916912462, 916912609), NewCell(916912283, 916912441)));
+        section.AddLayer(titled ? NewTitledLayer(cells) : NewLayer(cells));
+        section.AddLayer(NewLayer(NewCell(916907365, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912312, 916912601), NewCell(916912462, 916912609), NewCell(916907984, 916912601), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912677, 916912609), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916913001, 916912577), NewCell(916912462, 916912609), NewCell(916912283, 916912441)));
     }
 
     /// <summary>
     /// Each fixed layer repeats the first cell of the first, third and fourth layers that
     /// AddExtraLayers adds, as non-selectable single-cell rows.
     /// </summary>
-    private static void AddFixedExtraLayers(Section item)
+    private static void AddFixedExtraLayers(Section section)
     {
-        item.AddLayer(NewFixedLayer(NewCell(916913361, 916912441)));
-        item.AddLayer(NewFixedLayer(NewCell(916912312, 916912601)));
-        item.AddLayer(NewFixedLayer(NewCell(916912677, 916912609)));
+        section.AddLayer(NewFixedLayer(NewCell(916913361, 916912441)));
+        section.AddLayer(NewFixedLayer(NewCell(916912312, 916912601)));
+        section.AddLayer(NewFixedLayer(NewCell(916912677, 916912609)));
     }
 
-    private static void AddFirstMainLayers(Section item)
+    private static void AddFirstMainLayers(Section section)
     {
-        item.AddLayer(NewLayer(NewCell(916912283, 916912441), NewCell(916912469, 916912577), NewCell(916912469, 916912577), NewCell(916912504, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912625, 916912601), NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912462, 916912609), NewCell(916912625, 916912601)));
-        item.AddLayer(NewLayer(NewCell(916912469, 916912577), NewCell(916912504, 916912585), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912283, 916912441), NewCell(916912469, 916912577), NewCell(916912469, 916912577), NewCell(916912504, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912625, 916912601), NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912462, 916912609), NewCell(916912625, 916912601)));
+        section.AddLayer(NewLayer(NewCell(916912469, 916912577), NewCell(916912504, 916912585), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
         // The first and third main layouts end with the same five closing layers; the second main
         // layout has no closing layers.
-        AddClosingLayers(item);
+        AddClosingLayers(section);
     }
 
-    private static void AddFirstSingleLayers(Section item)
+    private static void AddFirstSingleLayers(Section section)
     {
-        item.AddLayer(NewLayer(NewHighlightedCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912305, 916912593)));
-        item.AddLayer(NewLayer(NewCell(916912625, 916912601)));
-        item.AddLayer(NewLayer(NewCell(916912462, 916912609)));
-        item.AddLayer(NewLayer(NewCell(916912469, 916912577)));
-        item.AddLayer(NewLayer(NewCell(916912476, 916912617)));
-        item.AddLayer(NewFixedLayer(NewCell(916912201, 916912617)));
-        item.AddLayer(NewLayer(NewCell(916912483, 916912632)));
-        item.AddLayer(NewFixedLayer(NewCell(916912690, 916912632)));
-        item.AddLayer(NewLayer(NewHighlightedCell(916912504, 916912585)));
+        section.AddLayer(NewLayer(NewHighlightedCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912305, 916912593)));
+        section.AddLayer(NewLayer(NewCell(916912625, 916912601)));
+        section.AddLayer(NewLayer(NewCell(916912462, 916912609)));
+        section.AddLayer(NewLayer(NewCell(916912469, 916912577)));
+        section.AddLayer(NewLayer(NewCell(916912476, 916912617)));
+        section.AddLayer(NewFixedLayer(NewCell(916912201, 916912617)));
+        section.AddLayer(NewLayer(NewCell(916912483, 916912632)));
+        section.AddLayer(NewFixedLayer(NewCell(916912690, 916912632)));
+        section.AddLayer(NewLayer(NewHighlightedCell(916912504, 916912585)));
     }
 
-    private static void AddSecondMainLayers(Section item)
+    private static void AddSecondMainLayers(Section section)
     {
-        item.AddLayer(NewLayer(NewCell(916912290, 916912577), NewCell(916912283, 916912585), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912276, 916912617), NewCell(916912298, 916912632), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912756, 916912617), NewCell(916912762, 916912632), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912298, 916912632), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912762, 916912632), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912283, 916912441), NewCell(916912469, 916912577), NewCell(916912290, 916912577), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912625, 916912601), NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912462, 916912609), NewCell(916912625, 916912601)));
-        item.AddLayer(NewLayer(NewCell(916912469, 916912577), NewCell(916912283, 916912441), NewCell(916912290, 916912577), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912290, 916912577), NewCell(916912283, 916912585), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912276, 916912617), NewCell(916912298, 916912632), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912756, 916912617), NewCell(916912762, 916912632), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912298, 916912632), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912762, 916912632), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912283, 916912441), NewCell(916912469, 916912577), NewCell(916912290, 916912577), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912625, 916912601), NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912462, 916912609), NewCell(916912625, 916912601)));
+        section.AddLayer(NewLayer(NewCell(916912469, 916912577), NewCell(916912283, 916912441), NewCell(916912290, 916912577), NewCell(916912283, 916912585)));
     }
 
-    private static void AddSecondSingleLayers(Section item)
+    private static void AddSecondSingleLayers(Section section)
     {
-        item.AddLayer(NewLayer(NewCell(916912290, 916912577)));
-        item.AddLayer(NewLayer(NewCell(916912276, 916912617)));
-        item.AddLayer(NewFixedLayer(NewCell(916912756, 916912617)));
-        item.AddLayer(NewLayer(NewCell(916912298, 916912632)));
-        item.AddLayer(NewFixedLayer(NewCell(916912762, 916912632)));
-        item.AddLayer(NewLayer(NewHighlightedCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912305, 916912593)));
-        item.AddLayer(NewLayer(NewCell(916912625, 916912601)));
-        item.AddLayer(NewLayer(NewCell(916912462, 916912609)));
-        item.AddLayer(NewLayer(NewCell(916912469, 916912577)));
+        section.AddLayer(NewLayer(NewCell(916912290, 916912577)));
+        section.AddLayer(NewLayer(NewCell(916912276, 916912617)));
+        section.AddLayer(NewFixedLayer(NewCell(916912756, 916912617)));
+        section.AddLayer(NewLayer(NewCell(916912298, 916912632)));
+        section.AddLayer(NewFixedLayer(NewCell(916912762, 916912632)));
+        section.AddLayer(NewLayer(NewHighlightedCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912305, 916912593)));
+        section.AddLayer(NewLayer(NewCell(916912625, 916912601)));
+        section.AddLayer(NewLayer(NewCell(916912462, 916912609)));
+        section.AddLayer(NewLayer(NewCell(916912469, 916912577)));
     }
 
-    private static void AddThirdMainLayers(Section item)
+    private static void AddThirdMainLayers(Section section)
     {
-        item.AddLayer(NewLayer(NewCell(916912846, 916912441), NewCell(916912290, 916912577), NewCell(916912290, 916912577), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912229, 916912593), NewCell(916912846, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912237, 916912601), NewCell(916912229, 916912593), NewCell(916912846, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912268, 916912609), NewCell(916912237, 916912601)));
-        item.AddLayer(NewLayer(NewCell(916912290, 916912577), NewCell(916912283, 916912585), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912276, 916912617), NewCell(916912298, 916912632), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912756, 916912617), NewCell(916912762, 916912632), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912298, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912762, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912283, 916912441), NewCell(916912290, 916912577), NewCell(916912469, 916912577), NewCell(916912283, 916912585)));
-        item.AddLayer(NewLayer(NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912625, 916912601), NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912462, 916912609), NewCell(916912625, 916912601)));
-        item.AddLayer(NewLayer(NewCell(916912469, 916912577), NewCell(916912283, 916912441), NewCell(916912290, 916912577), NewCell(916912283, 916912585)));
-        AddClosingLayers(item);
+        section.AddLayer(NewLayer(NewCell(916912846, 916912441), NewCell(916912290, 916912577), NewCell(916912290, 916912577), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912229, 916912593), NewCell(916912846, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912237, 916912601), NewCell(916912229, 916912593), NewCell(916912846, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912268, 916912609), NewCell(916912237, 916912601)));
+        section.AddLayer(NewLayer(NewCell(916912290, 916912577), NewCell(916912283, 916912585), NewCell(916912469, 916912577), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912276, 916912617), NewCell(916912298, 916912632), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912756, 916912617), NewCell(916912762, 916912632), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912298, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912762, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912283, 916912441), NewCell(916912290, 916912577), NewCell(916912469, 916912577), NewCell(916912283, 916912585)));
+        section.AddLayer(NewLayer(NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912625, 916912601), NewCell(916912305, 916912593), NewCell(916912283, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912462, 916912609), NewCell(916912625, 916912601)));
+        section.AddLayer(NewLayer(NewCell(916912469, 916912577), NewCell(916912283, 916912441), NewCell(916912290, 916912577), NewCell(916912283, 916912585)));
+        AddClosingLayers(section);
     }
 
     /// <summary>
     /// backStyle only styles the two cells on lines 180 and 181; the third layout passes 916912593
     /// for its first single section and 916912632 for its last.
     /// </summary>
-    private static void AddThirdSingleLayers(Section item, int backStyle)
+    private static void AddThirdSingleLayers(Section section, int backStyle)
     {
-        item.AddLayer(NewLayer(NewHighlightedCell(916912846, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912229, 916912593)));
-        item.AddLayer(NewLayer(NewCell(916912237, 916912601)));
-        item.AddLayer(NewLayer(NewCell(916912268, 916912609)));
-        item.AddLayer(NewLayer(NewCell(916912290, 916912577)));
-        item.AddLayer(NewLayer(NewCell(916912276, 916912617)));
-        item.AddLayer(NewFixedLayer(NewCell(916912756, 916912617)));
-        item.AddLayer(NewLayer(NewCell(916912298, backStyle)));
-        item.AddLayer(NewFixedLayer(NewCell(916912762, backStyle)));
+        section.AddLayer(NewLayer(NewHighlightedCell(916912846, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912229, 916912593)));
+        section.AddLayer(NewLayer(NewCell(916912237, 916912601)));
+        section.AddLayer(NewLayer(NewCell(916912268, 916912609)));
+        section.AddLayer(NewLayer(NewCell(916912290, 916912577)));
+        section.AddLayer(NewLayer(NewCell(916912276, 916912617)));
+        section.AddLayer(NewFixedLayer(NewCell(916912756, 916912617)));
+        section.AddLayer(NewLayer(NewCell(916912298, backStyle)));
+        section.AddLayer(NewFixedLayer(NewCell(916912762, backStyle)));
         // The first layout's single layers are appended after the third's own, so these sections
         // hold the third-specific rows followed by the full first set, including its two
         // highlighted cells.
-        AddFirstSingleLayers(item);
+        AddFirstSingleLayers(section);
     }
 
     private void AddFirstLayout(Report report)
@@ -215,75 +215,75 @@ public sealed class PageBuilder
         // The four sections always come in the same order: a main section, its optional
         // single-cell counterpart, then both again with extra trailing layers and the second
         // footer.
-        Section item = NewSection(916912355, 916912411, 916912437, false);
-        AddFirstMainLayers(item);
-        report.Sections.Add(item);
+        Section section = NewSection(916912355, 916912411, 916912437, false);
+        AddFirstMainLayers(section);
+        report.Sections.Add(section);
 
-        item = NewSection(916912534, 916912549, 916912437, true);
-        AddFirstSingleLayers(item);
-        report.Sections.Add(item);
+        section = NewSection(916912534, 916912549, 916912437, true);
+        AddFirstSingleLayers(section);
+        report.Sections.Add(section);
 
-        item = NewSection(916912560, 916912411, 916912719, false);
-        AddFirstMainLayers(item);
-        AddExtraLayers(item, true);
-        report.Sections.Add(item);
+        section = NewSection(916912560, 916912411, 916912719, false);
+        AddFirstMainLayers(section);
+        AddExtraLayers(section, true);
+        report.Sections.Add(section);
 
-        item = NewSection(916912662, 916912549, 916912719, true);
-        AddFirstSingleLayers(item);
-        AddFixedExtraLayers(item);
-        report.Sections.Add(item);
+        section = NewSection(916912662, 916912549, 916912719, true);
+        AddFirstSingleLayers(section);
+        AddFixedExtraLayers(section);
+        report.Sections.Add(section);
     }
 
     private void AddSecondLayout(Report report)
     {
-        Section item = NewSection(916912355, 916912411, 916912437, false);
-        AddSecondMainLayers(item);
-        report.Sections.Add(item);
+        Section section = NewSection(916912355, 916912411, 916912437, false);
+        AddSecondMainLayers(section);
+        report.Sections.Add(section);
 
-        item = NewSection(916912534, 916912549, 916912437, true);
-        AddSecondSingleLayers(item);
-        report.Sections.Add(item);
+        section = NewSection(916912534, 916912549, 916912437, true);
+        AddSecondSingleLayers(section);
+        report.Sections.Add(section);
 
-        item = NewSection(916912560, 916912411, 916912719, false);
-        AddSecondMainLayers(item);
-        AddExtraLayers(item, true);
-        report.Sections.Add(item);
+        section = NewSection(916912560, 916912411, 916912719, false);
+        AddSecondMainLayers(section);
+        AddExtraLayers(section, true);
+        report.Sections.Add(section);
 
-        item = NewSection(916912662, 916912549, 916912719, true);
-        AddSecondSingleLayers(item);
-        AddFixedExtraLayers(item);
-        report.Sections.Add(item);
+        section = NewSection(916912662, 916912549, 916912719, true);
+        AddSecondSingleLayers(section);
+        AddFixedExtraLayers(section);
+        report.Sections.Add(section);
     }
 
     private void AddThirdLayout(Report report)
     {
-        Section item = NewSection(916908006, 916912411, 916912437, false);
-        AddThirdMainLayers(item);
-        report.Sections.Add(item);
+        Section section = NewSection(916908006, 916912411, 916912437, false);
+        AddThirdMainLayers(section);
+        report.Sections.Add(section);
 
-        item = NewSection(916912534, 916912549, 916912437, true);
-        AddThirdSingleLayers(item, 916912593);
-        report.Sections.Add(item);
+        section = NewSection(916912534, 916912549, 916912437, true);
+        AddThirdSingleLayers(section, 916912593);
+        report.Sections.Add(section);
 
-        item = NewSection(916912560, 916912411, 916912719, false);
-        AddThirdMainLayers(item);
-        item.AddLayer(NewTitledLayer(NewSpanCell(916908022, 916912441), NewCell(916912229, 916912593), NewCell(916912268, 916912609), NewCell(916912290, 916912577), NewCell(916908029, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916907908, 916912593), NewCell(916912846, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912861, 916912601), NewCell(916912268, 916912609), NewCell(916907915, 916912601), NewCell(916912846, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912741, 916912609), NewCell(916912290, 916912577), NewCell(916912846, 916912441)));
-        item.AddLayer(NewLayer(NewCell(916912822, 916912577), NewCell(916912268, 916912609), NewCell(916912846, 916912441)));
-        AddExtraLayers(item, false);
-        report.Sections.Add(item);
+        section = NewSection(916912560, 916912411, 916912719, false);
+        AddThirdMainLayers(section);
+        section.AddLayer(NewTitledLayer(NewSpanCell(916908022, 916912441), NewCell(916912229, 916912593), NewCell(916912268, 916912609), NewCell(916912290, 916912577), NewCell(916908029, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916907908, 916912593), NewCell(916912846, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912861, 916912601), NewCell(916912268, 916912609), NewCell(916907915, 916912601), NewCell(916912846, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912741, 916912609), NewCell(916912290, 916912577), NewCell(916912846, 916912441)));
+        section.AddLayer(NewLayer(NewCell(916912822, 916912577), NewCell(916912268, 916912609), NewCell(916912846, 916912441)));
+        AddExtraLayers(section, false);
+        report.Sections.Add(section);
 
-        item = NewSection(916912662, 916912549, 916912719, true);
-        AddThirdSingleLayers(item, 916912632);
+        section = NewSection(916912662, 916912549, 916912719, true);
+        AddThirdSingleLayers(section, 916912632);
         // These repeat the first cell of the layers added on lines 239, 241 and 242, in the same
         // order, ahead of the shared fixed extras.
-        item.AddLayer(NewFixedLayer(NewCell(916908022, 916912441)));
-        item.AddLayer(NewFixedLayer(NewCell(916912861, 916912601)));
-        item.AddLayer(NewFixedLayer(NewCell(916912741, 916912609)));
-        AddFixedExtraLayers(item);
-        report.Sections.Add(item);
+        section.AddLayer(NewFixedLayer(NewCell(916908022, 916912441)));
+        section.AddLayer(NewFixedLayer(NewCell(916912861, 916912601)));
+        section.AddLayer(NewFixedLayer(NewCell(916912741, 916912609)));
+        AddFixedExtraLayers(section);
+        report.Sections.Add(section);
     }
 
     /// <summary>
