@@ -32,7 +32,7 @@ public sealed class ExtendedReportBuilder
 		// Number of header layers at the start of each source section, which the loops below skip.
 		// It must equal the 15 hidden layers built in ReportBuilder2; if it were 14, that grid's
 		// last header would be copied in as a row.
-		int n = 15;
+		int headerRows = 15;
 
 		// These headers repeat ReportBuilder2's in the same order, so rows copied from there sit
 		// under the same headers as in their source.
@@ -115,22 +115,22 @@ public sealed class ExtendedReportBuilder
 		// not kept.
 		ReportBuilder2 reportBuilder = new ReportBuilder2();
 		Report sourceReport = reportBuilder.BuildReport();
-		// Reads indices n through LayerCount() - 1. If LayerCount() returns 63 for the source built above (15
+		// Reads indices headerRows through LayerCount() - 1. If LayerCount() returns 63 for the source built above (15
 		// headers plus 48 rows), the loop runs 48 times and reads indices 15 to 62. If LayerCount()
-		// returns n or less, the body never runs.
-		for (int num = 0; num < sourceReport.GetSection(0).LayerCount() - n; num++)
+		// returns headerRows or less, the body never runs.
+		for (int i = 0; i < sourceReport.GetSection(0).LayerCount() - headerRows; i++)
 		{
-			section.AddLayer(sourceReport.GetSection(0).GetLayer(n + num));
+			section.AddLayer(sourceReport.GetSection(0).GetLayer(headerRows + i));
 		}
 
 		FilterPresetFactory filterFactory = new FilterPresetFactory();
 		// sourceReport is reused, so the next loop takes both its bound and its layers from the
 		// filter report, not from the first one.
 		sourceReport = filterFactory.CreateDefaultFilter();
-		// As above, the first n layers are skipped and only layers from index n onward are copied.
-		for (int num2 = 0; num2 < sourceReport.GetSection(0).LayerCount() - n; num2++)
+		// As above, the first headerRows layers are skipped and only layers from index headerRows onward are copied.
+		for (int i = 0; i < sourceReport.GetSection(0).LayerCount() - headerRows; i++)
 		{
-			section.AddLayer(sourceReport.GetSection(0).GetLayer(n + num2));
+			section.AddLayer(sourceReport.GetSection(0).GetLayer(headerRows + i));
 		}
 
 		// These 12 rows are added after every copied row, so all copied rows come ahead of them in

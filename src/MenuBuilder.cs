@@ -6,9 +6,9 @@ public sealed class MenuBuilder
 
 	public Report BuildMenu()
 	{
-		Report cookie = new Report(StringTable.Get(916906849), TimeoutLimits.BaseIndex + 52);
-		cookie.Kind = 1;
-		cookie.SetCaption(StringTable.Get(916906876));
+		Report report = new Report(StringTable.Get(916906849), TimeoutLimits.BaseIndex + 52);
+		report.Kind = 1;
+		report.SetCaption(StringTable.Get(916906876));
 
 			Section section = new Section(string.Empty);
 			section.Title = StringTable.Get(916912370);
@@ -795,11 +795,11 @@ public sealed class MenuBuilder
 			layer.AddPrimary(new Cell(StringTable.Get(916912201), string.Empty, string.Empty));
 			layer.AddPrimary(new Cell(StringTable.Get(916912504), string.Empty, string.Empty));
 			section.AddLayer(layer);
-			for (int num = 15, i = 0; i < section.LayerCount() - num; i++)
+			for (int headerRows = 15, i = 0; i < section.LayerCount() - headerRows; i++)
 			{
-				section.GetLayer(num + i).IsSelectable = false;
+				section.GetLayer(headerRows + i).IsSelectable = false;
 			}
-			cookie.Sections.Append(section);
-		return cookie;
+			report.Sections.Append(section);
+		return report;
 	}
 }

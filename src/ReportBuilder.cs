@@ -12,664 +12,664 @@ public sealed class ReportBuilder
     }
 
     /// <summary>
-    /// Appends four sections to _obj.Sections after any that are already there. Nothing is cleared
-    /// first, so calling this twice on the same report gives eight sections. _obj and its Sections
+    /// Appends four sections to report.Sections after any that are already there. Nothing is cleared
+    /// first, so calling this twice on the same report gives eight sections. report and its Sections
     /// must be non-null, because both are dereferenced without a check. All three layouts use the
     /// same four header texts in the same order. Sections one and three share one header style and
     /// sections two and four the other. The first two sections share one body style and the last
     /// two another.
     /// </summary>
-    public void BuildLayoutA( Report _obj )
+    public void BuildLayoutA( Report report )
     {
         // Section one has eight rows of two to four cells each. The first cell of each row, in the
         // same order and with the same arguments, is the single cell of a row in section two and
         // again in the first eight rows of section four. Adding, removing or reordering a row here
         // needs the same change in both of those sections.
-        Section anim = new Section(StringTable.Get(916912355));
-        anim.HeaderStyle = StringTable.Get(916912411);
+        Section section = new Section(StringTable.Get(916912355));
+        section.HeaderStyle = StringTable.Get(916912411);
         // Columns is 2 in every section of all three layouts, whatever the number of cells in a
         // row. It does not follow the row length, which runs up to five primary cells.
-        anim.Columns = 2;
-        anim.BodyStyle = StringTable.Get(916908308);
+        section.Columns = 2;
+        section.BodyStyle = StringTable.Get(916908308);
 
-        // Each row gets a fresh Layer. rc is reused only as a variable: every block assigns a new
+        // Each row gets a fresh Layer. layer is reused only as a variable: every block assigns a new
         // instance before setting anything on it, so earlier rows already added to the section are
         // never touched again.
-        Layer rc = new Layer();
+        Layer layer = new Layer();
         // Every primary cell in this file takes three arguments, and the third is always
         // string.Empty.
-        rc.AddPrimary(new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get(916912577), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary(new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get(916912577), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get(916912601), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get(916912601), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
 
-        anim = new Section(StringTable.Get(916912534));
-        anim.HeaderStyle = StringTable.Get(916912549);
-        anim.Columns = 2;
-        anim.BodyStyle = StringTable.Get(916908308);
+        section = new Section(StringTable.Get(916912534));
+        section.HeaderStyle = StringTable.Get(916912549);
+        section.Columns = 2;
+        section.BodyStyle = StringTable.Get(916908308);
 
         // Section two has one cell per row. The first and last rows are bold, and they are the
         // same two cells that are bold again at the top and bottom of section four's first eight
         // rows.
-        rc = new Layer();
+        layer = new Layer();
         Cell cellPart = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
 
-        anim = new Section(StringTable.Get(916912560));
-        anim.Columns = 2;
-        anim.HeaderStyle = StringTable.Get(916912411);
-        anim.BodyStyle = StringTable.Get(916908312);
+        section = new Section(StringTable.Get(916912560));
+        section.Columns = 2;
+        section.HeaderStyle = StringTable.Get(916912411);
+        section.BodyStyle = StringTable.Get(916908312);
 
         // These eight rows repeat section one row for row, with the same cells in the same order.
         // Keep the two in step when either changes.
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get(916912601), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get(916912601), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
         // This is the only row in this section that sets Depth and Title, and the rows after it
         // set neither. Depth is 18 here and on the matching row in the other two layouts. Span 4
         // goes on the first cell, which is followed by exactly four more cells, the last of them
         // marked.
-        rc = new Layer();
-        rc.Depth = 18;
-        rc.Title = StringTable.Get(916912734);
+        layer = new Layer();
+        layer.Depth = 18;
+        layer.Title = StringTable.Get(916912734);
         cellPart = new Cell( StringTable.Get(916912762), StringTable.Get(916912441), string.Empty );
         cellPart.Span = 4;
-        rc.AddPrimary( cellPart );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( cellPart );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
         Cell markedCell = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
         // In these trailing rows, marking is done one cell at a time after construction and before
         // AddPrimary. A row carries at most one marked cell.
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912640), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912640), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         markedCell = new Cell( StringTable.Get(916912305), StringTable.Get(916912601), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912512), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912512), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913256), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913256), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912677), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912677), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
         markedCell = new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912683), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912683), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916911945), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916911945), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         markedCell = new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
 
         // Section four is the only compact section in any layout. Its first eight rows copy
         // section two, bold cells included. The five rows after them are not selectable.
-        anim = new Section(StringTable.Get(916912662));
-        anim.Columns = 2;
-        anim.IsCompact = true;
-        anim.HeaderStyle = StringTable.Get(916912549);
-        anim.BodyStyle = StringTable.Get(916908312);
+        section = new Section(StringTable.Get(916912662));
+        section.Columns = 2;
+        section.IsCompact = true;
+        section.HeaderStyle = StringTable.Get(916912549);
+        section.BodyStyle = StringTable.Get(916908312);
 
-        rc = new Layer();
+        layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
         // From here to the end of the section, every row has IsSelectable set to false. Here it is
         // set after the cell is added, but always before the layer goes into the section.
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912762), StringTable.Get( 916912441 ), string.Empty ) );
-        rc.IsSelectable = false;
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912762), StringTable.Get( 916912441 ), string.Empty ) );
+        layer.IsSelectable = false;
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.IsSelectable = false;
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.IsSelectable = false;
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.IsSelectable = false;
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.IsSelectable = false;
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912677), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.IsSelectable = false;
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912677), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.IsSelectable = false;
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // This is the only marked cell in this section, and it sits on a row that cannot be
         // selected.
         cellPart = new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty );
         cellPart.IsMarked = true;
-        rc.AddPrimary( cellPart );
-        rc.IsSelectable = false;
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        layer.IsSelectable = false;
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
     }
 
     /// <summary>
     /// Builds four sections with the same headers, styles, column count and compact flag as
-    /// BuildLayoutA, in the same order. It appends without clearing and needs a non-null _obj in
+    /// BuildLayoutA, in the same order. It appends without clearing and needs a non-null report in
     /// the same way. CreateReport uses it for code 1.
     /// </summary>
-    public void BuildLayoutB( Report _obj )
+    public void BuildLayoutB( Report report )
     {
         // Section one has eight rows. Their first cells, in order, form the eight single-cell rows
         // of section two and the first eight rows of section four.
-        Section anim = new Section(StringTable.Get(916912355));
-        anim.HeaderStyle = StringTable.Get(916912411);
-        anim.Columns = 2;
-        anim.BodyStyle = StringTable.Get(916908308);
-        Layer rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        Section section = new Section(StringTable.Get(916912355));
+        section.HeaderStyle = StringTable.Get(916912411);
+        section.Columns = 2;
+        section.BodyStyle = StringTable.Get(916908308);
+        Layer layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
-        anim = new Section(StringTable.Get(916912534));
-        anim.HeaderStyle = StringTable.Get(916912549);
-        anim.Columns = 2;
-        anim.BodyStyle = StringTable.Get(916908308);
+        section = new Section(StringTable.Get(916912534));
+        section.HeaderStyle = StringTable.Get(916912549);
+        section.Columns = 2;
+        section.BodyStyle = StringTable.Get(916908308);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // This is the only bold cell in this section. It sits on the fourth row, matching the
         // position of the same cell in section one. The copy of this row in section four is not
         // bold.
         Cell cellPart = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
 
-        anim = new Section(StringTable.Get(916912560));
-        anim.Columns = 2;
-        anim.HeaderStyle = StringTable.Get(916912411);
-        anim.BodyStyle = StringTable.Get(916908312);
+        section = new Section(StringTable.Get(916912560));
+        section.Columns = 2;
+        section.HeaderStyle = StringTable.Get(916912411);
+        section.BodyStyle = StringTable.Get(916908312);
 
         // These eight rows repeat section one row for row. Keep the two in step when either
         // changes.
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
         // Depth and Title are set on this row only, and it is the first row with no counterpart in
         // section one. Its third cell is marked.
-        rc = new Layer();
-        rc.Depth = 18;
-        rc.Title = StringTable.Get(916912734);
-        rc.AddPrimary( new Cell( StringTable.Get(916912741), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        layer = new Layer();
+        layer.Depth = 18;
+        layer.Title = StringTable.Get(916912734);
+        layer.AddPrimary( new Cell( StringTable.Get(916912741), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
         cellPart = new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty );
         cellPart.IsMarked = true;
-        rc.AddPrimary( cellPart );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912822), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912822), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916908920), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916908920), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty );
         cellPart.IsMarked = true;
-        rc.AddPrimary( cellPart );
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
         // This spanned first cell comes in the middle of the trailing rows rather than opening
         // them. It is again followed by exactly four cells, and the last of them is marked.
-        rc = new Layer();
+        layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912762), StringTable.Get(916912441), string.Empty );
         cellPart.Span = 4;
-        rc.AddPrimary( cellPart );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( cellPart );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
         Cell markedCell = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912640), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912640), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         markedCell = new Cell( StringTable.Get(916912305), StringTable.Get(916912601), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912512), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912512), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913256), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913256), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
 
-        anim = new Section(StringTable.Get(916912662));
-        anim.Columns = 2;
-        anim.IsCompact = true;
-        anim.HeaderStyle = StringTable.Get(916912549);
-        anim.BodyStyle = StringTable.Get(916908312);
+        section = new Section(StringTable.Get(916912662));
+        section.Columns = 2;
+        section.IsCompact = true;
+        section.HeaderStyle = StringTable.Get(916912549);
+        section.BodyStyle = StringTable.Get(916908312);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // Here IsSelectable is cleared before the cell is added, while BuildLayoutA clears it
         // after. In both cases it is set before AddLayer, and that is the only ordering the two
         // share.
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912741), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912741), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916908920), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916908920), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912762), StringTable.Get( 916912441 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912762), StringTable.Get( 916912441 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
     }
 
     /// <summary>
@@ -677,561 +677,561 @@ public sealed class ReportBuilder
     /// section three has thirty-five, and section four has fifteen selectable rows followed by ten
     /// that are not. CreateReport uses it for code 2.
     /// </summary>
-    public void BuildLayoutC( Report _obj )
+    public void BuildLayoutC( Report report )
     {
-        Section anim = new Section(StringTable.Get(916912355));
+        Section section = new Section(StringTable.Get(916912355));
 
-        anim.HeaderStyle = StringTable.Get(916912411);
-        anim.Columns = 2;
-        anim.BodyStyle = StringTable.Get(916908308);
-        Layer rc = new Layer();
+        section.HeaderStyle = StringTable.Get(916912411);
+        section.Columns = 2;
+        section.BodyStyle = StringTable.Get(916908308);
+        Layer layer = new Layer();
         // Section one has fifteen rows. The first cells of these rows, taken in order, are the
         // single cells of section two's fifteen rows.
-        rc.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912229), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912229), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
 
-        anim = new Section(StringTable.Get(916912534));
-        anim.HeaderStyle = StringTable.Get(916912549);
-        anim.Columns = 2;
-        anim.BodyStyle = StringTable.Get(916908308);
+        section = new Section(StringTable.Get(916912534));
+        section.HeaderStyle = StringTable.Get(916912549);
+        section.Columns = 2;
+        section.BodyStyle = StringTable.Get(916908308);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // Bold falls on the fifth and twelfth rows. They are the same two cells that are bold in
         // section two of BuildLayoutA.
         Cell cellPart = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
 
-        anim = new Section(StringTable.Get(916912560));
-        anim.Columns = 2;
-        anim.HeaderStyle = StringTable.Get(916912411);
-        anim.BodyStyle = StringTable.Get(916908312);
+        section = new Section(StringTable.Get(916912560));
+        section.Columns = 2;
+        section.HeaderStyle = StringTable.Get(916912411);
+        section.BodyStyle = StringTable.Get(916908312);
 
         // The first eight rows of this section match section one's first eight, row for row.
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912229), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912229), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // Depth and Title are set on this row only. The twenty rows from here to the end of the
         // section have no Depth or Title of their own.
-        rc.Depth = 18;
-        rc.Title = StringTable.Get(916912734);
-        rc.AddPrimary( new Cell( StringTable.Get(916912861), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.Depth = 18;
+        layer.Title = StringTable.Get(916912734);
+        layer.AddPrimary( new Cell( StringTable.Get(916912861), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913198), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913198), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912741), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912741), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
         cellPart = new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty );
         cellPart.IsMarked = true;
-        rc.AddPrimary( cellPart );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912822), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912822), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916908920), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916908920), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912276), StringTable.Get( 916912632 ), string.Empty );
         cellPart.IsMarked = true;
-        rc.AddPrimary( cellPart );
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // This is the first of two rows in this section whose first cell spans 4. Four cells
         // follow it, and the last of them is marked.
         cellPart = new Cell( StringTable.Get(916912762), StringTable.Get(916912441), string.Empty );
         cellPart.Span = 4;
-        rc.AddPrimary( cellPart );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( cellPart );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
         Cell markedCell = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912640), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912640), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         markedCell = new Cell( StringTable.Get(916912305), StringTable.Get(916912601), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912512), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912512), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913256), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913256), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912677), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912677), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
         markedCell = new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916913001), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916913001), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916911945), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916911945), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         markedCell = new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // This is the second spanned row. It has the same shape as the one above: Span 4 on the
         // first cell, then four cells with only the last one marked.
         markedCell = new Cell( StringTable.Get(916912690), StringTable.Get(916912441), string.Empty );
         markedCell.Span = 4;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
         Cell lastCell = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
         lastCell.IsMarked = true;
-        rc.AddPrimary( lastCell );
-        anim.AddLayer(rc);
+        layer.AddPrimary( lastCell );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912696), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912696), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916911939), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916911939), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         markedCell = new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty );
         markedCell.IsMarked = true;
-        rc.AddPrimary( markedCell );
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912195), StringTable.Get( 916912601 ), string.Empty ) );
-        rc.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.AddPrimary( markedCell );
+        layer.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912195), StringTable.Get( 916912601 ), string.Empty ) );
+        layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
 
 
         // Section four is compact. The order of property assignments differs from the other
         // layouts, but every property is set before any layer is added.
-        anim = new Section(StringTable.Get(916912662));
-        anim.IsCompact = true;
-        anim.Columns = 2;
-        anim.HeaderStyle = StringTable.Get(916912549);
-        anim.BodyStyle = StringTable.Get(916908312);
+        section = new Section(StringTable.Get(916912662));
+        section.IsCompact = true;
+        section.Columns = 2;
+        section.HeaderStyle = StringTable.Get(916912549);
+        section.BodyStyle = StringTable.Get(916908312);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912290), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get(916912632), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912276), StringTable.Get(916912632), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // Bold again falls on the fifth and twelfth rows, as in section two.
         cellPart = new Cell( StringTable.Get(916912298), StringTable.Get( 916912441 ), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912283), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912305), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912625), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912469), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912476), StringTable.Get( 916912632 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912483), StringTable.Get( 916912585 ), string.Empty );
         cellPart.IsBold = true;
-        rc.AddPrimary( cellPart );
-        anim.AddLayer(rc);
+        layer.AddPrimary( cellPart );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912504), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
+        layer = new Layer();
         // Every row from here to the end is not selectable. IsSelectable is cleared before the
         // cell is added and before AddLayer.
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912861), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912861), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912741), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912741), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916908920), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916908920), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912762), StringTable.Get( 916912441 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912762), StringTable.Get( 916912441 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916913361), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912677), StringTable.Get( 916912577 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912677), StringTable.Get( 916912577 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916911945), StringTable.Get( 916912617 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916911945), StringTable.Get( 916912617 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916912690), StringTable.Get( 916912441 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916912690), StringTable.Get( 916912441 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        rc = new Layer();
-        rc.IsSelectable = false;
-        rc.AddPrimary( new Cell( StringTable.Get(916911939), StringTable.Get( 916912593 ), string.Empty ) );
-        anim.AddLayer(rc);
+        layer = new Layer();
+        layer.IsSelectable = false;
+        layer.AddPrimary( new Cell( StringTable.Get(916911939), StringTable.Get( 916912593 ), string.Empty ) );
+        section.AddLayer(layer);
 
-        _obj.Sections.Add(anim);
+        report.Sections.Add(section);
     }
     /// <summary>
     /// Builds a report for codes 0, 1 and 2 only, with BuildLayoutA, BuildLayoutB and BuildLayoutC
@@ -1240,29 +1240,29 @@ public sealed class ReportBuilder
     /// Base + 20 and 2 gives Base + 21. Any other value, negative ones included, returns null with
     /// nothing built, so callers must check the result before using it.
     /// </summary>
-    public Report CreateReport( int _cahActiveWeapon )
+    public Report CreateReport( int variant )
     {
-        Report obj = null;
+        Report report = null;
 
-        if( _cahActiveWeapon == 0 )
+        if( variant == 0 )
         {
-            obj = new Report(StringTable.Get(916907241), MessageCodes.Base + 19);
-            BuildLayoutA(obj);
+            report = new Report(StringTable.Get(916907241), MessageCodes.Base + 19);
+            BuildLayoutA(report);
             // AddSecondaryCells has to run after BuildLayoutA. It walks only the layers present
             // when it runs, so a layer added after this call would get no secondary cells.
-            AddSecondaryCells(obj);
+            AddSecondaryCells(report);
         }
-        else if( _cahActiveWeapon == 1 )
+        else if( variant == 1 )
         {
-            obj = new Report(StringTable.Get(916907241), MessageCodes.Base + 20);
-            BuildLayoutB(obj);
-            AddSecondaryCells(obj);
+            report = new Report(StringTable.Get(916907241), MessageCodes.Base + 20);
+            BuildLayoutB(report);
+            AddSecondaryCells(report);
         }
-        else if (_cahActiveWeapon == 2)
+        else if (variant == 2)
         {
-            obj = new Report(StringTable.Get(916907241), MessageCodes.Base + 21);
-            BuildLayoutC(obj);
-            AddSecondaryCells(obj);
+            report = new Report(StringTable.Get(916907241), MessageCodes.Base + 21);
+            BuildLayoutC(report);
+            AddSecondaryCells(report);
         }
         else
         {
@@ -1271,11 +1271,11 @@ public sealed class ReportBuilder
             return null;
         }
 
-        // Every path that reaches this line has assigned obj in one of the three branches above,
-        // so obj is not null here. Version and the name are set after the content, not before.
-        obj.Version = 1;
-        obj.SetName(StringTable.Get(916907137));
-        return obj;
+        // Every path that reaches this line has assigned report in one of the three branches above,
+        // so report is not null here. Version and the name are set after the content, not before.
+        report.Version = 1;
+        report.SetName(StringTable.Get(916907137));
+        return report;
     }
 
     /// <summary>
@@ -1285,25 +1285,25 @@ public sealed class ReportBuilder
     /// skipped by the inner loop, and a report with no sections is left unchanged. For the report
     /// CreateReport builds, that is 8 + 8 + 18 + 13 = 47 layers, so 94 AddSecondary calls.
     /// </summary>
-    private void AddSecondaryCells( Report _obj )
+    private void AddSecondaryCells( Report report )
     {
         // Both cells are built once, before the loops, and the same two are passed to every layer.
         // Their second and third constructor arguments are empty, while the primary cells in the
         // layouts always carry a second argument.
-        Cell anim = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
-        Cell extra = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
+        Cell first = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
+        Cell second = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
 
         // Count() and LayerCount() are read again on every pass. Nothing inside the loops adds or
         // removes sections or layers, so the bounds stay fixed while it runs.
-        for( int i = 0; i < _obj.Sections.Count(); i++ )
+        for( int i = 0; i < report.Sections.Count(); i++ )
         {
-            for( int j = 0; j < _obj.Sections.Get(i).LayerCount(); j++ )
+            for( int j = 0; j < report.Sections.Get(i).LayerCount(); j++ )
             {
                 // The first cell goes in before the second. On every layer built by the layouts in
                 // this class, which add no secondary cells of their own, this one is the first
                 // secondary and the one below is the second.
-                _obj.Sections.Get(i).GetLayer(j).AddSecondary(anim);
-                _obj.Sections.Get(i).GetLayer(j).AddSecondary(extra);
+                report.Sections.Get(i).GetLayer(j).AddSecondary(first);
+                report.Sections.Get(i).GetLayer(j).AddSecondary(second);
             }
         }
     }
