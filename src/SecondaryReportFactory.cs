@@ -27,8 +27,7 @@ public sealed class SecondaryReportFactory
 		section.ShowBorders = true;
 		// A new Layer is created before every row. Reusing one instance would hand the same object
 		// to AddLayer more than once.
-		Layer layer = default(Layer);
-		layer = new Layer();
+		Layer layer = new Layer();
 		// Hidden rows set only IsVisible and leave IsSelectable at the Layer default. The fixed
 		// rows further down do the reverse.
 		layer.IsVisible = false;
