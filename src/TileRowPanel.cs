@@ -412,34 +412,34 @@ public sealed class TileRowPanel : IDisposable
         }
         for (int j = 0; j < count; j++)
         {
-            Cell cell2 = group.GetPrimary(j);
+            Cell cell = group.GetPrimary(j);
             int alteration = 0;
-            if (cell2.IsSharp())
+            if (cell.IsSharp())
             {
                 alteration = 1;
             }
             else
             {
-                if (cell2.IsDoubleSharp())
+                if (cell.IsDoubleSharp())
                 {
                     alteration = 2;
                 }
                 else
                 {
-                    if (cell2.IsFlat())
+                    if (cell.IsFlat())
                     {
                         alteration = -1;
                     }
                     else
                     {
-                        if (cell2.IsDoubleFlat())
+                        if (cell.IsDoubleFlat())
                         {
                             alteration = -2;
                         }
                     }
                 }
             }
-            if (cell2.IsMarked)
+            if (cell.IsMarked)
             {
                 width += this.NaturalImage.Width + (int)scale;
             }
@@ -492,8 +492,7 @@ public sealed class TileRowPanel : IDisposable
     {
         int left = group.Left;
         int top = group.Top;
-        Pen pen = null;
-        pen = new Pen(background);
+        Pen pen = new Pen(background);
         // The background is filled from left + 1 for Right - 2 pixels, staying inside the bar
         // lines drawn at both edges.
         dc.FillRectangle(pen.Brush, left + 1, top, group.Right - 2, this.staffHeight);
@@ -558,27 +557,27 @@ public sealed class TileRowPanel : IDisposable
                     for (int j = 0; j < (int)group.SecondaryCount(); j++)
                     {
                         Cell cell = group.GetSecondary(j);
-                        int num;
+                        int keyStep;
                         if (Config.Clef == 0)
                         {
-                            num = cell.GetStep();
+                            keyStep = cell.GetStep();
                         }
                         else
                         {
-                            num = cell.GetStep() - 2;
+                            keyStep = cell.GetStep() - 2;
                         }
                         if (cell.IsSharp())
                         {
                             // Key symbols are placed half a line per step like the notes, centred
                             // on their own height. IsFlat symbols sit 2*scale higher.
-                            dc.DrawImage(this.SharpImage, x, top + this.staffHeight - num * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2);
+                            dc.DrawImage(this.SharpImage, x, top + this.staffHeight - keyStep * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2);
                             x += this.SharpImage.Width + (int)scale;
                         }
                         else
                         {
                             if (cell.IsFlat())
                             {
-                                dc.DrawImage(this.FlatImage, (float)x, top + this.staffHeight - num * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2);
+                                dc.DrawImage(this.FlatImage, (float)x, top + this.staffHeight - keyStep * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2);
                                 x += this.FlatImage.Width + (int)scale;
                             }
                         }
@@ -587,48 +586,48 @@ public sealed class TileRowPanel : IDisposable
                 }
             }
             x += this.tileGap + (int)(2f * scale);
-            int num2 = group.PrimaryCount();
+            int count = group.PrimaryCount();
             // compactLayout draws only the first primary, matching MeasureGroup's firstOnly as
             // passed by DrawRow.
             if (this.compactLayout)
             {
-                num2 = 1;
+                count = 1;
             }
-            for (int k = 0; k < num2; k++)
+            for (int k = 0; k < count; k++)
             {
-                Cell cell2 = group.GetPrimary(k);
+                Cell cell = group.GetPrimary(k);
                 int step;
                 if (Config.Clef == 0)
                 {
-                    step = cell2.GetStep();
+                    step = cell.GetStep();
                 }
                 else
                 {
                     // When Config.Clef is non-zero, primary steps are shifted by +5 and key symbols
                     // by -2 (see the secondary loop). MeasureGroup does not depend on this shift,
                     // so widths are the same either way.
-                    step = cell2.GetStep() + 5;
+                    step = cell.GetStep() + 5;
                 }
                 int alteration = 0;
-                if (cell2.IsSharp())
+                if (cell.IsSharp())
                 {
                     alteration = 1;
                 }
                 else
                 {
-                    if (cell2.IsDoubleSharp())
+                    if (cell.IsDoubleSharp())
                     {
                         alteration = 2;
                     }
                     else
                     {
-                        if (cell2.IsFlat())
+                        if (cell.IsFlat())
                         {
                             alteration = -1;
                         }
                         else
                         {
-                            if (cell2.IsDoubleFlat())
+                            if (cell.IsDoubleFlat())
                             {
                                 alteration = -2;
                             }
@@ -644,7 +643,7 @@ public sealed class TileRowPanel : IDisposable
                 if (focus)
                 {
                     natural = false;
-                    if (PatternMatcher.GetLeadingSign(group, cell2) == 1)
+                    if (PatternMatcher.GetLeadingSign(group, cell) == 1)
                     {
                         if (preview == -1)
                         {
@@ -667,7 +666,7 @@ public sealed class TileRowPanel : IDisposable
                     }
                     else
                     {
-                        if (PatternMatcher.GetLeadingSign(group, cell2) == -1)
+                        if (PatternMatcher.GetLeadingSign(group, cell) == -1)
                         {
                             if (preview == 1)
                             {
@@ -699,9 +698,9 @@ public sealed class TileRowPanel : IDisposable
                 // A cell with IsNoNote set draws no head. It draws only a short vertical tick at the top
                 // line when TextLength is 0, and still takes a full head-plus-gap slot so the spacing
                 // matches MeasureGroup.
-                if (cell2.IsNoNote)
+                if (cell.IsNoNote)
                 {
-                    if ((int)cell2.TextLength == 0)
+                    if ((int)cell.TextLength == 0)
                     {
                         dc.DrawLine(black, (float)x + 6f * scale, (float)top - 2f * scale, (float)x + 6f * scale, (float)top + 2f * scale);
                     }
@@ -711,7 +710,7 @@ public sealed class TileRowPanel : IDisposable
                 {
                     // The natural takes priority over any other accidental, whether it comes
                     // from IsMarked or from the focus rule above.
-                    if (cell2.IsMarked || (natural && focus))
+                    if (cell.IsMarked || (natural && focus))
                     {
                         if (!focus)
                         {
@@ -793,8 +792,8 @@ public sealed class TileRowPanel : IDisposable
                     {
                         // Below-staff ledger lines use integer division, which truncates toward
                         // zero. step 0 or -1 gives 1 line, -2 or -3 gives 2 lines, -4 gives 3.
-                        int num6 = 1 - step / 2;
-                        for (int l = 0; l < num6; l++)
+                        int ledgerLines = 1 - step / 2;
+                        for (int l = 0; l < ledgerLines; l++)
                         {
                             // Ledger lines use pen3, so they take the focus or normal colour, not
                             // black like the staff lines.
@@ -808,14 +807,14 @@ public sealed class TileRowPanel : IDisposable
                             // Above-staff ledger lines start at step 12. Steps 12 and 13 give 1
                             // line and 14 gives 2. They are drawn upward from the top staff line,
                             // one lineSpacing apart.
-                            int num7 = 1 + (step - 12) / 2;
-                            for (int m = 0; m < num7; m++)
+                            int ledgerLines = 1 + (step - 12) / 2;
+                            for (int m = 0; m < ledgerLines; m++)
                             {
                                 dc.DrawLine(pen3, (float)x - 2f * scale, (float)(top - (m + 1) * this.lineSpacing), (float)(x + this.HeadImage.Width + (int)Math.Round(scale)), (float)(top - (m + 1) * this.lineSpacing));
                             }
                         }
                     }
-                    if (cell2.Span > 0)
+                    if (cell.Span > 0)
                     {
                         // The dot sits right of the head, 3*scale clear, at the height of the
                         // note's step.
@@ -823,49 +822,49 @@ public sealed class TileRowPanel : IDisposable
                     }
                     if (this.ShowLabels)
                     {
-                        short num8 = 0;
+                        short labelLift = 0;
                         // With Config.Clef at 1, labels are lifted 10*scale.
                         if (Config.Clef == 1)
                         {
-                            num8 = (short)(10f * scale);
+                            labelLift = (short)(10f * scale);
                         }
-                        string text = cell2.GetLabel();
-                        if (text != null)
+                        string label = cell.GetLabel();
+                        if (label != null)
                         {
-                            float num9 = (float)x + 2f * scale;
-                            float num10 = (float)top - (float)num8 + (float)this.staffHeight + (float)this.lineSpacing * 3f + 8f * scale;
-                            dc.DrawString(text, this.largeFont, pen2.Brush, num9, num10);
-                            SizeF sizeF = dc.MeasureString(text, this.largeFont);
-                            if (cell2.IsFlat() || cell2.IsDoubleFlat())
+                            float labelX = (float)x + 2f * scale;
+                            float labelY = (float)top - (float)labelLift + (float)this.staffHeight + (float)this.lineSpacing * 3f + 8f * scale;
+                            dc.DrawString(label, this.largeFont, pen2.Brush, labelX, labelY);
+                            SizeF prefixSize = dc.MeasureString(label, this.largeFont);
+                            if (cell.IsFlat() || cell.IsDoubleFlat())
                             {
                                 // The prefix is measured in the medium font but drawn in the large
                                 // one, then placed just left of the label.
-                                sizeF = dc.MeasureString(StringTable.aln(916901307), this.mediumFont);
-                                dc.DrawString(StringTable.aln(916901307), this.largeFont, pen2.Brush, num9 - sizeF.Width + scale, num10);
+                                prefixSize = dc.MeasureString(StringTable.aln(916901307), this.mediumFont);
+                                dc.DrawString(StringTable.aln(916901307), this.largeFont, pen2.Brush, labelX - prefixSize.Width + scale, labelY);
                             }
                             else
                             {
-                                if (cell2.IsSharp() || cell2.IsDoubleSharp())
+                                if (cell.IsSharp() || cell.IsDoubleSharp())
                                 {
-                                    sizeF = dc.MeasureString(StringTable.aln(916896496), this.mediumFont);
-                                    dc.DrawString(StringTable.aln(916896496), this.largeFont, pen2.Brush, num9 - sizeF.Width + scale, num10);
+                                    prefixSize = dc.MeasureString(StringTable.aln(916896496), this.mediumFont);
+                                    dc.DrawString(StringTable.aln(916896496), this.largeFont, pen2.Brush, labelX - prefixSize.Width + scale, labelY);
                                 }
                                 else
                                 {
-                                    if (cell2.IsMarked)
+                                    if (cell.IsMarked)
                                     {
-                                        int num11 = PatternMatcher.GetDirection(group, k, Config.NoteOrder);
-                                        if (num11 == -1)
+                                        int direction = PatternMatcher.GetDirection(group, k, Config.NoteOrder);
+                                        if (direction == -1)
                                         {
-                                            sizeF = dc.MeasureString(StringTable.aln(916901307), this.mediumFont);
-                                            dc.DrawString(StringTable.aln(916901307), this.largeFont, pen2.Brush, num9 - sizeF.Width + scale, num10);
+                                            prefixSize = dc.MeasureString(StringTable.aln(916901307), this.mediumFont);
+                                            dc.DrawString(StringTable.aln(916901307), this.largeFont, pen2.Brush, labelX - prefixSize.Width + scale, labelY);
                                         }
                                         else
                                         {
-                                            if (num11 == 1)
+                                            if (direction == 1)
                                             {
-                                                sizeF = dc.MeasureString(StringTable.aln(916896496), this.mediumFont);
-                                                dc.DrawString(StringTable.aln(916896496), this.largeFont, pen2.Brush, num9 - sizeF.Width + scale, num10);
+                                                prefixSize = dc.MeasureString(StringTable.aln(916896496), this.mediumFont);
+                                                dc.DrawString(StringTable.aln(916896496), this.largeFont, pen2.Brush, labelX - prefixSize.Width + scale, labelY);
                                             }
                                         }
                                     }
@@ -882,21 +881,21 @@ public sealed class TileRowPanel : IDisposable
                             // which ends here.
                             try
                             {
-                                byte b = 0;
+                                byte letterLift = 0;
                                 if (Config.Clef == 1)
                                 {
-                                    b = 10;
+                                    letterLift = 10;
                                 }
-                                char c = char.Parse(cell2.GetLetter().Substring(0, 1));
-                                int num12 = x;
-                                if (cell2.IsSharp() || cell2.IsFlat() || cell2.IsDoubleSharp() || cell2.IsDoubleFlat())
+                                char c = char.Parse(cell.GetLetter().Substring(0, 1));
+                                int letterX = x;
+                                if (cell.IsSharp() || cell.IsFlat() || cell.IsDoubleSharp() || cell.IsDoubleFlat())
                                 {
-                                    num12 -= (int)(2f * scale);
+                                    letterX -= (int)(2f * scale);
                                 }
-                                int num13 = cell2.GetOctave();
+                                int octave = cell.GetOctave();
                                 if (Config.Clef == 1)
                                 {
-                                    if (num13 == 0)
+                                    if (octave == 0)
                                     {
                                         // With Config.Clef at 1 and GetOctave() at 0, the character moves
                                         // down 32 code points. For ASCII lower-case letters this
@@ -904,7 +903,7 @@ public sealed class TileRowPanel : IDisposable
                                         // 1.
                                         c = (char)(c - 32);
                                     }
-                                    num13--;
+                                    octave--;
                                 }
                                 // b and B are always shown as h and H.
                                 if (c == 'b')
@@ -918,86 +917,86 @@ public sealed class TileRowPanel : IDisposable
                                         c = 'H';
                                     }
                                 }
-                                string text2 = c.ToString();
+                                string letter = c.ToString();
                                 if (this.ShowLetters)
                                 {
-                                    text2 = text2.ToUpper();
+                                    letter = letter.ToUpper();
                                 }
-                                SizeF sizeF2 = dc.MeasureString(text2, this.mediumFont);
-                                dc.DrawString(text2, this.mediumFont, Brushes.Black, (float)num12, (float)((int)(top - b + this.staffHeight + this.lineSpacing * 3 + 10f * scale)));
+                                SizeF letterSize = dc.MeasureString(letter, this.mediumFont);
+                                dc.DrawString(letter, this.mediumFont, Brushes.Black, (float)letterX, (float)((int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + 10f * scale)));
                                 if (this.ShowNumbers)
                                 {
                                     // Positive values are printed as they are. Values below -1 are
                                     // printed as -n - 1, so -3 shows 2. 0 and -1 print nothing.
-                                    if (num13 > 0)
+                                    if (octave > 0)
                                     {
-                                        int num14 = (int)((float)num12 + sizeF2.Width - 2f * scale);
-                                        int num15 = (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.mediumFont.Height + 2f * scale);
-                                        dc.DrawString(num13.ToString(), this.smallFont, Brushes.Black, (float)num14, (float)num15);
+                                        int numberX = (int)((float)letterX + letterSize.Width - 2f * scale);
+                                        int numberY = (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.mediumFont.Height + 2f * scale);
+                                        dc.DrawString(octave.ToString(), this.smallFont, Brushes.Black, (float)numberX, (float)numberY);
                                     }
                                     else
                                     {
-                                        if (num13 < -1)
+                                        if (octave < -1)
                                         {
-                                            int num16 = (int)((float)num12 + sizeF2.Width - 2f * scale);
-                                            int num17 = (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.mediumFont.Height + 2f * scale);
-                                            dc.DrawString((-num13 - 1).ToString(), this.smallFont, Brushes.Black, (float)num16, (float)num17);
+                                            int numberX = (int)((float)letterX + letterSize.Width - 2f * scale);
+                                            int numberY = (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.mediumFont.Height + 2f * scale);
+                                            dc.DrawString((-octave - 1).ToString(), this.smallFont, Brushes.Black, (float)numberX, (float)numberY);
                                         }
                                     }
                                 }
-                                if (cell2.IsSharp())
+                                if (cell.IsSharp())
                                 {
-                                    dc.DrawImage(this.SmallSharpImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
+                                    dc.DrawImage(this.SmallSharpImage, (int)((float)letterX + letterSize.Width - 1f * scale), (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
                                 }
                                 else
                                 {
-                                    if (cell2.IsDoubleSharp())
+                                    if (cell.IsDoubleSharp())
                                     {
-                                        dc.DrawImage(this.TwoSmallSharpsImage, (int)((float)num12 + sizeF2.Width), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallSharpsImage.Height / 2 + 4f * scale));
+                                        dc.DrawImage(this.TwoSmallSharpsImage, (int)((float)letterX + letterSize.Width), (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallSharpsImage.Height / 2 + 4f * scale));
                                     }
                                     else
                                     {
-                                        if (cell2.IsFlat())
+                                        if (cell.IsFlat())
                                         {
-                                            dc.DrawImage(this.SmallFlatImage, (int)((float)num12 + sizeF2.Width - 1f * scale), top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2);
+                                            dc.DrawImage(this.SmallFlatImage, (int)((float)letterX + letterSize.Width - 1f * scale), top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2);
                                         }
                                         else
                                         {
-                                            if (cell2.IsDoubleFlat())
+                                            if (cell.IsDoubleFlat())
                                             {
-                                                dc.DrawImage(this.TwoSmallFlatsImage, (int)((float)num12 + sizeF2.Width), top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallFlatsImage.Height / 2 + 2);
+                                                dc.DrawImage(this.TwoSmallFlatsImage, (int)((float)letterX + letterSize.Width), top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallFlatsImage.Height / 2 + 2);
                                             }
                                             else
                                             {
-                                                if (!cell2.IsMarked)
+                                                if (!cell.IsMarked)
                                                 {
                                                     // GetAccidentalInForce returns -5 when it has no answer.
                                                     // In that case the symbol is chosen by matching this
                                                     // cell against the key symbols instead.
-                                                    int num18 = PatternMatcher.GetAccidentalInForce(group, k);
-                                                    if (num18 != -5)
+                                                    int inForce = PatternMatcher.GetAccidentalInForce(group, k);
+                                                    if (inForce != -5)
                                                     {
-                                                        if (num18 == 1)
+                                                        if (inForce == 1)
                                                         {
-                                                            dc.DrawImage(this.SmallSharpImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
+                                                            dc.DrawImage(this.SmallSharpImage, (int)((float)letterX + letterSize.Width - 1f * scale), (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
                                                         }
                                                         else
                                                         {
-                                                            if (num18 == 2)
+                                                            if (inForce == 2)
                                                             {
-                                                                dc.DrawImage(this.TwoSmallSharpsImage, (int)((float)num12 + sizeF2.Width), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallSharpsImage.Height / 2 + 4f * scale));
+                                                                dc.DrawImage(this.TwoSmallSharpsImage, (int)((float)letterX + letterSize.Width), (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallSharpsImage.Height / 2 + 4f * scale));
                                                             }
                                                             else
                                                             {
-                                                                if (num18 == -1)
+                                                                if (inForce == -1)
                                                                 {
-                                                                    dc.DrawImage(this.SmallFlatImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2f * scale));
+                                                                    dc.DrawImage(this.SmallFlatImage, (int)((float)letterX + letterSize.Width - 1f * scale), (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2f * scale));
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (num18 == -2)
+                                                                    if (inForce == -2)
                                                                     {
-                                                                        dc.DrawImage(this.TwoSmallFlatsImage, (int)((float)num12 + sizeF2.Width), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallFlatsImage.Height / 2 + 2f * scale));
+                                                                        dc.DrawImage(this.TwoSmallFlatsImage, (int)((float)letterX + letterSize.Width), (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.TwoSmallFlatsImage.Height / 2 + 2f * scale));
                                                                     }
                                                                 }
                                                             }
@@ -1007,32 +1006,32 @@ public sealed class TileRowPanel : IDisposable
                                                     {
                                                         for (int n = 0; n < (int)group.SecondaryCount(); n++)
                                                         {
-                                                            int num19 = group.GetSecondary(n).GetPitch();
+                                                            int keyPitch = group.GetSecondary(n).GetPitch();
                                                             if (group.GetSecondary(n).IsSharp())
                                                             {
-                                                                num19--;
+                                                                keyPitch--;
                                                             }
                                                             else
                                                             {
-                                                                num19++;
+                                                                keyPitch++;
                                                             }
                                                             // The match is on pitch class: both values are
                                                             // reduced modulo 12 after the key symbol's value is
                                                             // moved one step in its own direction. The first
                                                             // match ends the search, and only IsSharp or IsFlat key
                                                             // symbols draw a mark.
-                                                            if (num19 % 12 == cell2.GetPitch() % 12)
+                                                            if (keyPitch % 12 == cell.GetPitch() % 12)
                                                             {
                                                                 if (group.GetSecondary(n).IsSharp())
                                                                 {
-                                                                    dc.DrawImage(this.SmallSharpImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
+                                                                    dc.DrawImage(this.SmallSharpImage, (int)((float)letterX + letterSize.Width - 1f * scale), (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.SmallSharpImage.Height / 2 + 2f * scale));
                                                                     break;
                                                                 }
                                                                 if (!group.GetSecondary(n).IsFlat())
                                                                 {
                                                                     break;
                                                                 }
-                                                                dc.DrawImage(this.SmallFlatImage, (int)((float)num12 + sizeF2.Width - 1f * scale), (int)(top - b + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2f * scale));
+                                                                dc.DrawImage(this.SmallFlatImage, (int)((float)letterX + letterSize.Width - 1f * scale), (int)(top - letterLift + this.staffHeight + this.lineSpacing * 3 + this.SmallFlatImage.Height / 2 + 2f * scale));
                                                                 break;
                                                             }
                                                         }
@@ -1087,12 +1086,12 @@ public sealed class TileRowPanel : IDisposable
 
     private void DrawComparison(System.Drawing.Graphics dc, int top, int w, bool summary, bool frontFirst)
     {
-        List<Layer> list = this.config.GetEntered();
-        List<Layer> list2 = this.config.GetReference();
+        List<Layer> entered = this.config.GetEntered();
+        List<Layer> reference = this.config.GetReference();
         try
         {
-            int num = 0;
-            for (int i = 0; i < list.Count; i++)
+            int total = 0;
+            for (int i = 0; i < entered.Count; i++)
             {
                 bool first = false;
                 if (i == 0)
@@ -1102,141 +1101,141 @@ public sealed class TileRowPanel : IDisposable
                         first = true;
                     }
                 }
-                bool last = i == list.Count - 1;
-                int num2;
+                bool last = i == entered.Count - 1;
+                int groupWidth;
                 if (!summary)
                 {
-                    num2 = this.MeasureGroup(list[i], first, last, false);
+                    groupWidth = this.MeasureGroup(entered[i], first, last, false);
                 }
                 else
                 {
-                    // In summary mode a group from the answer list is measured and drawn only when
-                    // it is on the same branch as the reference. Otherwise the reference group
-                    // list2[i] is used, so list2 must have at least as many entries as list.
-                    if (PatternMatcher.SameBar(list[i], list2[i]))
+                    // In summary mode an entered group is measured and drawn only when
+                    // it is the same bar as the reference. Otherwise the reference group
+                    // reference[i] is used, so reference must have at least as many entries as entered.
+                    if (PatternMatcher.SameBar(entered[i], reference[i]))
                     {
-                        num2 = this.MeasureGroup(list[i], first, last, false);
+                        groupWidth = this.MeasureGroup(entered[i], first, last, false);
                     }
                     else
                     {
-                        num2 = this.MeasureGroup(list2[i], first, last, false);
+                        groupWidth = this.MeasureGroup(reference[i], first, last, false);
                     }
                 }
-                num += num2;
+                total += groupWidth;
             }
             // The comparison row is centred on its total width. With w 800 and a total of 300 it
             // starts at x = 250.
-            int num3 = w / 2 - num / 2;
-            int num4 = num3;
-            for (int j = 0; j < list.Count; j++)
+            int rowLeft = w / 2 - total / 2;
+            int x = rowLeft;
+            for (int j = 0; j < entered.Count; j++)
             {
-                bool first2 = false;
+                bool first = false;
                 if (j == 0)
                 {
                     if (frontFirst)
                     {
-                        first2 = true;
+                        first = true;
                     }
                 }
-                bool last2 = j == list.Count - 1;
-                int num5;
+                bool last = j == entered.Count - 1;
+                int fillLeft;
                 if (j == 0)
                 {
                     // The first background starts 5*scale left of the row. The end backgrounds get
                     // 5*scale extra, and a single group gets 10*scale, so the fill covers the
                     // outline drawn after the loop.
-                    num5 = num4 - (int)(5f * scale);
+                    fillLeft = x - (int)(5f * scale);
                 }
                 else
                 {
-                    num5 = num4;
+                    fillLeft = x;
                 }
                 int width;
                 Pen pen;
                 if (!summary)
                 {
-                    width = this.MeasureGroup(list[j], first2, last2, false);
-                    int num6;
-                    if (j == 0 || j == list.Count - 1)
+                    width = this.MeasureGroup(entered[j], first, last, false);
+                    int fillWidth;
+                    if (j == 0 || j == entered.Count - 1)
                     {
-                        if (list.Count == 1)
+                        if (entered.Count == 1)
                         {
-                            num6 = width + (int)(10f * scale);
+                            fillWidth = width + (int)(10f * scale);
                         }
                         else
                         {
-                            num6 = width + (int)(5f * scale);
+                            fillWidth = width + (int)(5f * scale);
                         }
                     }
                     else
                     {
-                        num6 = width;
+                        fillWidth = width;
                     }
                     // The background colour shows the state: neutral outside summary mode, green
                     // when the group matches the reference, light when the reference is shown in
                     // its place. The column value 0, 1 or -1 picks the matching image set.
                     pen = new Pen(Color.FromArgb(170, 180, 220));
-                    dc.FillRectangle(pen.Brush, num5, (float)top - 25f * scale, num6, this.rowSpacing + 10f * scale);
+                    dc.FillRectangle(pen.Brush, fillLeft, (float)top - 25f * scale, fillWidth, this.rowSpacing + 10f * scale);
                     pen.Dispose();
-                    this.DrawComparisonGroup(dc, width, num4, top, list[j], 0, first2, last2);
+                    this.DrawComparisonGroup(dc, width, x, top, entered[j], 0, first, last);
                 }
                 else
                 {
-                    if (PatternMatcher.SameBar(list[j], list2[j]))
+                    if (PatternMatcher.SameBar(entered[j], reference[j]))
                     {
-                        width = this.MeasureGroup(list[j], first2, last2, false);
-                        int num6;
-                        if (j == 0 || j == list.Count - 1)
+                        width = this.MeasureGroup(entered[j], first, last, false);
+                        int fillWidth;
+                        if (j == 0 || j == entered.Count - 1)
                         {
-                            if (list.Count == 1)
+                            if (entered.Count == 1)
                             {
-                                num6 = width + (int)(10f * scale);
+                                fillWidth = width + (int)(10f * scale);
                             }
                             else
                             {
-                                num6 = width + (int)(5f * scale);
+                                fillWidth = width + (int)(5f * scale);
                             }
                         }
                         else
                         {
-                            num6 = width;
+                            fillWidth = width;
                         }
                         pen = new Pen(Color.FromArgb(120, 210, 120));
-                        dc.FillRectangle(pen.Brush, num5, (float)top - 25f * scale, num6, this.rowSpacing + 10f * scale);
+                        dc.FillRectangle(pen.Brush, fillLeft, (float)top - 25f * scale, fillWidth, this.rowSpacing + 10f * scale);
                         pen.Dispose();
-                        this.DrawComparisonGroup(dc, width, num4, top, list[j], 1, first2, last2);
+                        this.DrawComparisonGroup(dc, width, x, top, entered[j], 1, first, last);
                     }
                     else
                     {
-                        width = this.MeasureGroup(list2[j], first2, last2, false);
-                        int num6;
-                        if (j == 0 || j == list.Count - 1)
+                        width = this.MeasureGroup(reference[j], first, last, false);
+                        int fillWidth;
+                        if (j == 0 || j == entered.Count - 1)
                         {
-                            if (list.Count == 1)
+                            if (entered.Count == 1)
                             {
-                                num6 = width + (int)(10f * scale);
+                                fillWidth = width + (int)(10f * scale);
                             }
                             else
                             {
-                                num6 = width + (int)(5f * scale);
+                                fillWidth = width + (int)(5f * scale);
                             }
                         }
                         else
                         {
-                            num6 = width;
+                            fillWidth = width;
                         }
                         pen = new Pen(Color.FromArgb(250, 250, 250));
-                        dc.FillRectangle(pen.Brush, num5, (float)top - 25f * scale, num6, this.rowSpacing + 10f * scale);
+                        dc.FillRectangle(pen.Brush, fillLeft, (float)top - 25f * scale, fillWidth, this.rowSpacing + 10f * scale);
                         pen.Dispose();
-                        this.DrawComparisonGroup(dc, width, num4, top, list2[j], -1, first2, last2);
+                        this.DrawComparisonGroup(dc, width, x, top, reference[j], -1, first, last);
                     }
                 }
                 // The next group starts right after this one's measured width, with no groupGap
                 // between groups in this row.
-                num4 += width;
+                x += width;
             }
             Pen pen2 = new Pen(Color.FromArgb(70, 80, 120));
-            dc.DrawRectangle(pen2, num3 - 5f * scale, (float)top - 25f * scale, num + 10f * scale, this.rowSpacing + 10f * scale);
+            dc.DrawRectangle(pen2, rowLeft - 5f * scale, (float)top - 25f * scale, total + 10f * scale, this.rowSpacing + 10f * scale);
             pen2.Dispose();
             bool hideButton = false;
             // hideButton hides the action button for one Config.GetSessionKind() and ItemCatalog kind combination.
@@ -1244,13 +1243,13 @@ public sealed class TileRowPanel : IDisposable
             {
                 hideButton = true;
             }
-            if (!summary && list2.Count > 1 && !hideButton)
+            if (!summary && reference.Count > 1 && !hideButton)
             {
                 // The button's right edge lines up with the right end of the comparison row,
                 // 20*scale above the bottom of its row area. The coordinates are kept for
                 // IsOverActionButton.
-                int num7 = w / 2 + num / 2;
-                this.actionButtonX = num7 - this.ActionButtonImage.Width;
+                int rightEdge = w / 2 + total / 2;
+                this.actionButtonX = rightEdge - this.ActionButtonImage.Width;
                 this.actionButtonY = (int)((float)top + (float)this.rowSpacing - 20f * scale - (float)this.ActionButtonImage.Height);
                 Pen pen3 = new Pen(Brushes.Black);
                 dc.FillRectangle(Brushes.LightYellow, (float)this.actionButtonX - 2f * scale, (float)this.actionButtonY - 2f * scale, (float)this.ActionButtonImage.Width + 4f * scale, (float)this.ActionButtonImage.Height + 4f * scale);
@@ -1267,65 +1266,64 @@ public sealed class TileRowPanel : IDisposable
 
     /// <summary>
     /// column 0 uses the open head with normal accidentals, 1 uses the normal set, and -1 uses
-    /// the red set with a red pen for ledger lines and dots. Any other value leaves every image
+    /// the red set with a red pen for ledger lines and dots. Any other value leaves every head
     /// null.
     /// </summary>
     private void DrawComparisonGroup(System.Drawing.Graphics dc, int width, int x, int y, Layer group, int column, bool front, bool back)
     {
-        Image image = null;
-        Image image2 = null;
-        Image image3 = null;
-        Image image4 = null;
-        Image image5 = null;
-        Pen pen = null;
-        pen = new Pen(Color.Black, (int)Math.Round(scale));
+        Image head = null;
+        Image sharp = null;
+        Image flat = null;
+        Image doubleSharp = null;
+        Image doubleFlat = null;
+        Pen pen = new Pen(Color.Black, (int)Math.Round(scale));
         Pen pen2 = new Pen(Color.FromArgb(160, 50, 50), (int)Math.Round(scale));
         Pen pen3 = new Pen(Color.FromArgb(this.normalColor.R, this.normalColor.G, this.normalColor.B), (float)((int)scale));
-        // pen4 refers to pen3 or pen2, which are disposed along with pen in finally.
-        Pen pen4 = pen3;
+        // linePen refers to pen3 or pen2, which are disposed along with pen in finally.
+        Pen linePen = pen3;
         if (column == 0)
         {
-            image = this.OpenHeadImage;
-            image2 = this.SharpImage;
-            image3 = this.FlatImage;
-            image4 = this.DoubleSharpImage;
-            image5 = this.DoubleFlatImage;
+            head = this.OpenHeadImage;
+            sharp = this.SharpImage;
+            flat = this.FlatImage;
+            doubleSharp = this.DoubleSharpImage;
+            doubleFlat = this.DoubleFlatImage;
         }
         else
         {
             if (column == 1)
             {
-                image = this.HeadImage;
-                image2 = this.SharpImage;
-                image3 = this.FlatImage;
-                image4 = this.DoubleSharpImage;
-                image5 = this.DoubleFlatImage;
+                head = this.HeadImage;
+                sharp = this.SharpImage;
+                flat = this.FlatImage;
+                doubleSharp = this.DoubleSharpImage;
+                doubleFlat = this.DoubleFlatImage;
             }
             else
             {
                 if (column == -1)
                 {
-                    pen4 = pen2;
-                    image = this.wrongHeadImage;
-                    image2 = this.wrongSharpImage;
-                    image3 = this.wrongFlatImage;
-                    image4 = this.wrongDoubleSharpImage;
-                    image5 = this.wrongDoubleFlatImage;
+                    linePen = pen2;
+                    head = this.wrongHeadImage;
+                    sharp = this.wrongSharpImage;
+                    flat = this.wrongFlatImage;
+                    doubleSharp = this.wrongDoubleSharpImage;
+                    doubleFlat = this.wrongDoubleFlatImage;
                 }
             }
         }
-        // num is the drawing cursor. It starts after the clef when front is set, so the key
+        // cursor is the drawing cursor. It starts after the clef when front is set, so the key
         // symbols begin past it.
-        int num = x;
+        int cursor = x;
         if (front)
         {
             if (Config.Clef == 0)
             {
-                num += this.ClefImage.Width;
+                cursor += this.ClefImage.Width;
             }
             else
             {
-                num += this.ClefImageAlt.Width;
+                cursor += this.ClefImageAlt.Width;
             }
         }
         try
@@ -1346,134 +1344,134 @@ public sealed class TileRowPanel : IDisposable
                 }
                 if ((int)group.SecondaryCount() > 0)
                 {
-                    num += (int)(3f * scale);
+                    cursor += (int)(3f * scale);
                     for (int j = 0; j < (int)group.SecondaryCount(); j++)
                     {
                         Cell cell = group.GetSecondary(j);
-                        int num2;
+                        int keyStep;
                         if (Config.Clef == 0)
                         {
-                            num2 = cell.GetStep();
+                            keyStep = cell.GetStep();
                         }
                         else
                         {
-                            num2 = cell.GetStep() - 2;
+                            keyStep = cell.GetStep() - 2;
                         }
                         if (cell.IsSharp())
                         {
-                            dc.DrawImage(this.SharpImage, num, y + this.staffHeight - num2 * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2);
-                            // Here key symbols advance only by image width, with no extra
+                            dc.DrawImage(this.SharpImage, cursor, y + this.staffHeight - keyStep * this.lineSpacing / 2 + this.lineSpacing - this.SharpImage.Height / 2);
+                            // Here key symbols advance only by head width, with no extra
                             // (int)scale like in DrawGroup, so this row is slightly tighter than
                             // its measured width.
-                            num += this.SharpImage.Width;
+                            cursor += this.SharpImage.Width;
                         }
                         else
                         {
                             if (cell.IsFlat())
                             {
-                                dc.DrawImage(this.FlatImage, (float)num, y + this.staffHeight - num2 * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2);
-                                num += this.FlatImage.Width;
+                                dc.DrawImage(this.FlatImage, (float)cursor, y + this.staffHeight - keyStep * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - this.FlatImage.Height / 2);
+                                cursor += this.FlatImage.Width;
                             }
                         }
                     }
-                    num += (int)(2f * scale);
+                    cursor += (int)(2f * scale);
                 }
             }
-            num += this.tileGap + (int)(2f * scale);
-            int num3 = group.PrimaryCount();
+            cursor += this.tileGap + (int)(2f * scale);
+            int count = group.PrimaryCount();
             // All primaries are drawn here, whatever compactLayout says.
-            for (int k = 0; k < num3; k++)
+            for (int k = 0; k < count; k++)
             {
-                Cell cell2 = group.GetPrimary(k);
-                int num4;
+                Cell cell = group.GetPrimary(k);
+                int step;
                 if (Config.Clef == 0)
                 {
-                    num4 = cell2.GetStep();
+                    step = cell.GetStep();
                 }
                 else
                 {
-                    num4 = cell2.GetStep() + 5;
+                    step = cell.GetStep() + 5;
                 }
-                int num5 = 0;
-                if (cell2.IsSharp())
+                int alteration = 0;
+                if (cell.IsSharp())
                 {
-                    num5 = 1;
+                    alteration = 1;
                 }
                 else
                 {
-                    if (cell2.IsDoubleSharp())
+                    if (cell.IsDoubleSharp())
                     {
-                        num5 = 2;
+                        alteration = 2;
                     }
                     else
                     {
-                        if (cell2.IsFlat())
+                        if (cell.IsFlat())
                         {
-                            num5 = -1;
+                            alteration = -1;
                         }
                         else
                         {
-                            if (cell2.IsDoubleFlat())
+                            if (cell.IsDoubleFlat())
                             {
-                                num5 = -2;
+                                alteration = -2;
                             }
                         }
                     }
                 }
-                if (num5 == 1)
+                if (alteration == 1)
                 {
-                    dc.DrawImage(image2, num, y + this.staffHeight - num4 * this.lineSpacing / 2 + this.lineSpacing - image2.Height / 2);
-                    num += image2.Width;
+                    dc.DrawImage(sharp, cursor, y + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - sharp.Height / 2);
+                    cursor += sharp.Width;
                 }
                 else
                 {
-                    if (num5 == -1)
+                    if (alteration == -1)
                     {
-                        dc.DrawImage(image3, (float)num, y + this.staffHeight - num4 * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - image3.Height / 2);
-                        num += image3.Width;
+                        dc.DrawImage(flat, (float)cursor, y + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - 2f * scale - flat.Height / 2);
+                        cursor += flat.Width;
                     }
                     else
                     {
-                        if (num5 == 2)
+                        if (alteration == 2)
                         {
-                            dc.DrawImage(image4, (float)num, y + this.staffHeight + 1f * scale - num4 * this.lineSpacing / 2 + this.lineSpacing - 1f * scale - image4.Height / 2);
-                            num += image4.Width;
+                            dc.DrawImage(doubleSharp, (float)cursor, y + this.staffHeight + 1f * scale - step * this.lineSpacing / 2 + this.lineSpacing - 1f * scale - doubleSharp.Height / 2);
+                            cursor += doubleSharp.Width;
                         }
                         else
                         {
-                            if (num5 == -2)
+                            if (alteration == -2)
                             {
-                                dc.DrawImage(image5, (float)num, y + this.staffHeight - num4 * this.lineSpacing / 2 + this.lineSpacing - 3f * scale - image5.Height / 2);
-                                num += image5.Width;
+                                dc.DrawImage(doubleFlat, (float)cursor, y + this.staffHeight - step * this.lineSpacing / 2 + this.lineSpacing - 3f * scale - doubleFlat.Height / 2);
+                                cursor += doubleFlat.Width;
                             }
                         }
                     }
                 }
-                dc.DrawImage(image, num, (int)(y + this.staffHeight + 0.5 + this.lineSpacing / 2f - num4 * this.lineSpacing / 2f), image.Width, image.Height);
-                if (num4 <= 0)
+                dc.DrawImage(head, cursor, (int)(y + this.staffHeight + 0.5 + this.lineSpacing / 2f - step * this.lineSpacing / 2f), head.Width, head.Height);
+                if (step <= 0)
                 {
-                    int num6 = 1 - num4 / 2;
-                    for (int l = 0; l < num6; l++)
+                    int ledgerLines = 1 - step / 2;
+                    for (int l = 0; l < ledgerLines; l++)
                     {
-                        dc.DrawLine(pen4, (float)num - 2f * scale, (float)(y + this.staffHeight + this.lineSpacing + l * this.lineSpacing), (float)(num + this.HeadImage.Width) + 1f * scale, (float)(y + this.staffHeight + this.lineSpacing + l * this.lineSpacing));
+                        dc.DrawLine(linePen, (float)cursor - 2f * scale, (float)(y + this.staffHeight + this.lineSpacing + l * this.lineSpacing), (float)(cursor + this.HeadImage.Width) + 1f * scale, (float)(y + this.staffHeight + this.lineSpacing + l * this.lineSpacing));
                     }
                 }
                 else
                 {
-                    if (num4 >= 12)
+                    if (step >= 12)
                     {
-                        int num7 = 1 + (num4 - 12) / 2;
-                        for (int m = 0; m < num7; m++)
+                        int ledgerLines = 1 + (step - 12) / 2;
+                        for (int m = 0; m < ledgerLines; m++)
                         {
-                            dc.DrawLine(pen4, (float)num - 2f * scale, (float)(y - (m + 1) * this.lineSpacing), (float)(num + this.HeadImage.Width) + 1f * scale, (float)(y - (m + 1) * this.lineSpacing));
+                            dc.DrawLine(linePen, (float)cursor - 2f * scale, (float)(y - (m + 1) * this.lineSpacing), (float)(cursor + this.HeadImage.Width) + 1f * scale, (float)(y - (m + 1) * this.lineSpacing));
                         }
                     }
                 }
-                if (cell2.Span > 0)
+                if (cell.Span > 0)
                 {
-                    dc.FillRectangle(pen4.Brush, image.Width + num + 3f * scale, y + image.Height + this.staffHeight + this.lineSpacing / 2 - scale - num4 * this.lineSpacing / 2, 2f * scale, 2f * scale);
+                    dc.FillRectangle(linePen.Brush, head.Width + cursor + 3f * scale, y + head.Height + this.staffHeight + this.lineSpacing / 2 - scale - step * this.lineSpacing / 2, 2f * scale, 2f * scale);
                 }
-                num += this.HeadImage.Width + this.tileGap;
+                cursor += this.HeadImage.Width + this.tileGap;
             }
             if (!front)
             {
@@ -1501,7 +1499,7 @@ public sealed class TileRowPanel : IDisposable
     /// </summary>
     public int MeasureSection(Section section, bool firstOnly)
     {
-        int num = 0;
+        int width = 0;
         for (int i = 0; i < section.LayerCount(); i++)
         {
             Layer layer = section.GetLayer(i);
@@ -1529,31 +1527,31 @@ public sealed class TileRowPanel : IDisposable
                     last = true;
                 }
             }
-            int num2 = this.MeasureGroup(layer, first, last, firstOnly);
+            int groupWidth = this.MeasureGroup(layer, first, last, firstOnly);
             // Depth is an indent in unscaled units. It is multiplied by scale and added before the
             // gap.
-            num2 += (int)(layer.Depth * scale);
-            num += num2 + this.groupGap;
+            groupWidth += (int)(layer.Depth * scale);
+            width += groupWidth + this.groupGap;
         }
-        return num;
+        return width;
     }
 
     public void DrawRow(System.Drawing.Graphics gr, int selected, int w, int height)
     {
         Report report = this.config.GetReport();
         Section section = report.GetCurrentSection();
-        int num = height >= 500 ? 3 : this.maxRows;
+        int rowLimit = height >= 500 ? 3 : this.maxRows;
         // pageCount is -1 only after ResetLayout. So the row estimate is worked out once per
         // reset; the screen-height row limit (3 rows from 500 pixels high) holds on every call.
         if (this.pageCount == -1)
         {
             if (height >= 500)
             {
-                num = 3;
+                rowLimit = 3;
             }
             else
             {
-                num = this.maxRows;
+                rowLimit = this.maxRows;
             }
             this.contentWidth = this.MeasureSection(section, this.compactLayout);
             this.pageCount = 1;
@@ -1564,10 +1562,10 @@ public sealed class TileRowPanel : IDisposable
                 // When that exceeds the row limit, the count is capped and the layout is marked as
                 // overflowing so it can scroll.
                 this.pageCount = (int)Math.Ceiling((double)this.contentWidth / (double)(w - this.leftMargin));
-                if (this.pageCount > (int)num)
+                if (this.pageCount > rowLimit)
                 {
                     this.overflowing = true;
-                    this.pageCount = (int)num;
+                    this.pageCount = rowLimit;
                 }
                 // This becomes the wrap width per row: the total shared evenly over the rows, plus
                 // 70*scale of slack. With 2500 over 2 rows and scale 1 that is 1250 + 70 = 1320,
@@ -1576,33 +1574,33 @@ public sealed class TileRowPanel : IDisposable
                 this.contentWidth += (int)(70f * scale);
             }
         }
-        int num2 = 0;
+        int centreOffset = 0;
         if (this.pageCount == 1)
         {
             // A single row is centred horizontally. With several rows the offset stays 0 and rows
             // start at leftMargin.
-            num2 = (w - this.leftMargin - this.contentWidth) / 2;
+            centreOffset = (w - this.leftMargin - this.contentWidth) / 2;
         }
         // Scroll only when content is wider than the space and a group is selected. This reads
         // Left and Right as stored by the previous call, because this call's loop rewrites them
         // further down.
-        if (this.contentWidth > w - this.leftMargin - num2 && selected != -1)
+        if (this.contentWidth > w - this.leftMargin - centreOffset && selected != -1)
         {
             Layer layer = section.GetLayer(selected);
-            int num3 = layer.Left;
-            int num4 = layer.Left + layer.Right;
+            int groupLeft = layer.Left;
+            int groupRight = layer.Left + layer.Right;
             // Keep the selected group at least 30 pixels inside both edges. If its right edge is
             // at w - 10, the view scrolls by 20.
-            if (num4 > w - 30)
+            if (groupRight > w - 30)
             {
-                int num5 = num4 - w + 30;
-                this.scrollX += num5;
+                int overshoot = groupRight - w + 30;
+                this.scrollX += overshoot;
             }
             else
             {
-                if (num3 < 30)
+                if (groupLeft < 30)
                 {
-                    this.scrollX -= 30 - num3;
+                    this.scrollX -= 30 - groupLeft;
                 }
             }
             // Never scroll left of the start of the content.
@@ -1611,34 +1609,34 @@ public sealed class TileRowPanel : IDisposable
                 this.scrollX = 0;
             }
         }
-        int num6 = this.leftMargin + num2;
-        int num7 = this.topMargin;
-        short num8 = 0;
-        short num9 = 0;
-        int num10 = 0;
+        int x = this.leftMargin + centreOffset;
+        int y = this.topMargin;
+        short slot = 0;
+        short row = 0;
+        int mark = 0;
         if (this.markedRight)
         {
-            num10 = 1;
+            mark = 1;
         }
         else
         {
             if (this.markedWrong)
             {
-                num10 = -1;
+                mark = -1;
             }
         }
-        int num11 = -1;
+        int widestRow = -1;
         for (int i = 0; i < section.LayerCount(); i++)
         {
-            Layer layer2 = section.GetLayer(i);
+            Layer group = section.GetLayer(i);
             bool first = false;
-            if ((int)num8 == 0)
+            if (slot == 0)
             {
                 first = true;
             }
             else
             {
-                if (layer2.IsHidden)
+                if (group.IsHidden)
                 {
                     first = true;
                 }
@@ -1650,113 +1648,113 @@ public sealed class TileRowPanel : IDisposable
             }
             else
             {
-                if (layer2.IsClosed)
+                if (group.IsClosed)
                 {
                     last = true;
                 }
             }
-            int num12 = this.MeasureGroup(layer2, first, last, this.compactLayout);
-            num6 += (int)(layer2.Depth * scale);
-            // Wrap only while there are rows left: num9 stops at num - 1. Every group after that
+            int groupWidth = this.MeasureGroup(group, first, last, this.compactLayout);
+            x += (int)(group.Depth * scale);
+            // Wrap only while there are rows left: row stops at rowLimit - 1. Every group after that
             // stays on the last row, so that row can grow past contentWidth. The post-loop check
             // then sets overflowing from the real widest row.
-            if (num6 + num12 > this.contentWidth + this.leftMargin + num2 && (int)num9 < (int)num - 1)
+            if (x + groupWidth > this.contentWidth + this.leftMargin + centreOffset && row < rowLimit - 1)
             {
                 first = true;
                 // The group that opens a new row is drawn with its front marks. Its width is
                 // measured again with first = true so that Right matches what DrawGroup will
                 // paint.
-                num12 = this.MeasureGroup(layer2, first, last, this.compactLayout);
-                num8 = 0;
-                num9 += 1;
-                num6 = this.leftMargin + num2;
-                num7 += this.rowSpacing;
+                groupWidth = this.MeasureGroup(group, first, last, this.compactLayout);
+                slot = 0;
+                row += 1;
+                x = this.leftMargin + centreOffset;
+                y += this.rowSpacing;
             }
             // Order, Bottom, Left, Top and Right store the group's slot, row, screen position and
             // width. HitTestGroup, the move-selection methods and the next DrawRow call all read
             // these values.
-            layer2.Order = (int)num8;
-            layer2.Bottom = (int)num9;
+            group.Order = slot;
+            group.Bottom = row;
             // Left is stored already shifted by scrollX, so it is a screen coordinate, not a
             // content coordinate.
-            layer2.Left = num6 - this.scrollX;
-            layer2.Top = num7;
-            layer2.Right = num12;
-            num8 += 1;
+            group.Left = x - this.scrollX;
+            group.Top = y;
+            group.Right = groupWidth;
+            slot += 1;
             if (i == selected)
             {
-                Color black = Color.FromArgb(230, 240, 255);
-                if (num10 == 0)
+                Color background = Color.FromArgb(230, 240, 255);
+                if (mark == 0)
                 {
-                    black = Color.FromArgb(240, 220, 150);
+                    background = Color.FromArgb(240, 220, 150);
                 }
                 else
                 {
-                    if (num10 == -1)
+                    if (mark == -1)
                     {
-                        black = Color.FromArgb(190, 70, 70);
+                        background = Color.FromArgb(190, 70, 70);
                     }
                     else
                     {
-                        if (num10 == 1)
+                        if (mark == 1)
                         {
-                            black = Color.FromArgb(90, 170, 70);
+                            background = Color.FromArgb(90, 170, 70);
                         }
                     }
                 }
-                Image im;
+                Image head;
                 // Every group is indexed at primary 0 here, so each one needs at least one primary
                 // cell.
-                if (layer2.GetPrimary(0).IsBold)
+                if (group.GetPrimary(0).IsBold)
                 {
-                    im = this.SelectedOpenHeadImage;
+                    head = this.SelectedOpenHeadImage;
                 }
                 else
                 {
-                    im = this.SelectedHeadImage;
+                    head = this.SelectedHeadImage;
                 }
-                this.DrawGroup(gr, layer2, first, last, im, black, true);
+                this.DrawGroup(gr, group, first, last, head, background, true);
             }
             else
             {
-                Image im2;
-                if (layer2.GetPrimary(0).IsBold)
+                Image head;
+                if (group.GetPrimary(0).IsBold)
                 {
-                    im2 = this.OpenHeadImage;
+                    head = this.OpenHeadImage;
                 }
                 else
                 {
-                    im2 = this.HeadImage;
+                    head = this.HeadImage;
                 }
                 // A group that is not selected is drawn only if its left or right edge lies within
                 // 0..w. The selected group is always drawn, so it stays visible even when fully
                 // off-screen.
-                if ((layer2.Left >= 0 && layer2.Left <= w) || (layer2.Left + layer2.Right >= 0 && layer2.Left + layer2.Right <= w))
+                if ((group.Left >= 0 && group.Left <= w) || (group.Left + group.Right >= 0 && group.Left + group.Right <= w))
                 {
-                    this.DrawGroup(gr, layer2, first, last, im2, Color.FromArgb(230, 240, 255), false);
+                    this.DrawGroup(gr, group, first, last, head, Color.FromArgb(230, 240, 255), false);
                 }
             }
-            if (layer2.Title != null && layer2.Title.Length > 0)
+            if (group.Title != null && group.Title.Length > 0)
             {
-                SizeF sizeF = gr.MeasureString(layer2.Title, this.mediumFont);
+                SizeF titleSize = gr.MeasureString(group.Title, this.mediumFont);
                 // The title is centred in the Depth indent that sits just left of the group, and
                 // centred vertically on the staff.
-                gr.DrawString(layer2.Title, this.mediumFont, Brushes.Black, (float)layer2.Left - (float)layer2.Depth * scale / 2f - sizeF.Width / 2f, (float)num7 + (float)this.staffHeight / 2f - sizeF.Height / 2f);
+                gr.DrawString(group.Title, this.mediumFont, Brushes.Black, (float)group.Left - (float)group.Depth * scale / 2f - titleSize.Width / 2f, (float)y + (float)this.staffHeight / 2f - titleSize.Height / 2f);
             }
-            num6 += num12 + this.groupGap;
-            // num13 tracks the widest row so far, measured from the row start, excluding margin
+            x += groupWidth + this.groupGap;
+            // rowWidth tracks the widest row so far, measured from the row start, excluding margin
             // and centring offset.
-            int num13 = num6 - this.leftMargin - num2;
-            if (num13 > num11)
+            int rowWidth = x - this.leftMargin - centreOffset;
+            if (rowWidth > widestRow)
             {
-                num11 = num13;
+                widestRow = rowWidth;
             }
         }
         // The estimate from the first pass is replaced by the widest row actually laid out.
         // pageCount becomes the number of rows used, not the number planned, so later scroll
         // limits follow the real layout.
-        this.contentWidth = num11;
-        this.pageCount = (int)num9 + 1;
+        this.contentWidth = widestRow;
+        this.pageCount = row + 1;
         this.overflowing = false;
         if (this.contentWidth > w - this.leftMargin)
         {
@@ -1770,12 +1768,12 @@ public sealed class TileRowPanel : IDisposable
         {
             // The comparison row sits below the last laid-out staff row, 10*scale higher than a
             // full rowSpacing.
-            num7 += this.rowSpacing - (int)(10f * scale);
+            y += this.rowSpacing - (int)(10f * scale);
             bool singleMatches = this.config.GetReference().Count == 1 && PatternMatcher.SameSequences(this.config.GetEntered(), this.config.GetReference());
             bool singleMismatchHidden = this.config.GetReference().Count == 1 && !Config.ShowSingleMismatch && !PatternMatcher.SameSequences(this.config.GetEntered(), this.config.GetReference());
             if (!singleMatches && !singleMismatchHidden)
             {
-                this.DrawComparison(gr, num7, w, this.showSummary, true);
+                this.DrawComparison(gr, y, w, this.showSummary, true);
             }
         }
     }
@@ -1785,12 +1783,12 @@ public sealed class TileRowPanel : IDisposable
     /// </summary>
     private int CountPrimaries(Section section)
     {
-        int num = 0;
+        int count = 0;
         for (int i = 0; i < section.LayerCount(); i++)
         {
-            num += section.GetLayer(i).PrimaryCount();
+            count += section.GetLayer(i).PrimaryCount();
         }
-        return num;
+        return count;
     }
 
     /// <summary>
@@ -1802,26 +1800,26 @@ public sealed class TileRowPanel : IDisposable
     {
         if (this.overflowing)
         {
-            int num = 4 + this.columnOffset;
-            int num2 = 9 + this.columnOffset;
-            int num3 = 10;
-            int num4 = num3 + 5;
-            int num5 = num4 + 5;
+            int arrowLeft = 4 + this.columnOffset;
+            int arrowRight = 9 + this.columnOffset;
+            int arrowTop = 10;
+            int arrowMiddle = arrowTop + 5;
+            int arrowBottom = arrowMiddle + 5;
             if (this.scrollX > 0)
             {
                 Pen pen = new Pen(Color.FromArgb(30, 40, 70));
-                dc.FillRectangle(pen.Brush, 0, num3 - 4, 15, 18);
+                dc.FillRectangle(pen.Brush, 0, arrowTop - 4, 15, 18);
                 pen.Color = Color.FromArgb(130, 140, 180);
-                dc.DrawRectangle(pen, 0, num3 - 4, 15, 18);
+                dc.DrawRectangle(pen, 0, arrowTop - 4, 15, 18);
                 pen.Color = Color.FromArgb(220, 240, 250);
-                dc.DrawLine(pen, num, num4, num2, num3);
-                dc.DrawLine(pen, num, num4, num2, num5);
-                dc.DrawLine(pen, num2, num3, num2, num5);
+                dc.DrawLine(pen, arrowLeft, arrowMiddle, arrowRight, arrowTop);
+                dc.DrawLine(pen, arrowLeft, arrowMiddle, arrowRight, arrowBottom);
+                dc.DrawLine(pen, arrowRight, arrowTop, arrowRight, arrowBottom);
                 Point[] points = new Point[]
                 {
-                    new Point(num, num4),
-                    new Point(num2, num3),
-                    new Point(num2, num5)
+                    new Point(arrowLeft, arrowMiddle),
+                    new Point(arrowRight, arrowTop),
+                    new Point(arrowRight, arrowBottom)
                 };
                 dc.FillPolygon(pen.Brush, points);
                 pen.Dispose();
@@ -1831,20 +1829,20 @@ public sealed class TileRowPanel : IDisposable
             if (this.contentWidth - this.scrollX - this.leftMargin > width)
             {
                 Pen pen2 = new Pen(Color.FromArgb(30, 40, 70));
-                dc.FillRectangle(pen2.Brush, width - 16, num3 - 4, 14, 18);
+                dc.FillRectangle(pen2.Brush, width - 16, arrowTop - 4, 14, 18);
                 pen2.Color = Color.FromArgb(130, 140, 180);
-                dc.DrawRectangle(pen2, width - 16, num3 - 4, 14, 18);
+                dc.DrawRectangle(pen2, width - 16, arrowTop - 4, 14, 18);
                 pen2.Color = Color.FromArgb(220, 240, 250);
-                num = width - 10 + this.columnOffset;
-                num2 = width - 5 + this.columnOffset;
-                dc.DrawLine(pen2, num, num3, num, num5);
-                dc.DrawLine(pen2, num, num3, num2, num4);
-                dc.DrawLine(pen2, num, num5, num2, num4);
+                arrowLeft = width - 10 + this.columnOffset;
+                arrowRight = width - 5 + this.columnOffset;
+                dc.DrawLine(pen2, arrowLeft, arrowTop, arrowLeft, arrowBottom);
+                dc.DrawLine(pen2, arrowLeft, arrowTop, arrowRight, arrowMiddle);
+                dc.DrawLine(pen2, arrowLeft, arrowBottom, arrowRight, arrowMiddle);
                 Point[] points2 = new Point[]
                 {
-                    new Point(num, num3),
-                    new Point(num, num5),
-                    new Point(num2, num4)
+                    new Point(arrowLeft, arrowTop),
+                    new Point(arrowLeft, arrowBottom),
+                    new Point(arrowRight, arrowMiddle)
                 };
                 dc.FillPolygon(pen2.Brush, points2);
                 pen2.Dispose();
@@ -1879,8 +1877,8 @@ public sealed class TileRowPanel : IDisposable
     /// </summary>
     public bool IsOverActionButton(int x, int y)
     {
-        int num = this.actionButtonX - 2;
-        return x >= num && x <= num + this.ActionButtonImage.Width + 2 && y >= this.actionButtonY - 2 && y <= this.actionButtonY + this.ActionButtonImage.Height + 1;
+        int left = this.actionButtonX - 2;
+        return x >= left && x <= left + this.ActionButtonImage.Width + 2 && y >= this.actionButtonY - 2 && y <= this.actionButtonY + this.ActionButtonImage.Height + 1;
     }
 
     /// <summary>
@@ -1896,27 +1894,27 @@ public sealed class TileRowPanel : IDisposable
         }
         Section section = this.config.GetReport().GetCurrentSection();
         int row = section.GetLayer(this.config.GetSelected()).Bottom;
-        int num = 1000;
+        int nearest = 1000;
         int result = -1;
         for (int i = 0; i < section.LayerCount(); i++)
         {
-            if (section.GetLayer(i).Bottom == row - 1 && Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left) < num)
+            if (section.GetLayer(i).Bottom == row - 1 && Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left) < nearest)
             {
-                num = Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left);
+                nearest = Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left);
                 result = i;
             }
         }
-        int result2;
+        int moved;
         if (result >= 0)
         {
             this.config.SetSelected(result);
-            result2 = result;
+            moved = result;
         }
         else
         {
-            result2 = -1;
+            moved = -1;
         }
-        return result2;
+        return moved;
     }
 
     /// <summary>
@@ -1930,27 +1928,27 @@ public sealed class TileRowPanel : IDisposable
         }
         Section section = this.config.GetReport().GetCurrentSection();
         int row = section.GetLayer(this.config.GetSelected()).Bottom;
-        int num = 1000;
+        int nearest = 1000;
         int result = -1;
         for (int i = 0; i < section.LayerCount(); i++)
         {
-            if (section.GetLayer(i).Bottom == row + 1 && Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left) < num)
+            if (section.GetLayer(i).Bottom == row + 1 && Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left) < nearest)
             {
-                num = Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left);
+                nearest = Math.Abs(section.GetLayer(i).Left - section.GetLayer(this.config.GetSelected()).Left);
                 result = i;
             }
         }
-        int result2;
+        int moved;
         if (result >= 0)
         {
             this.config.SetSelected(result);
-            result2 = result;
+            moved = result;
         }
         else
         {
-            result2 = -1;
+            moved = -1;
         }
-        return result2;
+        return moved;
     }
 
     /// <summary>
