@@ -15,10 +15,10 @@ public sealed class ActionItemFactory
 		Report report = panelFactory.Build(provider.GetFirst(), 1, 1, cells);
 		// The key is set twice, first from the table and then, below, from a number.
 		report.SetKey(StringTable.Get(916895892));
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916895892));
 		// The command offsets 37, 38 and 39 belong to A, B and C in that order.
-		report.SetKey(CommandIds.Base + 37);
+		report.SetId(CommandIds.Base + 37);
 		return report;
 	}
 
@@ -30,9 +30,9 @@ public sealed class ActionItemFactory
 		cells[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 		Report report = panelFactory.Build(provider.GetSecond(), 1, 1, cells);
 		report.SetKey(StringTable.Get(916895906));
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916895906));
-		report.SetKey(CommandIds.Base + 38);
+		report.SetId(CommandIds.Base + 38);
 		return report;
 	}
 
@@ -44,9 +44,9 @@ public sealed class ActionItemFactory
 		cells[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 		Report report = panelFactory.Build(provider.GetThird(), 1, 1, cells);
 		report.SetKey(StringTable.Get(916895920));
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916895920));
-		report.SetKey(CommandIds.Base + 39);
+		report.SetId(CommandIds.Base + 39);
 		return report;
 	}
 }

@@ -435,7 +435,7 @@ public sealed class AppHost : Form
 	{
 		int index = this.entryBox.SelectedIndex;
 		Report report = this.catalogBox.SelectedIndex == 0 ? this.itemCatalog.LoadItem(index) : this.catalogBuilder.LoadItem(index);
-		if (report != null && report != this.staffConfig.GetReport() && report.Sections.Count() > 0)
+		if (report != null && report != this.staffConfig.GetReport() && report.Sections.CountSections() > 0)
 		{
 			this.ShowReport(report);
 		}
@@ -523,9 +523,9 @@ public sealed class AppHost : Form
 		}
 		Layer bar = this.staffConfig.GetReport().GetCurrentSection().GetLayer(this.staffConfig.GetSelected());
 		Report altered = new Report(string.Empty, 0);
-		altered.Sections.Add(new Section(string.Empty));
-		altered.Sections.At(0).AddLayer(bar);
-		Layer entered = new PanelFactory().Build(altered, this.staffConfig.GetAlteration(), 0, null).Sections.At(0).GetLayer(0);
+		altered.Sections.AddSection(new Section(string.Empty));
+		altered.Sections.GetSection(0).AddLayer(bar);
+		Layer entered = new PanelFactory().Build(altered, this.staffConfig.GetAlteration(), 0, null).Sections.GetSection(0).GetLayer(0);
 		int index = this.staffConfig.GetEntered().Count;
 		this.staffConfig.GetEntered().Add(entered);
 		bool right = index < this.staffConfig.GetReference().Count && PatternMatcher.SameBar(entered, this.staffConfig.GetReference()[index]);

@@ -1,6 +1,6 @@
 /// <summary>
 /// One cell of a layer: its text, a label and a third value, with an end-row flag, a mark and a
-/// span that the builder files set under several names each. A text that names a note, a letter
+/// span. A text that names a note, a letter
 /// a to g, then sharps (#, or x for two) or flats (b), then an octave number (4 when none is
 /// given), e.g. "f#4" or "bb3", gives the note members the staff view reads.
 /// </summary>
@@ -22,17 +22,11 @@ public sealed class Cell
         this.third = third;
     }
 
-    public bool IsFlagged { get { return this.end; } set { this.end = value; } }
-    public bool IsStretched { get { return this.end; } set { this.end = value; } }
     public bool IsBold { get { return this.end; } set { this.end = value; } }
-    public bool IsHighlighted { get { return this.end; } set { this.end = value; } }
 
     public bool IsMarked { get { return this.mark; } set { this.mark = value; } }
-    public bool IsDefault { get { return this.mark; } set { this.mark = value; } }
 
     public int Span { get { return this.span; } set { this.span = value; } }
-    public int RepeatCount { get { return this.span; } set { this.span = value; } }
-    public int ColumnSpan { get { return this.span; } set { this.span = value; } }
 
     public string GetText()
     {

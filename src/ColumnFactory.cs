@@ -30,7 +30,7 @@ public sealed class ColumnFactory
         // The title and label are set to the same string, as in every factory method of this file.
         report.SetTitle(StringTable.Get(916911967));
         report.Mode = 1;
-        report.SetLabel(StringTable.Get(916911967));
+        report.SetTitle(StringTable.Get(916911967));
         report.SetId(CommandIds.BaseId + 103);
         return report;
     }
@@ -49,7 +49,7 @@ public sealed class ColumnFactory
         Report report = factory.Build(marker.GetSecondSet(), 1, 0, cells);
         report.SetTitle(StringTable.Get(916911980));
         report.Mode = 1;
-        report.SetLabel(StringTable.Get(916911980));
+        report.SetTitle(StringTable.Get(916911980));
         report.SetId(CommandIds.BaseId + 104);
         return report;
     }
@@ -68,7 +68,7 @@ public sealed class ColumnFactory
         Report report = factory.Build(marker.GetThirdSet(), 1, 0, cells);
         report.SetTitle(StringTable.Get(916911993));
         report.Mode = 1;
-        report.SetLabel(StringTable.Get(916911993));
+        report.SetTitle(StringTable.Get(916911993));
         report.SetId(CommandIds.BaseId + 105);
         return report;
     }

@@ -6,14 +6,14 @@ public sealed class CombinedListFactory
         // one string for both.
         Report report = new Report(StringTable.Get(916906731), TimeoutLimits.MaxWaitMs + 38);
 
-        report.Style = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916906636));
 
         Section section = new Section(string.Empty);
-        section.Title = StringTable.Get(916912370);
-        section.Description = string.Empty;
-        section.Kind = 2;
-        section.IsFixed = true;
+        section.Heading = StringTable.Get(916912370);
+        section.Body = string.Empty;
+        section.Columns = 2;
+        section.IsLocked = true;
         Layer layer;
         // 15 matches the number of hidden header rows in each source section, so copying starts at
         // the first data row. For a source with 63 rows, the loop runs 63 - 15 = 48 times and
@@ -101,9 +101,9 @@ public sealed class CombinedListFactory
         LayoutBuilder2 layouts =  new LayoutBuilder2 ();
         Report source = layouts.BuildLayout();
 
-        // The limit is RowCount - headerRows. If the source section holds 15 rows or fewer, the loop
+        // The limit is LayerCount - headerRows. If the source section holds 15 rows or fewer, the loop
         // body never runs and nothing is copied.
-        for (int i = 0; i < source.GetSection(0).RowCount() - headerRows; i++)
+        for (int i = 0; i < source.GetSection(0).LayerCount() - headerRows; i++)
         {
             // GetLayer(headerRows + i) walks from index 15 upward, so the source's hidden header rows
             // never reach this section.
@@ -115,11 +115,11 @@ public sealed class CombinedListFactory
         source = itemGroups.BuildItemGroup();
         // The same skip of 15 is applied here, which relies on the item group page keeping exactly
         // 15 hidden rows at its top.
-        for (int i = 0; i < source.GetSection(0).RowCount() - headerRows; i++)
+        for (int i = 0; i < source.GetSection(0).LayerCount() - headerRows; i++)
         {
             section.AddLayer(source.GetSection(0).GetLayer(headerRows + i));
         }
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 }

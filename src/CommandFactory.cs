@@ -21,12 +21,12 @@ public sealed class CommandFactory
 		// column report is what gets returned.
 		Report report = panelFactory.CreatePanel(columnSource.CreateFirstReport(), 1, 0, cells);
 		report.SetTitle(StringTable.Get(916904455));
-		report.DisplayMode = 1;
+		report.Mode = 1;
 		// The description is set to the same string as the title.
-		report.SetDescription(StringTable.Get(916904455));
+		report.SetTitle(StringTable.Get(916904455));
 		// The command ids are consecutive, at CommandIds.Base plus 133, 134 and 135, one for each
 		// menu.
-		report.SetCommandId(CommandIds.Base + 133);
+		report.SetId(CommandIds.Base + 133);
 		return report;
 	}
 
@@ -40,9 +40,9 @@ public sealed class CommandFactory
 		cells[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
 		Report report = panelFactory.CreatePanel(columnSource.CreateSecondReport(), 1, 0, cells);
 		report.SetTitle(StringTable.Get(916904468));
-		report.DisplayMode = 1;
-		report.SetDescription(StringTable.Get(916904468));
-		report.SetCommandId(CommandIds.Base + 134);
+		report.Mode = 1;
+		report.SetTitle(StringTable.Get(916904468));
+		report.SetId(CommandIds.Base + 134);
 		return report;
 	}
 
@@ -56,9 +56,9 @@ public sealed class CommandFactory
 		cells[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
 		Report report = panelFactory.CreatePanel(columnSource.CreateThirdReport(), 1, 0, cells);
 		report.SetTitle(StringTable.Get(916904481));
-		report.DisplayMode = 1;
-		report.SetDescription(StringTable.Get(916904481));
-		report.SetCommandId(CommandIds.Base + 135);
+		report.Mode = 1;
+		report.SetTitle(StringTable.Get(916904481));
+		report.SetId(CommandIds.Base + 135);
 		return report;
 	}
 }

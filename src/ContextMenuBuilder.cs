@@ -28,21 +28,21 @@ public sealed class ContextMenuBuilder
 		if (variant == 0)
 		{
 			report = panelFactory.Build(tab, semitones, steps, array, variant);
-			report.SetKey(MessageCodes.Base + 16);
+			report.SetId(MessageCodes.Base + 16);
 		}
 		else
 		{
 			if (variant == 1)
 			{
 				report = panelFactory.Build(tab, semitones, steps, array, variant);
-				report.SetKey(MessageCodes.Base + 17);
+				report.SetId(MessageCodes.Base + 17);
 			}
 			else
 			{
 				if (variant == 2)
 				{
 					report = panelFactory.Build(tab, semitones, steps, array, variant);
-					report.SetKey(MessageCodes.Base + 18);
+					report.SetId(MessageCodes.Base + 18);
 				}
 			}
 		}

@@ -17,18 +17,18 @@ public Report BuildDefaultLayout() {
 // both the report name and the caption set below.
 Report report = new Report(StringTable.Get(916906434), TimeoutLimits.MaxWaitMs + 31);
 // Every predefined screen in these builders starts at revision 1.
-report.Revision = 1;
-report.SetCaption(StringTable.Get(916906434));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916906434));
 // The section is created with an empty name. It is identified by the header key set next, which
 // ExtendedLayoutBuilder also uses, so both screens show the same header.
 Section section = new Section("");
-section.HeaderKey = StringTable.Get(916912370);
-section.SubHeader = "";
+section.Heading = StringTable.Get(916912370);
+section.Body = "";
 // The section has two columns even though each match row adds four primary cells. How the extra
 // cells wrap or spill is left to Section and Layer.
-section.ColumnCount = 2;
+section.Columns = 2;
 // The header is shown explicitly because the rows directly below it are all hidden.
-section.ShowHeader = true;
+section.IsLocked = true;
 // A single variable is reused for every row. Each row must be passed to AddLayer before the
 // variable is reassigned, otherwise that row is lost.
 Layer layer;
@@ -455,7 +455,7 @@ layer.AddPrimary(new Cell(StringTable.Get(916912696), "", ""));
 section.AddLayer(layer);
 // The section is attached only after all 63 layers have been added, and the report always contains
 // exactly this one section.
-report.Sections.Add(section);
+report.Sections.AddSection(section);
 return report;
 }
 }

@@ -9,13 +9,13 @@ public Report BuildExtendedLayout() {
 // The id is MaxWaitMs plus 32, one more than the default layout, and the name is a different
 // string key.
 Report report = new Report(StringTable.Get(916906456), TimeoutLimits.MaxWaitMs + 32);
-report.Revision = 1;
-report.SetCaption(StringTable.Get(916906456));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916906456));
 Section section = new Section("");
-section.HeaderKey = StringTable.Get(916912370);
-section.SubHeader = "";
-section.ColumnCount = 2;
-section.ShowHeader = true;
+section.Heading = StringTable.Get(916912370);
+section.Body = "";
+section.Columns = 2;
+section.IsLocked = true;
 Layer layer;
 // Each source listing is assumed to begin with exactly fifteen header rows, which are skipped. If
 // a source has fewer than fifteen layers, the loop bound is zero or negative and nothing is copied
@@ -103,7 +103,7 @@ source = reportBuilder.BuildExtendedReport();
 for (int k = 0; k < source.GetSection(0).LayerCount() - headerRows; k++) {
 section.AddLayer(source.GetSection(0).GetLayer(headerRows + k));
 }
-report.Sections.Add(section);
+report.Sections.AddSection(section);
 return report;
 }
 }

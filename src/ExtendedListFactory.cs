@@ -6,14 +6,14 @@ public sealed class ExtendedListFactory
         // here as well.
         Report report     = new Report(StringTable.Get(916906657), TimeoutLimits.MaxWaitMs + 39);
 
-        report.Style = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916906831));
 
         Section section = new Section(string.Empty);
-        section.Title = StringTable.Get(916912370);
-        section.Description = string.Empty;
-        section.Kind = 2;
-        section.IsFixed = true;
+        section.Heading = StringTable.Get(916912370);
+        section.Body = string.Empty;
+        section.Columns = 2;
+        section.IsLocked = true;
         Layer layer;
         // The same skip of 15 as in the combined list. Both sources below must start with that
         // many header rows for their data rows to line up.
@@ -99,7 +99,7 @@ public sealed class ExtendedListFactory
         Report source = layouts.BuildDefaultLayout();
         // Copies the default layout's rows from index 15 onward. A source with 15 rows or fewer
         // contributes nothing.
-        for (int i = 0; i < source.GetSection(0).RowCount() - headerRows; i++)
+        for (int i = 0; i < source.GetSection(0).LayerCount() - headerRows; i++)
         {
             section.AddLayer(source.GetSection(0).GetLayer(headerRows + i));
         }
@@ -108,13 +108,13 @@ public sealed class ExtendedListFactory
         // blocks changes the displayed order.
         SecondaryReportFactory reports = new SecondaryReportFactory();
         source = reports.CreateSecondaryReport ();
-        // The same RowCount - 15 bound is used, so the first 15 rows of the secondary report are
+        // The same LayerCount - 15 bound is used, so the first 15 rows of the secondary report are
         // dropped.
-        for (int i = 0; i < source.GetSection(0).RowCount() - headerRows; i++)
+        for (int i = 0; i < source.GetSection(0).LayerCount() - headerRows; i++)
         {
             section.AddLayer(source.GetSection(0).GetLayer(headerRows + i));
         }
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 }

@@ -233,7 +233,7 @@ public sealed class ExtendedReportBuilder
 
 		// Added only once the section holds the headers, both sets of copied rows and the 12 own
 		// rows.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 
 		return report;
 	}

@@ -7,12 +7,12 @@ public sealed class FifthGridFactory
 	{
 		// Offset 25, the highest of the five grid report numbers.
 		Report report = new Report(StringTable.Get(916906024), TimeoutLimits.MaxWaitMs + 25);
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906189));
 		// Shared section values; keep them in step with the other grid factories.
 		Section section = new Section(StringTable.Get(916912355));
-		section.Caption = StringTable.Get(916912370);
-		section.Subtitle = StringTable.Get(916913227);
+		section.Heading = StringTable.Get(916912370);
+		section.Body = StringTable.Get(916913227);
 		section.Columns = 2;
 		// Twelve layers of four cells each; this grid uses the most entries not found in the other
 		// grids.
@@ -91,7 +91,7 @@ public sealed class FifthGridFactory
 		layer.AddPrimary(new Cell(StringTable.Get(916906222), string.Empty, string.Empty));
 		section.AddLayer(layer);
 		// Adds the single section and returns a new report.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 }

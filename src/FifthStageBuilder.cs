@@ -17,8 +17,8 @@ public sealed class FifthStageBuilder
         // rename this report.
         report.SetTitle(StringTable.Get(916909482));
         Section section = new Section(StringTable.Get(916912355));
-        section.Title = StringTable.Get(916912370);
-        section.Subtitle = StringTable.Get(916913227);
+        section.Heading = StringTable.Get(916912370);
+        section.Body = StringTable.Get(916913227);
         section.Columns = 2;
         section.AddLayer(CreateLayer(916912861, 916912290, 916913361));
         section.AddLayer(CreateLayer(916912268, 916912276, 916912512));
@@ -32,7 +32,7 @@ public sealed class FifthStageBuilder
         section.AddLayer(CreateLayer(916912305, 916913256, 916912483));
         section.AddLayer(CreateLayer(916912512, 916912462, 916912690));
         section.AddLayer(CreateLayer(916912625, 916913001, 916912504));
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

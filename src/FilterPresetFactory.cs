@@ -19,18 +19,18 @@ public sealed class FilterPresetFactory {
         // passes 229. The first argument and the title on the next lines use two different keys,
         // so the two texts can differ.
         Report report = new Report(StringTable.Get(916906241), TimeoutLimits.BaseIndex + 29);
-        report.Kind = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916906265));
         // The section is created with an empty string, and its visible caption is assigned right
         // after from the text table. The description is set explicitly to empty instead of being
         // left at whatever the constructor gives.
         Section section = new Section(string.Empty);
-        section.Caption = StringTable.Get(916912370);
-        section.Description = string.Empty;
+        section.Heading = StringTable.Get(916912370);
+        section.Body = string.Empty;
         // These two settings apply to the whole section; no row below sets its own span or
         // expansion. The span of 2 is set independently of the four cells each grid row carries.
-        section.ColumnSpan = 2;
-        section.IsExpanded = true;
+        section.Columns = 2;
+        section.IsLocked = true;
         // Rows 0 to 14 are fifteen hidden rows with one cell each. Only IsVisible is changed on
         // them and IsSelectable keeps its default, the reverse of the grid rows below. Their keys
         // are not unique to this part. The keys in hidden rows 1 to 7 (916912268, 916912290,
@@ -459,7 +459,7 @@ public sealed class FilterPresetFactory {
         section.AddLayer(layer);
         // The section is attached only after its last row has been added. This method adds exactly
         // one section to the report.
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         return report;
     }

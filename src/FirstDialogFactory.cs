@@ -33,14 +33,14 @@ public sealed class FirstDialogFactory
         // The second argument is TimeoutLimits.MaxWaitMs plus 26; the other two factories use 27
         // and 28, so each report gets its own value.
         report = new Report(StringTable.GetString(916906228), TimeoutLimits.MaxWaitMs + 26);
-        report.Version = 1;
-        report.SetDescription(StringTable.GetString(916906132));
+        report.Mode = 1;
+        report.SetTitle(StringTable.GetString(916906132));
         // Section name, caption and style are the same in all three factories.
         section = new Section(StringTable.GetString(916912355));
-        section.Caption = StringTable.GetString(916912370);
-        section.Style = StringTable.GetString(916913227);
+        section.Heading = StringTable.GetString(916912370);
+        section.Heading = StringTable.GetString(916913227);
         // Each layer still gets four cells even though the section sets two columns.
-        section.ColumnCount = 2;
+        section.Columns = 2;
         layer = new Layer();
         // Every cell carries only a label; its other two values are left empty.
         layer.AddPrimary(new Cell(StringTable.GetString(916912861), string.Empty, string.Empty));
@@ -116,7 +116,7 @@ public sealed class FirstDialogFactory
         section.AddLayer(layer);
         // The section is added only after all twelve layers, so the report holds one complete
         // section.
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

@@ -9,13 +9,13 @@ public sealed class FirstGridFactory
 		// The report number is an offset from TimeoutLimits.MaxWaitMs: 21 here, 23, 22, 24 and 25
 		// in the other four grids, so each grid keeps its own number.
 		Report report = new Report(StringTable.Get(916909965), TimeoutLimits.MaxWaitMs + 21);
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916909989));
 		// The section name, caption, subtitle and two-column setting are the same in all five
 		// grids; change them in all five together.
 		Section section = new Section(StringTable.Get(916912355));
-		section.Caption = StringTable.Get(916912370);
-		section.Subtitle = StringTable.Get(916913227);
+		section.Heading = StringTable.Get(916912370);
+		section.Body = StringTable.Get(916913227);
 		section.Columns = 2;
 		// Twelve layers of exactly four cells follow; the same table entry may appear in several
 		// layers, and their order sets the row order.
@@ -95,7 +95,7 @@ public sealed class FirstGridFactory
 		section.AddLayer(layer);
 		// The section is added only after all twelve layers are in place, so the report holds one
 		// complete section.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 }

@@ -8,12 +8,12 @@ public sealed class FourthGridFactory
 		// The same table entry serves as both the report name and, two lines below, the title; the
 		// other grids use two different entries.
 		Report report = new Report(StringTable.Get(916906004), TimeoutLimits.MaxWaitMs + 24);
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906004));
 		// The section values match the other four grids.
 		Section section = new Section(StringTable.Get(916912355));
-		section.Caption = StringTable.Get(916912370);
-		section.Subtitle = StringTable.Get(916913227);
+		section.Heading = StringTable.Get(916912370);
+		section.Body = StringTable.Get(916913227);
 		section.Columns = 2;
 		// The first layer opens with an entry shared only with the fifth grid; the other grids use
 		// a different one here.
@@ -91,7 +91,7 @@ public sealed class FourthGridFactory
 		layer.AddPrimary(new Cell(StringTable.Get(916912195), string.Empty, string.Empty));
 		section.AddLayer(layer);
 		// One section per report; the layers were added in row order above.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 }

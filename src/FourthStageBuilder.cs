@@ -17,8 +17,8 @@ public sealed class FourthStageBuilder
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916909639));
         Section section = new Section(StringTable.Get(916912355));
-        section.Title = StringTable.Get(916912370);
-        section.Subtitle = StringTable.Get(916913227);
+        section.Heading = StringTable.Get(916912370);
+        section.Body = StringTable.Get(916913227);
         section.Columns = 2;
         // Twelve rows of three ids each. Ids repeat across rows, and every use is looked up again.
         section.AddLayer(CreateLayer(916912861, 916912290, 916912283));
@@ -33,7 +33,7 @@ public sealed class FourthStageBuilder
         section.AddLayer(CreateLayer(916912305, 916913256, 916913285));
         section.AddLayer(CreateLayer(916912512, 916912462, 916912483));
         section.AddLayer(CreateLayer(916912625, 916913001, 916912696));
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

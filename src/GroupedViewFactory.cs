@@ -14,24 +14,24 @@ public sealed class GroupedViewFactory {
 		Report report = panels.Create(layouts.BuildCalendarLayout(), 2, 1, columns);
 		// Without an argument, Group() gives the group count. With an index, it returns that
 		// group.
-		for (int group = 0; group < report.Body.Group(); group++) {
-			for (int index = 0; index < report.Body.Group(group).LayerCount(); index++) {
+		for (int group = 0; group < report.Sections.CountSections(); group++) {
+			for (int index = 0; index < report.Sections.GetSection(group).LayerCount(); index++) {
 				// Only the first character is compared, so the marker string must be one character
 				// long to ever match.
-				if (report.Body.Group(group).LayerAt(index).GetPrimary(0).GetText().Substring(0, 1).Equals(StringTable.Get(916912268))) {
-					Layer layer = report.Body.Group(group).LayerAt(index);
+				if (report.Sections.GetSection(group).GetLayer(index).GetPrimary(0).GetText().Substring(0, 1).Equals(StringTable.Get(916912268))) {
+					Layer layer = report.Sections.GetSection(group).GetLayer(index);
 					// A copy is made with -1, filled from the original layer, and stored back at
 					// the same index. The layer count and order stay unchanged.
 					Layer copy = panels.Create(layer, -1);
 					panels.Create(copy, layer);
-					report.Body.Group(group).LayerAt(copy, index);
+					report.Sections.GetSection(group).SetLayer(copy, index);
 				}
 			}
 		}
-		report.AddEntry(StringTable.Get(916907794));
+		report.SetKey(StringTable.Get(916907794));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907794));
-		report.AddEntry(CommandIds.Base + 124);
+		report.SetId(CommandIds.Base + 124);
 		return report;
 	}
 
@@ -44,10 +44,10 @@ public sealed class GroupedViewFactory {
 		Cell[] columns = new Cell[1];
 		columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 		Report report = panels.Create(layouts.BuildScheduleLayout(), 2, 1, columns);
-		report.AddEntry(StringTable.Get(916907808));
+		report.SetKey(StringTable.Get(916907808));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907808));
-		report.AddEntry(CommandIds.Base + 125);
+		report.SetId(CommandIds.Base + 125);
 		return report;
 	}
 
@@ -61,10 +61,10 @@ public sealed class GroupedViewFactory {
 		Cell[] columns = new Cell[1];
 		columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 		Report report = panels.Create(layouts.BuildRosterLayout(), 2, 1, columns);
-		report.AddEntry(StringTable.Get(916907838));
+		report.SetKey(StringTable.Get(916907838));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907838));
-		report.AddEntry(CommandIds.Base + 126);
+		report.SetId(CommandIds.Base + 126);
 		return report;
 	}
 }

@@ -28,7 +28,7 @@ public sealed class IndexedChoiceFactory
         if (variant == 0)
         {
             report = panels.BuildPanel(source, semitones,steps, columns, variant);
-            report.SetKey(MessageCodes.Base + 43);
+            report.SetId(MessageCodes.Base + 43);
         }
         else if (variant == 1)
         {
@@ -37,17 +37,17 @@ public sealed class IndexedChoiceFactory
             semitones = 11;
             steps = 6;
             report = panels.BuildPanel(source, semitones, steps, columns, variant);
-            report.SetKey(MessageCodes.Base + 44);
+            report.SetId(MessageCodes.Base + 44);
         }
         else if (variant == 2)
         {
             report = panels.BuildPanel(source, semitones, steps, columns, variant);
-            report.SetKey(MessageCodes.Base + 45);
+            report.SetId(MessageCodes.Base + 45);
         }
         // A second SetKey runs for every variant, using a string key, after the variant-specific
         // numeric key has been set.
         report.SetKey(StringTable.Get(916896432));
-        report.Style = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916896584));
         return report;
     }

@@ -437,7 +437,7 @@ public sealed class ItemCatalog : CatalogBase
                     Selected = alternateLoader.BuildNamedSubTable(StringTable.aln(916913658), StringTable.aln(916911440));
                     // Tags the item with AlternateLoader.IdBase plus key+1, so keys 0 to 7 get offsets
                     // 1 to 8.
-                    Selected.SetKey(AlternateLoader.IdBase + 1);
+                    Selected.SetId(AlternateLoader.IdBase + 1);
                     // SetFirstFlag cycles 1, 2, 3, 0 across keys 0 to 3 and again across keys 4 to 7. SetSecondFlag
                     // is 0 for the BuildNamedSubTable keys and 1 for the BuildNamedTable keys.
                     FlagStore.SetFirstFlag(1);
@@ -446,49 +446,49 @@ public sealed class ItemCatalog : CatalogBase
                 else if (key == 1)
                 {
                     Selected = alternateLoader.BuildNamedSubTable(StringTable.aln(916913561), StringTable.aln(916911472));
-                    Selected.SetKey(AlternateLoader.IdBase + 2);
+                    Selected.SetId(AlternateLoader.IdBase + 2);
                     FlagStore.SetFirstFlag(2);
                     FlagStore.SetSecondFlag(0);
                 }
                 else if (key == 2)
                 {
                     Selected = alternateLoader.BuildNamedSubTable(StringTable.aln(916913592), StringTable.aln(916911376));
-                    Selected.SetKey(AlternateLoader.IdBase + 3);
+                    Selected.SetId(AlternateLoader.IdBase + 3);
                     FlagStore.SetFirstFlag(3);
                     FlagStore.SetSecondFlag(0);
                 }
                 else if (key == 3)
                 {
                     Selected = alternateLoader.BuildNamedSubTable(StringTable.aln(916913767), StringTable.aln(916893222));
-                    Selected.SetKey(AlternateLoader.IdBase + 4);
+                    Selected.SetId(AlternateLoader.IdBase + 4);
                     FlagStore.SetFirstFlag(0);
                     FlagStore.SetSecondFlag(0);
                 }
                 else if (key == 4)
                 {
                     Selected = alternateLoader.BuildNamedTable(StringTable.aln(916913671), StringTable.aln(916911408));
-                    Selected.SetKey(AlternateLoader.IdBase + 5);
+                    Selected.SetId(AlternateLoader.IdBase + 5);
                     FlagStore.SetFirstFlag(1);
                     FlagStore.SetSecondFlag(1);
                 }
                 else if (key == 5)
                 {
                     Selected = alternateLoader.BuildNamedTable(StringTable.aln(916913688), StringTable.aln(916911570));
-                    Selected.SetKey(AlternateLoader.IdBase + 6);
+                    Selected.SetId(AlternateLoader.IdBase + 6);
                     FlagStore.SetFirstFlag(2);
                     FlagStore.SetSecondFlag(1);
                 }
                 else if (key == 6)
                 {
                     Selected = alternateLoader.BuildNamedTable(StringTable.aln(916913721), StringTable.aln(916911604));
-                    Selected.SetKey(AlternateLoader.IdBase + 7);
+                    Selected.SetId(AlternateLoader.IdBase + 7);
                     FlagStore.SetFirstFlag(3);
                     FlagStore.SetSecondFlag(1);
                 }
                 else if (key == 7)
                 {
                     Selected = alternateLoader.BuildNamedTable(StringTable.aln(916913882), StringTable.aln(916893383));
-                    Selected.SetKey(AlternateLoader.IdBase + 8);
+                    Selected.SetId(AlternateLoader.IdBase + 8);
                     FlagStore.SetFirstFlag(0);
                     FlagStore.SetSecondFlag(1);
                 }

@@ -29,21 +29,21 @@ public sealed class ItemFactory
 			result = panelFactory.CreatePanel(page, i, j, cells, index);
 			// The ids here are MessageCodes.Base plus 133 to 135 by index, so index 0 gets Base +
 			// 133.
-			result.SetCommandId(MessageCodes.Base + 133);
+			result.SetId(MessageCodes.Base + 133);
 		}
 		else if (index == 1)
 		{
 			result = panelFactory.CreatePanel(page, i, j, cells, index);
-			result.SetCommandId(MessageCodes.Base + 134);
+			result.SetId(MessageCodes.Base + 134);
 		}
 		else if (index == 2)
 		{
 			result = panelFactory.CreatePanel(page, i, j, cells, index);
-			result.SetCommandId(MessageCodes.Base + 135);
+			result.SetId(MessageCodes.Base + 135);
 		}
 		result.SetTitle(StringTable.Get(916904508));
-		result.DisplayMode = 1;
-		result.SetDescription(StringTable.Get(916904659));
+		result.Mode = 1;
+		result.SetTitle(StringTable.Get(916904659));
 		return result;
 	}
 }

@@ -7,18 +7,18 @@ public sealed class ItemGroupFactory
         // adding a page.
         Report report = new Report(StringTable.Get(916906694), TimeoutLimits.MaxWaitMs + 36);
         
-        report.Style = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916906694));
 
         // The single section is always added at index 0. The combined and extended lists read it
         // back through GetSection(0), so any extra section must come after it.
         Section section = new Section(string.Empty);
-        section.Title = StringTable.Get(916912370);
-        section.Description = string.Empty;
-        section.Kind = 2;
-        // Kind 2 and IsFixed are set the same way on every grid section in this file. Keep them
+        section.Heading = StringTable.Get(916912370);
+        section.Body = string.Empty;
+        section.Columns = 2;
+        // Columns 2 and IsLocked are set the same way on every grid section in this file. Keep them
         // matching so that rows borrowed by the combined pages sit in a section of the same shape.
-        section.IsFixed = true;
+        section.IsLocked = true;
         // The first 15 layers are hidden one-cell rows. The combined and extended pages skip
         // exactly this many rows (their headerRows = 15) when they borrow from this section. Adding,
         // removing or reordering hidden rows here shifts which rows those pages copy.
@@ -491,7 +491,7 @@ public sealed class ItemGroupFactory
 
         // The section is attached only after every row has been added. A caller therefore never
         // receives a section that is partly built.
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 }

@@ -10,7 +10,7 @@ public sealed class LayoutBuilder
     /// <summary>
     /// Variant 0. Adds four sections in a fixed order: an open section, a locked section that
     /// mirrors it, a second open section that repeats the first and extends it, and a locked
-    /// section that mirrors the second. The four section ids, the Level of 2 and the caption
+    /// section that mirrors the second. The four section ids, the Columns of 2 and the heading
     /// pattern are the same in all three workbook builders; only the layers differ.
     /// </summary>
     void BuildFirstWorkbook(Report report)
@@ -18,9 +18,9 @@ public sealed class LayoutBuilder
         // Open sections use caption 916912411 and locked sections use 916912549. The first pair of
         // sections uses style 916912437 and the second pair uses 916912719.
         Section section = new Section(StringTable.Get(916912355));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912411);
-        section.StyleName = StringTable.Get(916912437);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916912437);
 
         Layer layer = new Layer();
         // Every cell gets a first id, a second id and an empty third string. Id 916912298 appears
@@ -94,16 +94,16 @@ public sealed class LayoutBuilder
         // Locked section: one cell per layer, ten layers, in the same order as the first cells of
         // the section above.
         section = new Section(StringTable.Get(916912534));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912549);
-        section.StyleName = StringTable.Get(916912437);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916912437);
         section.IsLocked = true;
 
         layer = new Layer();
         // The first and last entries of this locked section are flagged. The locked section at the
         // end of this method flags the same two entries.
         Cell cell = new Cell(StringTable.Get(916912298), StringTable.Get(916912441), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -145,7 +145,7 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         cell = new Cell(StringTable.Get(916912483), StringTable.Get(916912585), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -154,9 +154,9 @@ public sealed class LayoutBuilder
         // Second open section. Its first ten layers repeat the first section's layers exactly;
         // only the style differs. Layers from the Depth 18 entry on are new.
         section = new Section(StringTable.Get(916912560));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912411);
-        section.StyleName = StringTable.Get(916912719);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916912719);
 
         layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912298), StringTable.Get(916912441), string.Empty));
@@ -222,9 +222,9 @@ public sealed class LayoutBuilder
         layer.Depth = 18;
         layer.Title = StringTable.Get(916912734);
         cell = new Cell(StringTable.Get(916912762), StringTable.Get(916912441), string.Empty);
-        // RepeatCount 4 is set on this first cell only; the four cells added after it in the same
+        // Span 4 is set on this first cell only; the four cells added after it in the same
         // layer keep the default.
-        cell.RepeatCount = 4;
+        cell.Span = 4;
         layer.AddPrimary(cell);
         layer.AddPrimary(new Cell(StringTable.Get(916912283), StringTable.Get(916912593), string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912609), string.Empty));
@@ -262,14 +262,14 @@ public sealed class LayoutBuilder
         // locked section, with the same flags and selectability, followed by three non-selectable
         // entries.
         section = new Section(StringTable.Get(916912662));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912549);
-        section.StyleName = StringTable.Get(916912719);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916912719);
         section.IsLocked = true;
 
         layer = new Layer();
         cell = new Cell(StringTable.Get(916912298), StringTable.Get(916912441), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -309,7 +309,7 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         cell = new Cell(StringTable.Get(916912483), StringTable.Get(916912585), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -342,9 +342,9 @@ public sealed class LayoutBuilder
     void BuildSecondWorkbook(Report report)
     {
         Section section = new Section(StringTable.Get(916912355));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912411);
-        section.StyleName = StringTable.Get(916912437);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916912437);
 
         Layer layer = new Layer();
         // The same four cells make up this layer, the sixth and the tenth, each time in a
@@ -412,9 +412,9 @@ public sealed class LayoutBuilder
         // Locked mirror of the ten layers above, one first cell per layer. Only one entry is
         // flagged here, while variant 0 flags two.
         section = new Section(StringTable.Get(916912534));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912549);
-        section.StyleName = StringTable.Get(916912437);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916912437);
         section.IsLocked = true;
 
         layer = new Layer();
@@ -443,7 +443,7 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         Cell cell = new Cell(StringTable.Get(916912298), StringTable.Get(916912441), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -468,9 +468,9 @@ public sealed class LayoutBuilder
         // Repeats the first section's ten layers, then adds variant 0's five extra layers, starting
         // at the Depth 18 layer.
         section = new Section(StringTable.Get(916912560));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912411);
-        section.StyleName = StringTable.Get(916912719);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916912719);
 
         layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912268), StringTable.Get(916912577), string.Empty));
@@ -535,7 +535,7 @@ public sealed class LayoutBuilder
         layer.Depth = 18;
         layer.Title = StringTable.Get(916912734);
         cell = new Cell(StringTable.Get(916912762), StringTable.Get(916912441), string.Empty);
-        cell.RepeatCount = 4;
+        cell.Span = 4;
         layer.AddPrimary(cell);
         layer.AddPrimary(new Cell(StringTable.Get(916912283), StringTable.Get(916912593), string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912609), string.Empty));
@@ -572,9 +572,9 @@ public sealed class LayoutBuilder
         // Locked mirror of the second open section: the ten entries of the first locked section,
         // then the same three non-selectable trailing entries as variant 0.
         section = new Section(StringTable.Get(916912662));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912549);
-        section.StyleName = StringTable.Get(916912719);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916912719);
         section.IsLocked = true;
 
         layer = new Layer();
@@ -601,7 +601,7 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         cell = new Cell(StringTable.Get(916912298), StringTable.Get(916912441), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -646,9 +646,9 @@ public sealed class LayoutBuilder
     void BuildThirdWorkbook(Report report)
     {
         Section section = new Section(StringTable.Get(916912355));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912411);
-        section.StyleName = StringTable.Get(916912437);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916912437);
 
         Layer layer = new Layer();
         // This first layer is found only in this variant.
@@ -769,9 +769,9 @@ public sealed class LayoutBuilder
         // Locked mirror of all nineteen layers above, in order. Entries that also occur for variants
         // 0 and 1 keep the same flags and selectability.
         section = new Section(StringTable.Get(916912534));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912549);
-        section.StyleName = StringTable.Get(916912437);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916912437);
         section.IsLocked = true;
 
         layer = new Layer();
@@ -802,7 +802,7 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         Cell cell = new Cell(StringTable.Get(916912298), StringTable.Get(916912441), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -842,7 +842,7 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         cell = new Cell(StringTable.Get(916912483), StringTable.Get(916912585), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -863,9 +863,9 @@ public sealed class LayoutBuilder
         // Repeats the first section's nineteen layers, then adds ten new layers, starting at the
         // Depth 18 layer.
         section = new Section(StringTable.Get(916912560));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912411);
-        section.StyleName = StringTable.Get(916912719);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916912719);
 
         layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912609), string.Empty));
@@ -977,7 +977,7 @@ public sealed class LayoutBuilder
         section.AddLayer(layer);
 
         layer = new Layer();
-        // Here Depth 18 and Title sit on a layer with no repeated cell. The RepeatCount 4 cell
+        // Here Depth 18 and Title sit on a layer with no repeated cell. The Span 4 cell
         // comes two layers later, whereas variants 0 and 1 put both on the same layer.
         layer.Depth = 18;
         layer.Title = StringTable.Get(916912734);
@@ -996,7 +996,7 @@ public sealed class LayoutBuilder
         // This layer and the four after it match variant 0's extra layers, without the Depth and
         // Title.
         cell = new Cell(StringTable.Get(916912762), StringTable.Get(916912441), string.Empty);
-        cell.RepeatCount = 4;
+        cell.Span = 4;
         layer.AddPrimary(cell);
         layer.AddPrimary(new Cell(StringTable.Get(916912283), StringTable.Get(916912593), string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912609), string.Empty));
@@ -1030,9 +1030,9 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         cell = new Cell(StringTable.Get(916912690), StringTable.Get(916912441), string.Empty);
-        // The second repeated cell in this section. It uses the same RepeatCount of 4 and the same
+        // The second repeated cell in this section. It uses the same Span of 4 and the same
         // shape of layer as the one above, with different leading ids.
-        cell.RepeatCount = 4;
+        cell.Span = 4;
         layer.AddPrimary(cell);
         layer.AddPrimary(new Cell(StringTable.Get(916912504), StringTable.Get(916912593), string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912609), string.Empty));
@@ -1057,9 +1057,9 @@ public sealed class LayoutBuilder
         // Locked mirror of the second open section: the nineteen entries of the first locked
         // section, then six non-selectable trailing entries.
         section = new Section(StringTable.Get(916912662));
-        section.Level = 2;
-        section.Caption = StringTable.Get(916912549);
-        section.StyleName = StringTable.Get(916912719);
+        section.Columns = 2;
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916912719);
         section.IsLocked = true;
 
         layer = new Layer();
@@ -1090,7 +1090,7 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         cell = new Cell(StringTable.Get(916912298), StringTable.Get(916912441), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -1130,7 +1130,7 @@ public sealed class LayoutBuilder
 
         layer = new Layer();
         cell = new Cell(StringTable.Get(916912483), StringTable.Get(916912585), string.Empty);
-        cell.IsFlagged = true;
+        cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
 
@@ -1188,8 +1188,8 @@ public sealed class LayoutBuilder
     /// </summary>
     public Report CreateWorkbook(int variant)
     {
-        // The only path that leaves this null is the early return in the else branch, so Revision
-        // and Save below never run on null.
+        // The only path that leaves this null is the early return in the else branch, so Mode
+        // and SetTitle below never run on null.
         Report report = null;
         if (variant == 0)
         {
@@ -1215,12 +1215,12 @@ public sealed class LayoutBuilder
         {
             return null;
         }
-        // Set before Save for every variant, so the value is already in place when the report is
+        // Set before SetTitle for every variant, so the value is already in place when the report is
         // saved.
-        report.Revision = 1;
+        report.Mode = 1;
         // All three variants save under the same StringTable name; only the code passed to the
         // constructor differs between them.
-        report.Save(StringTable.Get(916907280));
+        report.SetTitle(StringTable.Get(916907280));
         return report;
     }
 
@@ -1239,7 +1239,7 @@ public sealed class LayoutBuilder
         // Visits sections 0 to Count()-1 and, in each, layers 0 to LayerCount()-1. Teams 0 and 1
         // have 10 + 10 + 15 + 13 = 48 layers, so 48 calls. Team 2 has 19 + 19 + 29 + 25 = 92
         // calls.
-        for (int j = 0; j < report.Sections.Count(); j++)
+        for (int j = 0; j < report.Sections.CountSections(); j++)
         {
             for (int i = 0; i < report.Sections.GetSection(j).LayerCount(); i++)
             {

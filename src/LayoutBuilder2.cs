@@ -23,12 +23,12 @@ public sealed class LayoutBuilder2
 		Section section = new Section("");
 		// The section's constructor gets an empty string, and the caption is set here from its own
 		// key, separate from the report title key.
-		section.Caption = StringTable.Get(916912370);
-		section.Subtitle = "";
+		section.Heading = StringTable.Get(916912370);
+		section.Body = "";
 		// Columns is a fixed value. Nothing here derives it from the one or four cells that the
 		// rows below add.
 		section.Columns = 2;
-		section.IsEnabled = true;
+		section.IsLocked = true;
 		// Each hidden row sets only IsVisible to false and leaves IsSelectable at Layer's default.
 		// Their keys are reused among the four-cell rows below; for example, 916912276 appears
 		// here and in several later rows. Changing the string behind such a key changes both kinds
@@ -442,7 +442,7 @@ public sealed class LayoutBuilder2
 		section.AddLayer(layer);
 		// The section is attached only after all 63 layers are added, and report.Sections receives
 		// this one section and no other.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 
 		// The report is fully built at this point; nothing further is set on it in this method.
 		return report;

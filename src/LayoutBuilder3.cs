@@ -9,18 +9,18 @@ public sealed class LayoutBuilder3
 		var result = new Report(StringTable.Get(916906973), TimeoutLimits.MaxWaitMs + 56);
 		// The zoom is fixed at 1 for every report built here. BuildLayout takes no input, so each
 		// call yields a new Report with identical content.
-		result.Zoom = 1;
+		result.Mode = 1;
 		result.SetTitle(StringTable.Get(916906973));
 		// The section is created with an empty name, and its title is filled in from the string
 		// table on the next line. Its subtitle is explicitly set to empty rather than left to any
 		// default.
 		var sheet = new Section(string.Empty);
-		sheet.Title = StringTable.Get(916912370);
-		sheet.Subtitle = string.Empty;
+		sheet.Heading = StringTable.Get(916912370);
+		sheet.Body = string.Empty;
 		// The section is set to two columns, while the entries after the hidden block each hold
 		// three cells. How the extra cell is placed is decided by Section and Layer, not here.
-		sheet.ColumnCount = 2;
-		sheet.ShowBorder = true;
+		sheet.Columns = 2;
+		sheet.IsLocked = true;
 		// Each of the fifteen single-cell entries is hidden through IsVisible = false. They still
 		// go onto the sheet, so they take part in the section's layer list in the order added.
 		// Removing one shifts the position of every entry after it.
@@ -317,7 +317,7 @@ public sealed class LayoutBuilder3
 		// The section is attached to the report only after all 51 entries have been added: 15
 		// hidden entries plus 36 three-cell entries. The report ends with exactly this one
 		// section.
-		result.Sections.Add(sheet);
+		result.Sections.AddSection(sheet);
 		return result;
 	}
 }

@@ -68,7 +68,7 @@ public sealed class LayoutFactory
         layer.AddPrimary(new Cell(StringTable.aln(916912469), StringTable.aln(916912577), string.Empty));
         layer.AddPrimary(new Cell(StringTable.aln(916912283), StringTable.aln(916912441), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // One row per distinct id from section one: 8 ids, 8 rows. IsBold is set only on the first and
         // last rows here, and section four sets IsBold at the same two places.
         section = new Section(StringTable.aln(916912534));
@@ -105,7 +105,7 @@ public sealed class LayoutFactory
         cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // The first eight rows repeat section one's rows argument for argument, each with new Cell
         // objects. A change to a row in one block needs the matching change in the other.
         section = new Section(StringTable.aln(916912560));
@@ -215,7 +215,7 @@ public sealed class LayoutFactory
         layer.AddPrimary(new Cell(StringTable.aln(916912462), StringTable.aln(916912609), string.Empty));
         layer.AddPrimary(new Cell(StringTable.aln(916912283), StringTable.aln(916912441), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // IsLocked is set only on this fourth section in every layout. Its first eight rows match
         // section two's rows, IsBold positions included.
         section = new Section(StringTable.aln(916912662));
@@ -277,7 +277,7 @@ public sealed class LayoutFactory
         layer.AddPrimary(cell);
         layer.IsSelectable = false;
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
     /// <summary>
     /// Compact layout: the same four sections, with 8, 8, 18 and 13 rows (47 in all). Unlike the
@@ -331,7 +331,7 @@ public sealed class LayoutFactory
         layer.AddPrimary(new Cell(StringTable.aln(916912290), StringTable.aln(916912577), string.Empty));
         layer.AddPrimary(new Cell(StringTable.aln(916912283), StringTable.aln(916912585), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // Eight rows, one for each distinct id in section one. Only the fourth row, id 916912283,
         // has IsBold set.
         section = new Section(StringTable.aln(916912534));
@@ -364,7 +364,7 @@ public sealed class LayoutFactory
         layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.aln(916912469), StringTable.aln(916912577), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // The first eight rows repeat section one's rows exactly.
         section = new Section(StringTable.aln(916912560));
         section.Columns = 2;
@@ -474,7 +474,7 @@ public sealed class LayoutFactory
         layer.AddPrimary(new Cell(StringTable.aln(916912462), StringTable.aln(916912609), string.Empty));
         layer.AddPrimary(new Cell(StringTable.aln(916912283), StringTable.aln(916912441), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // The first eight rows match section two, with IsBold again only on the fourth.
         section = new Section(StringTable.aln(916912662));
         section.Columns = 2;
@@ -529,7 +529,7 @@ public sealed class LayoutFactory
         layer.IsSelectable = false;
         layer.AddPrimary(new Cell(StringTable.aln(916903937), StringTable.aln(916912609), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
     /// <summary>
     /// Extended layout: the same four sections, with 15, 15, 35 and 25 rows (90 in all). The tail
@@ -615,7 +615,7 @@ public sealed class LayoutFactory
         layer.AddPrimary(new Cell(StringTable.aln(916912469), StringTable.aln(916912577), string.Empty));
         layer.AddPrimary(new Cell(StringTable.aln(916912283), StringTable.aln(916912441), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // Fifteen rows, one for each distinct id in section one. IsBold falls on rows 1, 8 and 15, and
         // section four uses the same positions.
         section = new Section(StringTable.aln(916912534));
@@ -673,7 +673,7 @@ public sealed class LayoutFactory
         cell.IsBold = true;
         layer.AddPrimary(cell);
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // The first fifteen rows repeat section one's rows argument for argument.
         section = new Section(StringTable.aln(916912560));
         section.Columns = 2;
@@ -875,7 +875,7 @@ public sealed class LayoutFactory
         layer.AddPrimary(new Cell(StringTable.aln(916912462), StringTable.aln(916912609), string.Empty));
         layer.AddPrimary(new Cell(StringTable.aln(916912283), StringTable.aln(916912441), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         // The first fifteen rows use the same first-argument ids, in the same order, as section
         // two, with IsBold on rows 1, 8 and 15.
         section = new Section(StringTable.aln(916912662));
@@ -978,7 +978,7 @@ public sealed class LayoutFactory
         layer.IsSelectable = false;
         layer.AddPrimary(new Cell(StringTable.aln(916912201), StringTable.aln(916912617), string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
     /// <summary>
     /// Kind 0, 1 and 2 give the standard, compact and extended layouts. Any other value returns
@@ -1041,15 +1041,15 @@ public sealed class LayoutFactory
         Cell third = new Cell(StringTable.aln(916913256), string.Empty, string.Empty);
         // Sections are visited by position, in the order the Fill method added them, and
         // non-selectable rows are included.
-        for (int sectionIndex = 0; sectionIndex < report.Sections.Count(); sectionIndex++)
+        for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++)
         {
             // The bound is read from the current section, so sections of different lengths, such
             // as 8 and 18 rows, are each covered in full.
-            for (int layerIndex = 0; layerIndex < report.Sections.Get(sectionIndex).LayerCount(); layerIndex++)
+            for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++)
             {
-                report.Sections.Get(sectionIndex).GetLayer(layerIndex).AddSecondary(first);
-                report.Sections.Get(sectionIndex).GetLayer(layerIndex).AddSecondary(second);
-                report.Sections.Get(sectionIndex).GetLayer(layerIndex).AddSecondary(third);
+                report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).AddSecondary(first);
+                report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).AddSecondary(second);
+                report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).AddSecondary(third);
             }
         }
     }

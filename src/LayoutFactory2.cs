@@ -7,10 +7,10 @@ public LayoutFactory2() {
 /// cell to every row.
 /// </summary>
 public Report BuildCalendarLayout() {
-// The command code goes through the constructor here, not through SetCommandId.
+// The command code goes through the constructor here, not through SetId.
 Report report = new Report(StringTable.Get(916907153), CommandIds.Base + 118);
-report.Style = 1;
-report.SetCaption(StringTable.Get(916907153));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916907153));
 Section section = CreateSection();
 section.AddLayer(CreateLayer(916912298, 916912305, 916912462));
 section.AddLayer(CreateLayer(916912283, 916912625, 916912469));
@@ -20,14 +20,14 @@ section.AddLayer(CreateLayer(916912625, 916912469, 916912483));
 section.AddLayer(CreateLayer(916912268, 916912756, 916912283));
 section.AddLayer(CreateLayer(916912290, 916912298, 916912305));
 section.AddLayer(CreateLayer(916912756, 916912283, 916912625));
-report.Sections.Add(section);
+report.Sections.AddSection(section);
 AddSecondaryCell(report);
 return report;
 }
 public Report BuildScheduleLayout() {
 Report report = new Report(StringTable.Get(916907183), CommandIds.Base + 119);
-report.Style = 1;
-report.SetCaption(StringTable.Get(916907183));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916907183));
 Section section = CreateSection();
 section.AddLayer(CreateLayer(916912305, 916912462, 916912483));
 section.AddLayer(CreateLayer(916912237, 916912290, 916912283));
@@ -36,14 +36,14 @@ section.AddLayer(CreateLayer(916912290, 916912298, 916912625));
 section.AddLayer(CreateLayer(916912756, 916912283, 916912462));
 section.AddLayer(CreateLayer(916912298, 916912305, 916912469));
 section.AddLayer(CreateLayer(916912283, 916912625, 916912201));
-report.Sections.Add(section);
+report.Sections.AddSection(section);
 AddSecondaryCell(report);
 return report;
 }
 public Report BuildRosterLayout() {
 Report report = new Report(StringTable.Get(916907197), CommandIds.Base + 120);
-report.Style = 1;
-report.SetCaption(StringTable.Get(916907197));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916907197));
 Section section = CreateSection();
 section.AddLayer(CreateLayer(916912268, 916912298, 916912305));
 section.AddLayer(CreateLayer(916912290, 916912283, 916912625));
@@ -52,7 +52,7 @@ section.AddLayer(CreateLayer(916912298, 916912625, 916912469));
 section.AddLayer(CreateLayer(916912283, 916912462, 916912201));
 section.AddLayer(CreateLayer(916912305, 916912469, 916912483));
 section.AddLayer(CreateLayer(916912237, 916912756, 916912283));
-report.Sections.Add(section);
+report.Sections.AddSection(section);
 AddSecondaryCell(report);
 return report;
 }
@@ -61,9 +61,9 @@ return report;
 /// </summary>
 private static Section CreateSection() {
 Section section = new Section(StringTable.Get(916912355));
-section.HeaderText = StringTable.Get(916912370);
-section.FooterText = StringTable.Get(916913227);
-section.ColumnCount = 2;
+section.Heading = StringTable.Get(916912370);
+section.Body = StringTable.Get(916913227);
+section.Columns = 2;
 return section;
 }
 /// <summary>
@@ -79,12 +79,12 @@ return layer;
 private static void AddSecondaryCell(Report report) {
 // One cell instance is shared by all rows instead of a new cell per row.
 Cell shared = new Cell(StringTable.Get(916913001), string.Empty, string.Empty);
-for (int sectionIndex = 0; sectionIndex < report.Sections.Count(); sectionIndex++) 
+for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
 {
-// The bound uses RowCount while the rows are read with GetLayer.
-for (int layerIndex = 0; layerIndex < report.Sections.At(sectionIndex).RowCount(); layerIndex++) 
+// The bound uses LayerCount while the rows are read with GetLayer.
+for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++) 
 {
-report.Sections.At(sectionIndex).GetLayer(layerIndex).AddSecondary(shared);
+report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).AddSecondary(shared);
 }
 }
 }

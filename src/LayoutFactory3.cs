@@ -15,12 +15,12 @@ public sealed class LayoutFactory3 {
 		columns[3] = new Cell(StringTable.Get(916912690), string.Empty, string.Empty);
 		// Start 1 and offset 0 match the primary view, with rows taken from the sorted source.
 		Report report = panels.Create(tables.CreateSortedPrimary(), 1, 0, columns);
-		report.AddEntry(StringTable.Get(916907094));
+		report.SetKey(StringTable.Get(916907094));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907094));
 		// Codes 115, 116 and 117 follow the header, footer and sidebar builders, and each is added
 		// after the title.
-		report.AddEntry(CommandIds.Base + 115);
+		report.SetId(CommandIds.Base + 115);
 		return report;
 	}
 
@@ -33,10 +33,10 @@ public sealed class LayoutFactory3 {
 		columns[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
 		columns[3] = new Cell(StringTable.Get(916912690), string.Empty, string.Empty);
 		Report report = panels.Create(tables.CreateSortedSecondary(), 1, 0, columns);
-		report.AddEntry(StringTable.Get(916907107));
+		report.SetKey(StringTable.Get(916907107));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907107));
-		report.AddEntry(CommandIds.Base + 116);
+		report.SetId(CommandIds.Base + 116);
 		return report;
 	}
 	
@@ -49,10 +49,10 @@ public sealed class LayoutFactory3 {
 		columns[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
 		columns[3] = new Cell(StringTable.Get(916912690), string.Empty, string.Empty);
 		Report report = panels.Create(tables.CreateSortedTertiary(), 1, 0, columns);
-		report.AddEntry(StringTable.Get(916907120));
+		report.SetKey(StringTable.Get(916907120));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907120));
-		report.AddEntry(CommandIds.Base + 117);
+		report.SetId(CommandIds.Base + 117);
 		return report;
 	}
 }

@@ -16,10 +16,10 @@ public sealed class LevelFactory
         report.SetTitle(StringTable.Get(916906951));
 
         Section section = new Section(string.Empty);
-        section.Caption = StringTable.Get(916912370);
-        section.Hint = string.Empty;
+        section.Heading = StringTable.Get(916912370);
+        section.Body = string.Empty;
         section.Columns = 2;
-        section.IsEnabled = true;
+        section.IsLocked = true;
 
         // hidden layers, one cell each
         int[] hidden_cell_ids = {
@@ -130,7 +130,7 @@ public sealed class LevelFactory
 
         // The section is attached only after all 87 layers are in place: 15 hidden ones plus 72
         // three-cell ones.
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 }

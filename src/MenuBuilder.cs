@@ -7,14 +7,14 @@ public sealed class MenuBuilder
 	public Report BuildMenu()
 	{
 		Report report = new Report(StringTable.Get(916906849), TimeoutLimits.BaseIndex + 52);
-		report.Kind = 1;
-		report.SetCaption(StringTable.Get(916906876));
+		report.Mode = 1;
+		report.SetTitle(StringTable.Get(916906876));
 
 			Section section = new Section(string.Empty);
-			section.Title = StringTable.Get(916912370);
-			section.Description = string.Empty;
+			section.Heading = StringTable.Get(916912370);
+			section.Body = string.Empty;
 			section.Columns = 2;
-			section.ShowGrid = true;
+			section.IsLocked = true;
 			Layer layer = new Layer();
 			layer.IsVisible = false;
 			layer.AddPrimary(new Cell(StringTable.Get(916912237), string.Empty, string.Empty));
@@ -799,7 +799,7 @@ public sealed class MenuBuilder
 			{
 				section.GetLayer(headerRows + i).IsSelectable = false;
 			}
-			report.Sections.Append(section);
+			report.Sections.AddSection(section);
 		return report;
 	}
 }

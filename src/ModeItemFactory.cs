@@ -19,25 +19,25 @@ public sealed class ModeItemFactory
 		{
 			report = panelFactory.Build(layout, offsetX, offsetY, cells, mode);
 			// The message offsets 37, 38 and 39 follow the mode numbers 0, 1 and 2.
-			report.SetKey(MessageCodes.Base + 37);
+			report.SetId(MessageCodes.Base + 37);
 		}
 		else if (mode == 1)
 		{
 			offsetX = 4;
 			offsetY = 2;
 			report = panelFactory.Build(layout, offsetX, offsetY, cells, mode);
-			report.SetKey(MessageCodes.Base + 38);
+			report.SetId(MessageCodes.Base + 38);
 		}
 		else if (mode == 2)
 		{
 			offsetX = 4;
 			offsetY = 2;
 			report = panelFactory.Build(layout, offsetX, offsetY, cells, mode);
-			report.SetKey(MessageCodes.Base + 39);
+			report.SetId(MessageCodes.Base + 39);
 		}
-		// For every mode, this key, Kind and title are applied after the per-mode key.
+		// For every mode, this key, Mode and title are applied after the per-mode key.
 		report.SetKey(StringTable.Get(916896076));
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916896100));
 		return report;
 	}

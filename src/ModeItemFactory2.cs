@@ -23,22 +23,22 @@ public sealed class ModeItemFactory2
         if (variant == 0)
         {
             report = panels.BuildPanel(source, semitones, steps, columns, variant);
-            report.SetKey(MessageCodes.Base + 142);
+            report.SetId(MessageCodes.Base + 142);
         }
         else if (variant == 1)
         {
             report = panels.BuildPanel(source, semitones, steps, columns, variant);
-            report.SetKey(MessageCodes.Base + 143);
+            report.SetId(MessageCodes.Base + 143);
         }
         else if (variant == 2)
         {
             report = panels.BuildPanel(source, semitones, steps, columns, variant);
-            report.SetKey(MessageCodes.Base + 144);
+            report.SetId(MessageCodes.Base + 144);
         }
         // As in the other variant builders, a string key is set after the numeric message code
         // for every handled variant.
         report.SetKey(StringTable.Get(916896528));
-        report.Style = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916896552));
         return report;
     }

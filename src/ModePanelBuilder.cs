@@ -26,20 +26,20 @@ offsetY = -5;
 panel = panels.CreatePanel(layout, offsetX, offsetY, cells, mode);
 // These codes come from MessageCodes, not the CommandIds used by the summary panels, even though
 // the offsets 40 to 42 are the same.
-panel.SetCode(MessageCodes.PanelBase + 40);
+panel.SetId(MessageCodes.PanelBase + 40);
 }
 else if (mode == 1) {
 panel = panels.CreatePanel(layout, offsetX, offsetY, cells, mode);
-panel.SetCode(MessageCodes.PanelBase + 41);
+panel.SetId(MessageCodes.PanelBase + 41);
 }
 else if (mode == 2) {
 panel = panels.CreatePanel(layout, offsetX, offsetY, cells, mode);
-panel.SetCode(MessageCodes.PanelBase + 42);
+panel.SetId(MessageCodes.PanelBase + 42);
 }
 panel.SetKey(StringTable.Get(916896367));
-panel.Revision = 1;
+panel.Mode = 1;
 // The key and the caption use different strings, unlike the summary panels.
-panel.SetCaption(StringTable.Get(916896262));
+panel.SetTitle(StringTable.Get(916896262));
 return panel;
 }
 }

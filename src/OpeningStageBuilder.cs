@@ -19,8 +19,8 @@ public sealed class OpeningStageBuilder
         // The section id, title and subtitle strings, Columns 2 and Mode 1 are identical in all
         // seven builders, so change them together.
         Section section = new Section(StringTable.Get(916912355));
-        section.Title = StringTable.Get(916912370);
-        section.Subtitle = StringTable.Get(916913227);
+        section.Heading = StringTable.Get(916912370);
+        section.Body = StringTable.Get(916913227);
         section.Columns = 2;
         section.AddLayer(CreateLayer(916913198, 916912276, 916912640));
         section.AddLayer(CreateLayer(916912268, 916912756, 916912283));
@@ -34,7 +34,7 @@ public sealed class OpeningStageBuilder
         section.AddLayer(CreateLayer(916912305, 916912462, 916912476));
         section.AddLayer(CreateLayer(916912512, 916912677, 916912201));
         section.AddLayer(CreateLayer(916912625, 916912469, 916912483));
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

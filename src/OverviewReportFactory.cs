@@ -20,26 +20,26 @@ Report source = summaries.BuildSummaryReport();
 Report report = panels.Compose(source, 1, 1, columns);
 // The marker rows are checked again after composing because the composer produces new rows. The
 // check is case-insensitive, since the first letter is lowered before comparing.
-for (int sectionIndex = 0; sectionIndex < report.Sections.Count(); sectionIndex++) 
+for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
 {
-for (int layerIndex = 0; layerIndex < report.Sections.At(sectionIndex).LayerCount(); layerIndex++) 
+for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++) 
 {
 // Throws if a row's first cell is empty, as in the summary pages.
-if (report.Sections.At(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
+if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
 {
-Layer original = report.Sections.At(sectionIndex).GetLayer(layerIndex);
+Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
 Layer copy = panels.Compose(original, -1);
 panels.Compose(copy, original);
-report.Sections.At(sectionIndex).SetLayer(copy, layerIndex);
+report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
 }
 }
 report.SetTitle(StringTable.Get(916904012));
-report.Style = 1;
-report.SetCaption(StringTable.Get(916904012));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916904012));
 // Codes 28 to 30 belong to the three sheets built here, in method order. Each sheet is built from
 // one summary page: overview from summary, monthly from detail, yearly from totals.
-report.SetCommandId(CommandIds.Base + 28);
+report.SetId(CommandIds.Base + 28);
 return report;
 }
 public Report BuildMonthlySheet() {
@@ -51,23 +51,23 @@ columns[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
 columns[2] = new Cell(StringTable.Get(916913256), string.Empty, string.Empty);
 Report source = summaries.BuildDetailReport();
 Report report = panels.Compose(source, 1, 1, columns);
-for (int sectionIndex = 0; sectionIndex < report.Sections.Count(); sectionIndex++) 
+for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
 {
-for (int layerIndex = 0; layerIndex < report.Sections.At(sectionIndex).LayerCount(); layerIndex++) 
+for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++) 
 {
-if (report.Sections.At(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
+if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
 {
-Layer original = report.Sections.At(sectionIndex).GetLayer(layerIndex);
+Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
 Layer copy = panels.Compose(original, -1);
 panels.Compose(copy, original);
-report.Sections.At(sectionIndex).SetLayer(copy, layerIndex);
+report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
 }
 }
 report.SetTitle(StringTable.Get(916904025));
-report.Style = 1;
-report.SetCaption(StringTable.Get(916904025));
-report.SetCommandId(CommandIds.Base + 29);
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916904025));
+report.SetId(CommandIds.Base + 29);
 return report;
 }
 public Report BuildYearlySheet() {
@@ -79,23 +79,23 @@ columns[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
 columns[2] = new Cell(StringTable.Get(916913256), string.Empty, string.Empty);
 Report source = summaries.BuildTotalsReport();
 Report report = panels.Compose(source, 1, 1, columns);
-for (int sectionIndex = 0; sectionIndex < report.Sections.Count(); sectionIndex++) 
+for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
 {
-for (int layerIndex = 0; layerIndex < report.Sections.At(sectionIndex).LayerCount(); layerIndex++) 
+for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++) 
 {
-if (report.Sections.At(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
+if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
 {
-Layer original = report.Sections.At(sectionIndex).GetLayer(layerIndex);
+Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
 Layer copy = panels.Compose(original, -1);
 panels.Compose(copy, original);
-report.Sections.At(sectionIndex).SetLayer(copy, layerIndex);
+report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
 }
 }
 report.SetTitle(StringTable.Get(916904054));
-report.Style = 1;
-report.SetCaption(StringTable.Get(916904054));
-report.SetCommandId(CommandIds.Base + 30);
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916904054));
+report.SetId(CommandIds.Base + 30);
 return report;
 }
 }

@@ -15,7 +15,7 @@ public sealed class PageBuilder
     private static Cell NewHighlightedCell(int text, int style)
     {
         Cell cell = NewCell(text, style);
-        cell.IsHighlighted = true;
+        cell.IsBold = true;
         return cell;
     }
 
@@ -65,13 +65,13 @@ public sealed class PageBuilder
     private static Section NewSection(int title, int header, int footer, bool optional)
     {
         Section section = new Section(StringTable.Get(title));
-        section.Priority = 2;
-        section.Header = StringTable.Get(header);
-        section.Footer = StringTable.Get(footer);
-        // IsOptional is only ever set to true here; when optional is false the Section keeps
+        section.Columns = 2;
+        section.Heading = StringTable.Get(header);
+        section.Body = StringTable.Get(footer);
+        // IsLocked is only ever set to true here; when optional is false the Section keeps
         // whatever default it starts with.
         if (optional)
-            section.IsOptional = true;
+            section.IsLocked = true;
         return section;
     }
 
@@ -217,53 +217,53 @@ public sealed class PageBuilder
         // footer.
         Section section = NewSection(916912355, 916912411, 916912437, false);
         AddFirstMainLayers(section);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912534, 916912549, 916912437, true);
         AddFirstSingleLayers(section);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912560, 916912411, 916912719, false);
         AddFirstMainLayers(section);
         AddExtraLayers(section, true);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912662, 916912549, 916912719, true);
         AddFirstSingleLayers(section);
         AddFixedExtraLayers(section);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
 
     private void AddSecondLayout(Report report)
     {
         Section section = NewSection(916912355, 916912411, 916912437, false);
         AddSecondMainLayers(section);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912534, 916912549, 916912437, true);
         AddSecondSingleLayers(section);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912560, 916912411, 916912719, false);
         AddSecondMainLayers(section);
         AddExtraLayers(section, true);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912662, 916912549, 916912719, true);
         AddSecondSingleLayers(section);
         AddFixedExtraLayers(section);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
 
     private void AddThirdLayout(Report report)
     {
         Section section = NewSection(916908006, 916912411, 916912437, false);
         AddThirdMainLayers(section);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912534, 916912549, 916912437, true);
         AddThirdSingleLayers(section, 916912593);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912560, 916912411, 916912719, false);
         AddThirdMainLayers(section);
@@ -273,7 +273,7 @@ public sealed class PageBuilder
         section.AddLayer(NewLayer(NewCell(916912741, 916912609), NewCell(916912290, 916912577), NewCell(916912846, 916912441)));
         section.AddLayer(NewLayer(NewCell(916912822, 916912577), NewCell(916912268, 916912609), NewCell(916912846, 916912441)));
         AddExtraLayers(section, false);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = NewSection(916912662, 916912549, 916912719, true);
         AddThirdSingleLayers(section, 916912632);
@@ -283,12 +283,12 @@ public sealed class PageBuilder
         section.AddLayer(NewFixedLayer(NewCell(916912861, 916912601)));
         section.AddLayer(NewFixedLayer(NewCell(916912741, 916912609)));
         AddFixedExtraLayers(section);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
 
     /// <summary>
     /// Only indexes 0, 1 and 2 build a page, using message codes PageBase + 124, 125 and 126; every
-    /// other index, negative ones included, returns null before Version and the caption are set.
+    /// other index, negative ones included, returns null before Mode and the title are set.
     /// </summary>
     public Report CreatePage(int index)
     {
@@ -319,8 +319,8 @@ public sealed class PageBuilder
             // runs.
             return null;
         }
-        report.Version = 1;
-        report.SetCaption(StringTable.Get(916907946));
+        report.Mode = 1;
+        report.SetTitle(StringTable.Get(916907946));
         return report;
     }
 
@@ -329,11 +329,11 @@ public sealed class PageBuilder
         // One Cell instance is added to every layer, not a copy per layer, so any change made to
         // it later through one layer shows in all of them.
         Cell cell = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
-        for (int i = 0; i < report.Sections.Count(); i++)
+        for (int i = 0; i < report.Sections.CountSections(); i++)
         {
-            for (int j = 0; j < report.Sections.Get(i).LayerCount(); j++)
+            for (int j = 0; j < report.Sections.GetSection(i).LayerCount(); j++)
             {
-                report.Sections.Get(i).GetLayer(j).AddSecondary(cell);
+                report.Sections.GetSection(i).GetLayer(j).AddSecondary(cell);
             }
         }
     }

@@ -25,12 +25,12 @@ public sealed class PanelBuilder
 
         // The same string id feeds both Add and SetTitle, so header and title always match;
         // changing one id without the other splits them.
-        mode.Add(StringTable.Get(916896277));
-        mode.Style = 1;
+        mode.SetKey(StringTable.Get(916896277));
+        mode.Mode = 1;
         mode.SetTitle(StringTable.Get(916896277));
         // Command numbers run Base+139, +140, +141 across the three panels; each panel keeps its
         // own offset.
-        mode.Add(CommandIds.Base + 139);
+        mode.SetId(CommandIds.Base + 139);
 
         return mode;
     }
@@ -51,10 +51,10 @@ public sealed class PanelBuilder
 
         var mode = effectHelper.Create(soundEffects.GetSecondSource(), 3, 1, effectNames);
 
-        mode.Add(StringTable.Get(916896290));
-        mode.Style = 1;
+        mode.SetKey(StringTable.Get(916896290));
+        mode.Mode = 1;
         mode.SetTitle(StringTable.Get(916896290));
-        mode.Add(CommandIds.Base + 140);
+        mode.SetId(CommandIds.Base + 140);
 
         return mode;
     }
@@ -75,10 +75,10 @@ public sealed class PanelBuilder
 
         var mode = effectHelper.Create(soundEffects.GetThirdSource(), 3, 1, effectNames);
 
-        mode.Add(StringTable.Get(916896319));
-        mode.Style = 1;
+        mode.SetKey(StringTable.Get(916896319));
+        mode.Mode = 1;
         mode.SetTitle(StringTable.Get(916896319));
-        mode.Add(CommandIds.Base + 141);
+        mode.SetId(CommandIds.Base + 141);
 
         return mode;
     }

@@ -35,12 +35,12 @@ public sealed class PanelFactory
         Report report = new Report(source.GetName(), source.GetId());
         report.Mode = source.GetFlag();
         report.SetTitle(source.GetTitle());
-        for (int i = 0; i < source.Sections.Count(); i++)
+        for (int i = 0; i < source.Sections.CountSections(); i++)
         {
-            Section from = source.Sections.Get(i);
+            Section from = source.Sections.GetSection(i);
             Section section = new Section(from.GetKey());
-            section.Caption = from.Caption;
-            section.Subtitle = from.Subtitle;
+            section.Heading = from.Heading;
+            section.Body = from.Body;
             section.Columns = from.Columns;
             section.IsLocked = from.IsLocked;
             for (int j = 0; j < from.LayerCount(); j++)
@@ -65,7 +65,7 @@ public sealed class PanelFactory
                 }
                 section.AddLayer(layer);
             }
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
         }
         return report;
     }

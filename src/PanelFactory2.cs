@@ -35,7 +35,7 @@ public sealed class PanelFactory2
 		report.SetTitle(StringTable.aln(916896504));
 		// Offsets 43, 44 and 45 give each panel its own command. A new panel needs an offset none
 		// of these uses.
-		report.SetKey(CommandIds.Base + 43);
+		report.SetId(CommandIds.Base + 43);
 
 		return report;
 	}
@@ -59,7 +59,7 @@ public sealed class PanelFactory2
 		report.SetKey(StringTable.aln(916896406));
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916896406));
-		report.SetKey(CommandIds.Base + 44);
+		report.SetId(CommandIds.Base + 44);
 
 		return report;
 	}
@@ -83,7 +83,7 @@ public sealed class PanelFactory2
 		report.SetKey(StringTable.aln(916896420));
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916896420));
-		report.SetKey(CommandIds.Base + 45);
+		report.SetId(CommandIds.Base + 45);
 
 		return report;
 	}

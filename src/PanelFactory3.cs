@@ -22,12 +22,12 @@ public sealed class PanelFactory3 {
 		// Start -1 and offset 0 differ from the positive starts used by the other factories.
 		Report report = panels.Create(tables.CreateFirstTable(), -1, 0, columns);
 		// The same string is used for the entry and for the title.
-		report.AddEntry(StringTable.Get(916908613));
+		report.SetKey(StringTable.Get(916908613));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916908613));
 		// The command code is added last, after the title. Codes 13, 14 and 15 follow the first,
 		// second and third panel.
-		report.AddEntry(CommandIds.Base + 13);
+		report.SetId(CommandIds.Base + 13);
 		return report;
 	}
 
@@ -43,10 +43,10 @@ public sealed class PanelFactory3 {
 		columns[5] = new Cell(StringTable.Get(916912037), string.Empty, string.Empty);
 		columns[6] = new Cell(StringTable.Get(916912043), string.Empty, string.Empty);
 		Report report = panels.Create(tables.CreateSecondTable(), -1, 0, columns);
-		report.AddEntry(StringTable.Get(916908626));
+		report.SetKey(StringTable.Get(916908626));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916908626));
-		report.AddEntry(CommandIds.Base + 14);
+		report.SetId(CommandIds.Base + 14);
 		return report;
 	}
 
@@ -62,10 +62,10 @@ public sealed class PanelFactory3 {
 		columns[5] = new Cell(StringTable.Get(916912037), string.Empty, string.Empty);
 		columns[6] = new Cell(StringTable.Get(916912043), string.Empty, string.Empty);
 		Report report = panels.Create(tables.CreateThirdTable(), -1, 0, columns);
-		report.AddEntry(StringTable.Get(916908655));
+		report.SetKey(StringTable.Get(916908655));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916908655));
-		report.AddEntry(CommandIds.Base + 15);
+		report.SetId(CommandIds.Base + 15);
 		return report;
 	}
 }

@@ -13,13 +13,13 @@ public sealed class PrimaryReportFactory
 	public Report CreatePrimaryReport()
 	{
 		Report report = new Report(StringTable.Get(916906502), TimeoutLimits.BaseIndex + 35);
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906532));
 		Section section = new Section(string.Empty);
-		section.Header = StringTable.Get(916912370);
-		section.Footer = string.Empty;
-		section.ColumnCount = 2;
-		section.ShowBorders = true;
+		section.Heading = StringTable.Get(916912370);
+		section.Body = string.Empty;
+		section.Columns = 2;
+		section.IsLocked = true;
 		Layer layer = default(Layer);
 		// This is how many leading layers are left out of each source report's first section. It
 		// equals the number of hidden rows built below.
@@ -102,7 +102,7 @@ public sealed class PrimaryReportFactory
 		{
 			section.AddLayer(source.GetSection(0).GetLayer(skip + extraIndex));
 		}
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 

@@ -24,17 +24,17 @@ public sealed class PrimaryViewFactory {
 		int offset = 0;
 		if (variant == 0) {
 			report = panels.Create(source, start, offset, columns, variant);
-			report.AddEntry(MessageCodes.Base + 103);
+			report.SetId(MessageCodes.Base + 103);
 		} else if (variant == 1) {
 			report = panels.Create(source, start, offset, columns, variant);
-			report.AddEntry(MessageCodes.Base + 104);
+			report.SetId(MessageCodes.Base + 104);
 		} else if (variant == 2) {
 			report = panels.Create(source, start, offset, columns, variant);
-			report.AddEntry(MessageCodes.Base + 105);
+			report.SetId(MessageCodes.Base + 105);
 		}
 		// This entry and the title are added after the variant's message code, so that code always
 		// comes first in entry order.
-		report.AddEntry(StringTable.Get(916911892));
+		report.SetKey(StringTable.Get(916911892));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916911915));
 		return report;

@@ -15,10 +15,10 @@ public sealed class RangeItemFactory
 		Report report = panelFactory.Build(source.GetFirst(), 2, 1, cells);
 		// A table key is set first and a numeric key afterwards, as in the action items.
 		report.SetKey(StringTable.Get(916896116));
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916896116));
 		// Command offsets 136, 137 and 138 belong to A, B and C in that order.
-		report.SetKey(CommandIds.Base + 136);
+		report.SetId(CommandIds.Base + 136);
 		return report;
 	}
 
@@ -31,9 +31,9 @@ public sealed class RangeItemFactory
 		cells[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
 		Report report = panelFactory.Build(source.GetSecond(), 2, 1, cells);
 		report.SetKey(StringTable.Get(916896002));
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916896002));
-		report.SetKey(CommandIds.Base + 137);
+		report.SetId(CommandIds.Base + 137);
 		return report;
 	}
 
@@ -46,9 +46,9 @@ public sealed class RangeItemFactory
 		cells[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
 		Report report = panelFactory.Build(source.GetThird(), 2, 1, cells);
 		report.SetKey(StringTable.Get(916896016));
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916896016));
-		report.SetKey(CommandIds.Base + 138);
+		report.SetId(CommandIds.Base + 138);
 		return report;
 	}
 }

@@ -20,25 +20,25 @@ public sealed class RangeModeFactory
 		{
 			report = panelFactory.Build(page, offsetX, offsetY, cells, mode);
 			// Message offsets 136 to 138 follow the mode numbers 0 to 2.
-			report.SetKey(MessageCodes.Base + 136);
+			report.SetId(MessageCodes.Base + 136);
 		}
 		else if (mode == 1)
 		{
 			offsetX = 3;
 			offsetY = 2;
 			report = panelFactory.Build(page, offsetX, offsetY, cells, mode);
-			report.SetKey(MessageCodes.Base + 137);
+			report.SetId(MessageCodes.Base + 137);
 		}
 		else if (mode == 2)
 		{
 			offsetX = 3;
 			offsetY = 2;
 			report = panelFactory.Build(page, offsetX, offsetY, cells, mode);
-			report.SetKey(MessageCodes.Base + 138);
+			report.SetId(MessageCodes.Base + 138);
 		}
 		// Applied to all modes after the per-mode key is set.
 		report.SetKey(StringTable.Get(916896044));
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916896196));
 		return report;
 	}

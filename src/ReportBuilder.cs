@@ -26,11 +26,11 @@ public sealed class ReportBuilder
         // again in the first eight rows of section four. Adding, removing or reordering a row here
         // needs the same change in both of those sections.
         Section section = new Section(StringTable.Get(916912355));
-        section.HeaderStyle = StringTable.Get(916912411);
+        section.Heading = StringTable.Get(916912411);
         // Columns is 2 in every section of all three layouts, whatever the number of cells in a
         // row. It does not follow the row length, which runs up to five primary cells.
         section.Columns = 2;
-        section.BodyStyle = StringTable.Get(916908308);
+        section.Body = StringTable.Get(916908308);
 
         // Each row gets a fresh Layer. layer is reused only as a variable: every block assigns a new
         // instance before setting anything on it, so earlier rows already added to the section are
@@ -85,13 +85,13 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
 
         section = new Section(StringTable.Get(916912534));
-        section.HeaderStyle = StringTable.Get(916912549);
+        section.Heading = StringTable.Get(916912549);
         section.Columns = 2;
-        section.BodyStyle = StringTable.Get(916908308);
+        section.Body = StringTable.Get(916908308);
 
         // Section two has one cell per row. The first and last rows are bold, and they are the
         // same two cells that are bold again at the top and bottom of section four's first eight
@@ -132,13 +132,13 @@ public sealed class ReportBuilder
         layer.AddPrimary( cellPart );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
 
         section = new Section(StringTable.Get(916912560));
         section.Columns = 2;
-        section.HeaderStyle = StringTable.Get(916912411);
-        section.BodyStyle = StringTable.Get(916908312);
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916908312);
 
         // These eight rows repeat section one row for row, with the same cells in the same order.
         // Keep the two in step when either changes.
@@ -274,16 +274,16 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
 
         // Section four is the only compact section in any layout. Its first eight rows copy
         // section two, bold cells included. The five rows after them are not selectable.
         section = new Section(StringTable.Get(916912662));
         section.Columns = 2;
-        section.IsCompact = true;
-        section.HeaderStyle = StringTable.Get(916912549);
-        section.BodyStyle = StringTable.Get(916908312);
+        section.IsLocked = true;
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916908312);
 
         layer = new Layer();
         cellPart = new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty );
@@ -352,7 +352,7 @@ public sealed class ReportBuilder
         layer.IsSelectable = false;
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
 
     /// <summary>
@@ -365,9 +365,9 @@ public sealed class ReportBuilder
         // Section one has eight rows. Their first cells, in order, form the eight single-cell rows
         // of section two and the first eight rows of section four.
         Section section = new Section(StringTable.Get(916912355));
-        section.HeaderStyle = StringTable.Get(916912411);
+        section.Heading = StringTable.Get(916912411);
         section.Columns = 2;
-        section.BodyStyle = StringTable.Get(916908308);
+        section.Body = StringTable.Get(916908308);
         Layer layer = new Layer();
         layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
         layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
@@ -416,12 +416,12 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get( 916912585 ), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
         section = new Section(StringTable.Get(916912534));
-        section.HeaderStyle = StringTable.Get(916912549);
+        section.Heading = StringTable.Get(916912549);
         section.Columns = 2;
-        section.BodyStyle = StringTable.Get(916908308);
+        section.Body = StringTable.Get(916908308);
 
         layer = new Layer();
         layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
@@ -460,13 +460,13 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912462), StringTable.Get( 916912577 ), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
 
         section = new Section(StringTable.Get(916912560));
         section.Columns = 2;
-        section.HeaderStyle = StringTable.Get(916912411);
-        section.BodyStyle = StringTable.Get(916908312);
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916908312);
 
         // These eight rows repeat section one row for row. Keep the two in step when either
         // changes.
@@ -600,14 +600,14 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912298), StringTable.Get(916912441), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
 
         section = new Section(StringTable.Get(916912662));
         section.Columns = 2;
-        section.IsCompact = true;
-        section.HeaderStyle = StringTable.Get(916912549);
-        section.BodyStyle = StringTable.Get(916908312);
+        section.IsLocked = true;
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916908312);
 
         layer = new Layer();
         layer.AddPrimary( new Cell( StringTable.Get(916912268), StringTable.Get( 916912577 ), string.Empty ) );
@@ -669,7 +669,7 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912312), StringTable.Get( 916912609 ), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
 
     /// <summary>
@@ -681,9 +681,9 @@ public sealed class ReportBuilder
     {
         Section section = new Section(StringTable.Get(916912355));
 
-        section.HeaderStyle = StringTable.Get(916912411);
+        section.Heading = StringTable.Get(916912411);
         section.Columns = 2;
-        section.BodyStyle = StringTable.Get(916908308);
+        section.Body = StringTable.Get(916908308);
         Layer layer = new Layer();
         // Section one has fifteen rows. The first cells of these rows, taken in order, are the
         // single cells of section two's fifteen rows.
@@ -773,13 +773,13 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912946), StringTable.Get( 916912601 ), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
 
         section = new Section(StringTable.Get(916912534));
-        section.HeaderStyle = StringTable.Get(916912549);
+        section.Heading = StringTable.Get(916912549);
         section.Columns = 2;
-        section.BodyStyle = StringTable.Get(916908308);
+        section.Body = StringTable.Get(916908308);
 
         layer = new Layer();
         layer.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
@@ -847,13 +847,13 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912953), StringTable.Get( 916912609 ), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
 
         section = new Section(StringTable.Get(916912560));
         section.Columns = 2;
-        section.HeaderStyle = StringTable.Get(916912411);
-        section.BodyStyle = StringTable.Get(916908312);
+        section.Heading = StringTable.Get(916912411);
+        section.Body = StringTable.Get(916908312);
 
         // The first eight rows of this section match section one's first eight, row for row.
         layer = new Layer();
@@ -1103,16 +1103,16 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916912483), StringTable.Get(916912441), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
 
 
         // Section four is compact. The order of property assignments differs from the other
         // layouts, but every property is set before any layer is added.
         section = new Section(StringTable.Get(916912662));
-        section.IsCompact = true;
+        section.IsLocked = true;
         section.Columns = 2;
-        section.HeaderStyle = StringTable.Get(916912549);
-        section.BodyStyle = StringTable.Get(916908312);
+        section.Heading = StringTable.Get(916912549);
+        section.Body = StringTable.Get(916908312);
 
         layer = new Layer();
         layer.AddPrimary( new Cell( StringTable.Get(916912237), StringTable.Get( 916912609 ), string.Empty ) );
@@ -1231,7 +1231,7 @@ public sealed class ReportBuilder
         layer.AddPrimary( new Cell( StringTable.Get(916911939), StringTable.Get( 916912593 ), string.Empty ) );
         section.AddLayer(layer);
 
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
     }
     /// <summary>
     /// Builds a report for codes 0, 1 and 2 only, with BuildLayoutA, BuildLayoutB and BuildLayoutC
@@ -1266,15 +1266,15 @@ public sealed class ReportBuilder
         }
         else
         {
-            // Returning here skips Version and SetName below. Those are applied only to a report
+            // Returning here skips Mode and SetTitle below. Those are applied only to a report
             // that already holds its sections and secondary cells.
             return null;
         }
 
         // Every path that reaches this line has assigned report in one of the three branches above,
-        // so report is not null here. Version and the name are set after the content, not before.
-        report.Version = 1;
-        report.SetName(StringTable.Get(916907137));
+        // so report is not null here. Mode and the title are set after the content, not before.
+        report.Mode = 1;
+        report.SetTitle(StringTable.Get(916907137));
         return report;
     }
 
@@ -1295,15 +1295,15 @@ public sealed class ReportBuilder
 
         // Count() and LayerCount() are read again on every pass. Nothing inside the loops adds or
         // removes sections or layers, so the bounds stay fixed while it runs.
-        for( int i = 0; i < report.Sections.Count(); i++ )
+        for( int i = 0; i < report.Sections.CountSections(); i++ )
         {
-            for( int j = 0; j < report.Sections.Get(i).LayerCount(); j++ )
+            for( int j = 0; j < report.Sections.GetSection(i).LayerCount(); j++ )
             {
                 // The first cell goes in before the second. On every layer built by the layouts in
                 // this class, which add no secondary cells of their own, this one is the first
                 // secondary and the one below is the second.
-                report.Sections.Get(i).GetLayer(j).AddSecondary(first);
-                report.Sections.Get(i).GetLayer(j).AddSecondary(second);
+                report.Sections.GetSection(i).GetLayer(j).AddSecondary(first);
+                report.Sections.GetSection(i).GetLayer(j).AddSecondary(second);
             }
         }
     }

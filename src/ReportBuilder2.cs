@@ -501,7 +501,7 @@ public sealed class ReportBuilder2
 		// Added only after all 63 layers are in place. ExtendedReportBuilder reads this report
 		// through GetSection(0) and expects the 15 headers to come first. Adding another section before
 		// this one could change what that call returns.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 
 		return report;
 	}

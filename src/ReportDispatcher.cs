@@ -22,23 +22,23 @@ int offset = 0;
 if (mode == 0) 
 {
 report = panels.Compose(page, start, offset, columns, mode);
-report.SetCommandId(MessageCodes.Base + 127);
+report.SetId(MessageCodes.Base + 127);
 }
 else if (mode == 1) 
 {
 report = panels.Compose(page, start, offset, columns, mode);
-report.SetCommandId(MessageCodes.Base + 128);
+report.SetId(MessageCodes.Base + 128);
 }
 else if (mode == 2) 
 {
 report = panels.Compose(page, start, offset, columns, mode);
-report.SetCommandId(MessageCodes.Base + 129);
+report.SetId(MessageCodes.Base + 129);
 }
 // The title and caption use two different keys, unlike the other pages, where both use the same
 // key.
 report.SetTitle(StringTable.Get(916904101));
-report.Style = 1;
-report.SetCaption(StringTable.Get(916904124));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916904124));
 return report;
 }
 }

@@ -21,7 +21,7 @@ public sealed class ReportFactory
         if (maxpts == 0)
         {
             report = panelFactory.Build(baseReport, count, step, cells, maxpts);
-            report.SetKey(MessageCodes.Base + 115);
+            report.SetId(MessageCodes.Base + 115);
         }
         else if (maxpts == 1)
         {
@@ -29,12 +29,12 @@ public sealed class ReportFactory
             count = -8;
             step = -5;
             report = panelFactory.Build(baseReport, count, step, cells, maxpts);
-            report.SetKey(MessageCodes.Base + 116);
+            report.SetId(MessageCodes.Base + 116);
         }
         else if (maxpts == 2)
         {
             report = panelFactory.Build(baseReport, count, step, cells, maxpts);
-            report.SetKey(MessageCodes.Base + 117);
+            report.SetId(MessageCodes.Base + 117);
         }
         // These settings run after the mode branch, so every mode gets them.
         report.SetKey(StringTable.aln(916907019));

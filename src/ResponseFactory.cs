@@ -30,17 +30,17 @@ public sealed class ResponseFactory
 			gameData = panelFactory.Build(dataFile, seqCount, variableSet, cells, mode);
 			// The mode-specific code is added before the fixed texts below. It is Base plus 109
 			// plus the mode, so mode 2 gives Base + 111.
-			gameData.SetKey(MessageCodes.Base + 109);
+			gameData.SetId(MessageCodes.Base + 109);
 		}
 		else if (mode == 1)
 		{
 			gameData = panelFactory.Build(dataFile, seqCount, variableSet, cells, mode);
-			gameData.SetKey(MessageCodes.Base + 110);
+			gameData.SetId(MessageCodes.Base + 110);
 		}
 		else if (mode == 2)
 		{
 			gameData = panelFactory.Build(dataFile, seqCount, variableSet, cells, mode);
-			gameData.SetKey(MessageCodes.Base + 111);
+			gameData.SetId(MessageCodes.Base + 111);
 		}
 		gameData.SetKey(StringTable.aln(916908212));
 		gameData.Mode = 1;

@@ -11,12 +11,12 @@ public sealed class ScreenBuilderFive
 	{
 		// Uses a per-screen offset of 9 from MaxWaitMs, the largest of the five.
 		Report report = new Report(StringTable.Get(916909136), TimeoutLimits.MaxWaitMs + 9);
-		report.DisplayMode = 1;
-		report.SetDescription(StringTable.Get(916909160));
+		report.Mode = 1;
+		report.SetTitle(StringTable.Get(916909160));
 		Section section = new Section(StringTable.Get(916912355));
 		section.Heading = StringTable.Get(916912370);
 		section.Body = StringTable.Get(916913227);
-		section.Mode = 2;
+		section.Columns = 2;
 		Layer layer = new Layer();
 		layer.AddPrimary(new Cell(StringTable.Get(916913198), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.Get(916912276), string.Empty, string.Empty));

@@ -11,12 +11,12 @@ public sealed class ScreenBuilderFour
 	{
 		// Uses a per-screen offset of 8 from MaxWaitMs.
 		Report report = new Report(StringTable.Get(916908957), TimeoutLimits.MaxWaitMs + 8);
-		report.DisplayMode = 1;
-		report.SetDescription(StringTable.Get(916908977));
+		report.Mode = 1;
+		report.SetTitle(StringTable.Get(916908977));
 		Section section = new Section(StringTable.Get(916912355));
 		section.Heading = StringTable.Get(916912370);
 		section.Body = StringTable.Get(916913227);
-		section.Mode = 2;
+		section.Columns = 2;
 		Layer layer = new Layer();
 		layer.AddPrimary(new Cell(StringTable.Get(916912861), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.Get(916912290), string.Empty, string.Empty));

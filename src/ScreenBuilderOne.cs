@@ -13,16 +13,16 @@ public sealed class ScreenBuilderOne
 		// The second argument is offset from TimeoutLimits.MaxWaitMs by a small per-screen amount
 		// (here 5; the other builders use 6 to 9), so each builder passes a different value.
 		Report report = new Report(StringTable.Get(916908827), TimeoutLimits.MaxWaitMs + 5);
-		// Every tip screen and every menu built here sets DisplayMode to 1.
-		report.DisplayMode = 1;
-		report.SetDescription(StringTable.Get(916908859));
+		// Every tip screen and every menu built here sets Mode to 1.
+		report.Mode = 1;
+		report.SetTitle(StringTable.Get(916908859));
 		// The section title, heading, body and mode are the same in all five tip builders, which
 		// is what makes the intro shared; change them in all five together.
 		Section section = new Section(StringTable.Get(916912355));
 		section.Heading = StringTable.Get(916912370);
 		section.Body = StringTable.Get(916913227);
 		// Every tip builder sets Mode to 2 for its section.
-		section.Mode = 2;
+		section.Columns = 2;
 		// Each Layer is one row; cells are added left to right, and rows appear in the order they
 		// are passed to AddLayer.
 		Layer layer = new Layer();

@@ -11,13 +11,13 @@ public sealed class ScreenBuilderThree
 	{
 		// Uses a per-screen offset of 6 from MaxWaitMs.
 		Report report = new Report(StringTable.Get(916909009), TimeoutLimits.MaxWaitMs + 6);
-		report.DisplayMode = 1;
-		report.SetDescription(StringTable.Get(916909032));
+		report.Mode = 1;
+		report.SetTitle(StringTable.Get(916909032));
 		Section section = new Section(StringTable.Get(916912355));
 		section.Heading = StringTable.Get(916912370);
 		section.Body = StringTable.Get(916913227);
 		// Same section mode as the other tip screens.
-		section.Mode = 2;
+		section.Columns = 2;
 		Layer layer = new Layer();
 		layer.AddPrimary(new Cell(StringTable.Get(916913198), string.Empty, string.Empty));
 		layer.AddPrimary(new Cell(StringTable.Get(916912748), string.Empty, string.Empty));

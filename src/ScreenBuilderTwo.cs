@@ -12,14 +12,14 @@ public sealed class ScreenBuilderTwo
 	{
 		// Uses a per-screen offset of 7 from MaxWaitMs.
 		Report report = new Report(StringTable.Get(916908931), TimeoutLimits.MaxWaitMs + 7);
-		report.DisplayMode = 1;
+		report.Mode = 1;
 		// The same string id serves as both the report's title and its description here, unlike
 		// the other tip screens.
-		report.SetDescription(StringTable.Get(916908931));
+		report.SetTitle(StringTable.Get(916908931));
 		Section section = new Section(StringTable.Get(916912355));
 		section.Heading = StringTable.Get(916912370);
 		section.Body = StringTable.Get(916913227);
-		section.Mode = 2;
+		section.Columns = 2;
 		// Rows one to twelve map to the grid top to bottom; the insertion order is the display
 		// order.
 		Layer layer = new Layer();

@@ -32,13 +32,13 @@ public sealed class SecondDialogFactory
         Layer layer;
         // The second argument is TimeoutLimits.MaxWaitMs plus 27, one more than the first factory.
         report = new Report(StringTable.GetString(916906154), TimeoutLimits.MaxWaitMs + 27);
-        report.Version = 1;
-        report.SetDescription(StringTable.GetString(916906305));
+        report.Mode = 1;
+        report.SetTitle(StringTable.GetString(916906305));
         section = new Section(StringTable.GetString(916912355));
-        section.Caption = StringTable.GetString(916912370);
-        section.Style = StringTable.GetString(916913227);
+        section.Heading = StringTable.GetString(916912370);
+        section.Heading = StringTable.GetString(916913227);
         // Each layer still gets four cells even though the section sets two columns.
-        section.ColumnCount = 2;
+        section.Columns = 2;
         layer = new Layer();
         // Every cell carries only a label; its other two values are left empty.
         layer.AddPrimary(new Cell(StringTable.GetString(916913198), string.Empty, string.Empty));
@@ -113,7 +113,7 @@ public sealed class SecondDialogFactory
         layer.AddPrimary(new Cell(StringTable.GetString(916912946), string.Empty, string.Empty));
         section.AddLayer(layer);
         // The section is added after all its layers are filled.
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

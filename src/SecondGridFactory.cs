@@ -9,12 +9,12 @@ public sealed class SecondGridFactory
 		// Offset 23 sits between the third grid's 22 and the fourth grid's 24, so the offsets do
 		// not follow the class order.
 		Report report = new Report(StringTable.Get(916906095), TimeoutLimits.MaxWaitMs + 23);
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906105));
 		// These section settings match the other grids entry for entry.
 		Section section = new Section(StringTable.Get(916912355));
-		section.Caption = StringTable.Get(916912370);
-		section.Subtitle = StringTable.Get(916913227);
+		section.Heading = StringTable.Get(916912370);
+		section.Body = StringTable.Get(916913227);
 		section.Columns = 2;
 		// Keep twelve layers of four cells each so that this grid lines up with its siblings.
 		Layer layer = new Layer();
@@ -92,7 +92,7 @@ public sealed class SecondGridFactory
 		layer.AddPrimary(new Cell(StringTable.Get(916912195), string.Empty, string.Empty));
 		section.AddLayer(layer);
 		// Adds the one section and returns a new report on each call.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 }

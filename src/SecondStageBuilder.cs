@@ -17,8 +17,8 @@ public sealed class SecondStageBuilder
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916909522));
         Section section = new Section(StringTable.Get(916912355));
-        section.Title = StringTable.Get(916912370);
-        section.Subtitle = StringTable.Get(916913227);
+        section.Heading = StringTable.Get(916912370);
+        section.Body = StringTable.Get(916913227);
         section.Columns = 2;
         // An id may appear in several rows and columns. Each use calls StringTable.Get again
         // rather than reusing an earlier result.
@@ -34,7 +34,7 @@ public sealed class SecondStageBuilder
         section.AddLayer(CreateLayer(916912305, 916913256, 916912476));
         section.AddLayer(CreateLayer(916912512, 916912462, 916912201));
         section.AddLayer(CreateLayer(916912625, 916913001, 916912483));
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

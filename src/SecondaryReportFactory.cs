@@ -17,14 +17,14 @@ public sealed class SecondaryReportFactory
 		// and the title. Its offset of 37 from TimeoutLimits.BaseIndex differs from the primary
 		// report's 35, so the two reports never get the same value.
 		Report report = new Report(StringTable.Get(916906719), TimeoutLimits.BaseIndex + 37);
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906719));
 		Section section = new Section(string.Empty);
 		// This header text id is the one the primary report's section also uses.
-		section.Header = StringTable.Get(916912370);
-		section.Footer = string.Empty;
-		section.ColumnCount = 2;
-		section.ShowBorders = true;
+		section.Heading = StringTable.Get(916912370);
+		section.Body = string.Empty;
+		section.Columns = 2;
+		section.IsLocked = true;
 		// A new Layer is created before every row. Reusing one instance would hand the same object
 		// to AddLayer more than once.
 		Layer layer = new Layer();
@@ -446,7 +446,7 @@ public sealed class SecondaryReportFactory
 		section.AddLayer(layer);
 		// The section is attached only after all 63 layers are in place. This method adds one
 		// section to the report and returns it with no rows taken from other reports.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 

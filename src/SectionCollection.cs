@@ -45,13 +45,4 @@ public sealed class SectionCollection
 	{
 		position = 0;
 	}
-
-	// The names the builders and the view use for the three operations above.
-	public void Add(Section section) { AddSection(section); }
-	public void Append(Section section) { AddSection(section); }
-	public Section At(int index) { return GetSection(index); }
-	public Section Get(int index) { return GetSection(index); }
-	public Section Group(int index) { return GetSection(index); }
-	public int Count() { return CountSections(); }
-	public int Group() { return CountSections(); }
 }

@@ -17,8 +17,8 @@ public sealed class SeventhStageBuilder
         // touch both.
         report.SetTitle(StringTable.Get(916909573));
         Section section = new Section(StringTable.Get(916912355));
-        section.Title = StringTable.Get(916912370);
-        section.Subtitle = StringTable.Get(916913227);
+        section.Heading = StringTable.Get(916912370);
+        section.Body = StringTable.Get(916913227);
         section.Columns = 2;
         section.AddLayer(CreateLayer(916912861, 916912276, 916912283));
         section.AddLayer(CreateLayer(916912268, 916913244, 916912305));
@@ -33,7 +33,7 @@ public sealed class SeventhStageBuilder
         section.AddLayer(CreateLayer(916912305, 916908866, 916913285));
         section.AddLayer(CreateLayer(916912512, 916913001, 916912483));
         section.AddLayer(CreateLayer(916912625, 916912037, 916912696));
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

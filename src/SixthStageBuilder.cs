@@ -16,8 +16,8 @@ public sealed class SixthStageBuilder
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916909651));
         Section section = new Section(StringTable.Get(916912355));
-        section.Title = StringTable.Get(916912370);
-        section.Subtitle = StringTable.Get(916913227);
+        section.Heading = StringTable.Get(916912370);
+        section.Body = StringTable.Get(916913227);
         section.Columns = 2;
         // Row order matches the order of the AddLayer calls. Ids repeat across rows, and each use
         // is fetched again from StringTable.
@@ -33,7 +33,7 @@ public sealed class SixthStageBuilder
         section.AddLayer(CreateLayer(916912305, 916912462, 916912483));
         section.AddLayer(CreateLayer(916912512, 916912677, 916912690));
         section.AddLayer(CreateLayer(916912625, 916912469, 916912504));
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

@@ -21,23 +21,23 @@ int offsetY = -5;
 if (mode == 0) {
 panel = panels.CreatePanel(page, offsetX, offsetY, cells, mode);
 // The message codes are PanelBase + 139, 140 and 141 for modes 0, 1 and 2.
-panel.SetCode(MessageCodes.PanelBase + 139);
+panel.SetId(MessageCodes.PanelBase + 139);
 }
 else if (mode == 1) {
 offsetX = 4;
 offsetY = 2;
 panel = panels.CreatePanel(page, offsetX, offsetY, cells, mode);
-panel.SetCode(MessageCodes.PanelBase + 140);
+panel.SetId(MessageCodes.PanelBase + 140);
 }
 else if (mode == 2) {
 offsetX = 4;
 offsetY = 2;
 panel = panels.CreatePanel(page, offsetX, offsetY, cells, mode);
-panel.SetCode(MessageCodes.PanelBase + 141);
+panel.SetId(MessageCodes.PanelBase + 141);
 }
 panel.SetKey(StringTable.Get(916896458));
-panel.Revision = 1;
-panel.SetCaption(StringTable.Get(916896481));
+panel.Mode = 1;
+panel.SetTitle(StringTable.Get(916896481));
 return panel;
 }
 }

@@ -21,11 +21,11 @@ cells[5] = new Cell(StringTable.Get(916912037), "", "");
 // overrides whatever CreatePanel assigns.
 Report report = panels.CreatePanel(actions.CreateActionA(), - 1, 0, cells);
 report.SetKey(StringTable.Get(916896170));
-report.Revision = 1;
-report.SetCaption(StringTable.Get(916896170));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916896170));
 // The codes come from CommandIds: PanelBase + 40, 41 and 42 for the first, second and third panel.
 // Each panel must keep a different offset.
-report.SetCode(CommandIds.PanelBase + 40);
+report.SetId(CommandIds.PanelBase + 40);
 return report;
 }
 public Report CreateSecondSummaryPanel() {
@@ -40,9 +40,9 @@ cells[4] = new Cell(StringTable.Get(916913250), "", "");
 cells[5] = new Cell(StringTable.Get(916912037), "", "");
 Report report = panels.CreatePanel(actions.CreateActionB(), - 1, 0, cells);
 report.SetKey(StringTable.Get(916896327));
-report.Revision = 1;
-report.SetCaption(StringTable.Get(916896327));
-report.SetCode(CommandIds.PanelBase + 41);
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916896327));
+report.SetId(CommandIds.PanelBase + 41);
 return report;
 }
 public Report CreateThirdSummaryPanel() {
@@ -57,9 +57,9 @@ cells[4] = new Cell(StringTable.Get(916913250), "", "");
 cells[5] = new Cell(StringTable.Get(916912037), "", "");
 Report report = panels.CreatePanel(actions.CreateActionC(), - 1, 0, cells);
 report.SetKey(StringTable.Get(916896340));
-report.Revision = 1;
-report.SetCaption(StringTable.Get(916896340));
-report.SetCode(CommandIds.PanelBase + 42);
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916896340));
+report.SetId(CommandIds.PanelBase + 42);
 return report;
 }
 }

@@ -33,9 +33,9 @@ public sealed class TableFactory
         // Every numbered table uses the same section key, background key, overlay key and depth of
         // 2. Only the layers differ between fields.
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         // A new Layer is created for each AddLayer call. Reusing one Layer object would put the
         // same instance into the section more than once, and later cells would then appear in
         // every earlier layer too.
@@ -94,7 +94,7 @@ public sealed class TableFactory
         section.AddLayer(layer);
         // The section is appended only after all of its layers are added. The report therefore
         // holds a completed section, and each table has exactly this one section.
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -109,9 +109,9 @@ public sealed class TableFactory
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916913278));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912861), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912741), string.Empty, string.Empty));
@@ -160,7 +160,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912462), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -174,9 +174,9 @@ public sealed class TableFactory
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916913166));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912861), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912290), string.Empty, string.Empty));
@@ -225,7 +225,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916913001), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -240,9 +240,9 @@ public sealed class TableFactory
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916913182));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916913198), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912276), string.Empty, string.Empty));
@@ -291,7 +291,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912469), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -308,9 +308,9 @@ public sealed class TableFactory
 
         report.SetTitle(StringTable.Get(916913205));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912861), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912756), string.Empty, string.Empty));
@@ -359,7 +359,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912476), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -373,9 +373,9 @@ public sealed class TableFactory
 
         report.SetTitle(StringTable.Get(916913347));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916913198), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912298), string.Empty, string.Empty));
@@ -424,7 +424,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912201), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -438,9 +438,9 @@ public sealed class TableFactory
 
         report.SetTitle(StringTable.Get(916913383));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916913198), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912640), string.Empty, string.Empty));
@@ -489,7 +489,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912483), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -503,9 +503,9 @@ public sealed class TableFactory
 
         report.SetTitle(StringTable.Get(916913397));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912861), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912283), string.Empty, string.Empty));
@@ -554,7 +554,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912696), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -568,9 +568,9 @@ public sealed class TableFactory
 
         report.SetTitle(StringTable.Get(916913291));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916913198), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912305), string.Empty, string.Empty));
@@ -619,7 +619,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912504), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -633,9 +633,9 @@ public sealed class TableFactory
 
         report.SetTitle(StringTable.Get(916913307));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912861), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912512), string.Empty, string.Empty));
@@ -684,7 +684,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912946), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -699,9 +699,9 @@ public sealed class TableFactory
 
         report.SetTitle(StringTable.Get(916913323));
         Section section = new Section(StringTable.Get(916912355));
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = StringTable.Get(916913227);
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = StringTable.Get(916913227);
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916913198), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
@@ -750,7 +750,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912195), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -768,9 +768,9 @@ public sealed class TableFactory
         // Unlike the numbered fields, this section has an empty name and an empty overlay, and it
         // sets IsLocked. It has seventeen layers with one cell each.
         Section section = new Section(string.Empty);
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = string.Empty;
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = string.Empty;
+        section.Columns = 2;
         // Only the two named builders set IsLocked. The numbered fields leave it at whatever
         // Section sets by default.
         section.IsLocked = true;
@@ -828,7 +828,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916913023), string.Empty, string.Empty));
         section.AddLayer(layer);
         // One section is appended after its seventeen layers are added.
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 
@@ -844,9 +844,9 @@ public sealed class TableFactory
         // The section name and overlay are empty, and IsLocked is set, the same as in
         // BuildNamedTable.
         Section section = new Section(string.Empty);
-        section.Background = StringTable.Get(916913076);
-        section.Overlay = string.Empty;
-        section.Depth = 2;
+        section.Heading = StringTable.Get(916913076);
+        section.Body = string.Empty;
+        section.Columns = 2;
         section.IsLocked = true;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912268), string.Empty, string.Empty));
@@ -879,7 +879,7 @@ public sealed class TableFactory
         layer.AddPrimary(new Cell(StringTable.Get(916912476), string.Empty, string.Empty));
         section.AddLayer(layer);
         // One section is appended after its ten layers are added.
-        report.Sections.Append(section);
+        report.Sections.AddSection(section);
         return report;
     }
 }

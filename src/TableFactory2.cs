@@ -18,13 +18,13 @@ public sealed class TableFactory2
         // for the next two tables.
         Report report = new Report(StringTable.Get(916908380), CommandIds.BaseId + 10);
         report.Mode = 1;
-        report.SetLabel(StringTable.Get(916908380));
+        report.SetTitle(StringTable.Get(916908380));
         Section section = new Section(StringTable.Get(916912355));
-        section.Caption = StringTable.Get(916912370);
-        section.Note = string.Empty;
-        // Kind 2 with mode 1 is what all three tables in this class set; the three differ only in
+        section.Heading = StringTable.Get(916912370);
+        section.Body = string.Empty;
+        // Columns 2 with Mode 1 is what all three tables in this class set; the three differ only in
         // name, id and cell values.
-        section.Kind = 2;
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912276), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912283), string.Empty, string.Empty));
@@ -60,18 +60,18 @@ public sealed class TableFactory2
         layer.AddPrimary(new Cell(StringTable.Get(916912298), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912305), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
     public Report CreateSecondTable()
     {
         Report report = new Report(StringTable.Get(916908394), CommandIds.BaseId + 11);
         report.Mode = 1;
-        report.SetLabel(StringTable.Get(916908394));
+        report.SetTitle(StringTable.Get(916908394));
         Section section = new Section(StringTable.Get(916912355));
-        section.Caption = StringTable.Get(916912370);
-        section.Note = string.Empty;
-        section.Kind = 2;
+        section.Heading = StringTable.Get(916912370);
+        section.Body = string.Empty;
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912283), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
@@ -107,18 +107,18 @@ public sealed class TableFactory2
         layer.AddPrimary(new Cell(StringTable.Get(916912305), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912469), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
     public Report CreateThirdTable()
     {
         Report report = new Report(StringTable.Get(916908408), CommandIds.BaseId + 12);
         report.Mode = 1;
-        report.SetLabel(StringTable.Get(916908408));
+        report.SetTitle(StringTable.Get(916908408));
         Section section = new Section(StringTable.Get(916912355));
-        section.Caption = StringTable.Get(916912370);
-        section.Note = string.Empty;
-        section.Kind = 2;
+        section.Heading = StringTable.Get(916912370);
+        section.Body = string.Empty;
+        section.Columns = 2;
         Layer layer = new Layer();
         layer.AddPrimary(new Cell(StringTable.Get(916912625), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912476), string.Empty, string.Empty));
@@ -154,7 +154,7 @@ public sealed class TableFactory2
         layer.AddPrimary(new Cell(StringTable.Get(916912469), string.Empty, string.Empty));
         layer.AddPrimary(new Cell(StringTable.Get(916912483), string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 }

@@ -33,13 +33,13 @@ public sealed class ThirdDialogFactory
         // The second argument is TimeoutLimits.MaxWaitMs plus 28, one more than the second
         // factory.
         report = new Report(StringTable.GetString(916906332), TimeoutLimits.MaxWaitMs + 28);
-        report.Version = 1;
-        report.SetDescription(StringTable.GetString(916906358));
+        report.Mode = 1;
+        report.SetTitle(StringTable.GetString(916906358));
         section = new Section(StringTable.GetString(916912355));
-        section.Caption = StringTable.GetString(916912370);
-        section.Style = StringTable.GetString(916913227);
+        section.Heading = StringTable.GetString(916912370);
+        section.Heading = StringTable.GetString(916913227);
         // Each layer still gets four cells even though the section sets two columns.
-        section.ColumnCount = 2;
+        section.Columns = 2;
         layer = new Layer();
         // Every cell carries only a label; its other two values are left empty.
         layer.AddPrimary(new Cell(StringTable.GetString(916912861), string.Empty, string.Empty));
@@ -114,7 +114,7 @@ public sealed class ThirdDialogFactory
         layer.AddPrimary(new Cell(StringTable.GetString(916912946), string.Empty, string.Empty));
         section.AddLayer(layer);
         // The section is added after all its layers are filled.
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

@@ -7,12 +7,12 @@ public sealed class ThirdGridFactory
 	{
 		// Offset 22 sets this grid's report number; it must stay distinct from 21, 23, 24 and 25.
 		Report report = new Report(StringTable.Get(916910014), TimeoutLimits.MaxWaitMs + 22);
-		report.Kind = 1;
+		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906068));
 		// The shared section values repeat those in the other grid factories.
 		Section section = new Section(StringTable.Get(916912355));
-		section.Caption = StringTable.Get(916912370);
-		section.Subtitle = StringTable.Get(916913227);
+		section.Heading = StringTable.Get(916912370);
+		section.Body = StringTable.Get(916913227);
 		section.Columns = 2;
 		// Twelve layers of four cells each follow; entries repeat across layers on purpose, by
 		// position.
@@ -91,7 +91,7 @@ public sealed class ThirdGridFactory
 		layer.AddPrimary(new Cell(StringTable.Get(916912195), string.Empty, string.Empty));
 		section.AddLayer(layer);
 		// The section is attached last, after all of its layers are built.
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 }

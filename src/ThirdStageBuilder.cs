@@ -16,8 +16,8 @@ public sealed class ThirdStageBuilder
         // changing one leaves the other as it is.
         report.SetTitle(StringTable.Get(916909446));
         Section section = new Section(StringTable.Get(916912355));
-        section.Title = StringTable.Get(916912370);
-        section.Subtitle = StringTable.Get(916913227);
+        section.Heading = StringTable.Get(916912370);
+        section.Body = StringTable.Get(916913227);
         section.Columns = 2;
         section.AddLayer(CreateLayer(916913198, 916912276, 916912043));
         section.AddLayer(CreateLayer(916912268, 916912756, 916912305));
@@ -31,7 +31,7 @@ public sealed class ThirdStageBuilder
         section.AddLayer(CreateLayer(916912305, 916912462, 916913285));
         section.AddLayer(CreateLayer(916912512, 916912677, 916912483));
         section.AddLayer(CreateLayer(916912625, 916912469, 916912696));
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 

@@ -28,10 +28,10 @@ public sealed class ToolbarBuilder
             // Every section in all three tabs uses two columns. Sections one and three take style
             // 916912411; sections two and four take style 916912549.
             section.Columns = 2;
-            section.Style = StringTable.Get(916912411);
+            section.Heading = StringTable.Get(916912411);
             // In every tab the first two sections share placement 916908308 and the last two share
             // 916908312.
-            section.Placement = StringTable.Get(916908308);
+            section.Body = StringTable.Get(916908308);
             Layer layer = new Layer();
             // Every cell in this builder gets string.Empty as its third argument.
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty));
@@ -80,21 +80,21 @@ public sealed class ToolbarBuilder
             section.AddLayer(layer);
             // The section joins the report only after all its layers are in, so the report never
             // holds a half-built section from this method.
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // Second section: one cell per layer. Each cell is the leading cell of the matching
             // main-section layer, in the same order and with the same key pair. Only the first and
             // last cells are stretched.
             section = new Section(StringTable.Get(916912534));
             section.Columns = 2;
-            section.Style = StringTable.Get(916912549);
-            section.Placement = StringTable.Get(916908308);
+            section.Heading = StringTable.Get(916912549);
+            section.Body = StringTable.Get(916908308);
             layer = new Layer();
             // The flag is set before AddPrimary, so the layer receives the cell already marked.
             // The cell variable is reused below, but each reuse starts with a new Cell, so a flag
             // stays on the cell it was set on.
             Cell cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -119,18 +119,18 @@ public sealed class ToolbarBuilder
             // Second stretched cell, on the last layer. The fourth section repeats this pattern:
             // stretched at both ends, plain in between.
             cell = new Cell(StringTable.Get(916912476), StringTable.Get(916912585), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // Third section. Its first eight layers repeat the main section exactly, then ten more
             // follow, eighteen in all. A change to the main section has to be repeated in this
             // copy, or the two drift apart.
             section = new Section(StringTable.Get(916912560));
             section.Columns = 2;
-            section.Style = StringTable.Get(916912411);
-            section.Placement = StringTable.Get(916908312);
+            section.Heading = StringTable.Get(916912411);
+            section.Body = StringTable.Get(916908312);
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912577), string.Empty));
@@ -182,7 +182,7 @@ public sealed class ToolbarBuilder
             // span. The second and third tabs build this same five-cell layer but leave it visible
             // and untitled.
             cell = new Cell(StringTable.Get(916912756), StringTable.Get(916912441), string.Empty);
-            cell.ColumnSpan = 4;
+            cell.Span = 4;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912298), StringTable.Get(916912593), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912305), StringTable.Get(916912609), string.Empty));
@@ -190,7 +190,7 @@ public sealed class ToolbarBuilder
             cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
             // Marks this layer's default cell. In this builder a layer has at most one default
             // cell, and the leading cell is never the default.
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             // From here each extra layer starts with a key the main section never uses, then
@@ -210,7 +210,7 @@ public sealed class ToolbarBuilder
             cell = new Cell(StringTable.Get(916912283), StringTable.Get(916912601), string.Empty);
             // Here the default is the third of four cells, not the last. Which position is default
             // changes from layer to layer, so keep it on the same key when reordering cells.
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty));
             section.AddLayer(layer);
@@ -228,7 +228,7 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912312), StringTable.Get(916912577), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912462), StringTable.Get(916912617), string.Empty));
             cell = new Cell(StringTable.Get(916912625), StringTable.Get(916912577), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912476), StringTable.Get(916912585), string.Empty));
             section.AddLayer(layer);
@@ -250,19 +250,19 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912305), StringTable.Get(916912609), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // Floating section. It starts with the same eight layers as the second section,
             // stretched at both ends, then adds five layers that cannot be selected, thirteen in
             // all.
             section = new Section(StringTable.Get(916912662));
             section.Columns = 2;
-            section.IsFloating = true;
-            section.Style = StringTable.Get(916912549);
-            section.Placement = StringTable.Get(916908312);
+            section.IsLocked = true;
+            section.Heading = StringTable.Get(916912549);
+            section.Body = StringTable.Get(916908312);
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -285,7 +285,7 @@ public sealed class ToolbarBuilder
             section.AddLayer(layer);
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912476), StringTable.Get(916912585), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -312,7 +312,7 @@ public sealed class ToolbarBuilder
             layer.IsSelectable = false;
             layer.AddPrimary(new Cell(StringTable.Get(916912677), StringTable.Get(916912617), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
         }
 
         /// <summary>
@@ -324,8 +324,8 @@ public sealed class ToolbarBuilder
         {
             Section section = new Section(StringTable.Get(916912355));
             section.Columns = 2;
-            section.Style = StringTable.Get(916912411);
-            section.Placement = StringTable.Get(916908308);
+            section.Heading = StringTable.Get(916912411);
+            section.Body = StringTable.Get(916908308);
             Layer layer = new Layer();
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty));
@@ -367,14 +367,14 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912585), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // Second section of this tab lists those eight leading keys in order, one per layer.
             // Only the fourth cell, key 916912276, is stretched.
             section = new Section(StringTable.Get(916912534));
             section.Columns = 2;
-            section.Style = StringTable.Get(916912549);
-            section.Placement = StringTable.Get(916908308);
+            section.Heading = StringTable.Get(916912549);
+            section.Body = StringTable.Get(916908308);
             layer = new Layer();
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty));
@@ -387,7 +387,7 @@ public sealed class ToolbarBuilder
             section.AddLayer(layer);
             layer = new Layer();
             Cell cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -402,14 +402,14 @@ public sealed class ToolbarBuilder
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912577), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // The first eight layers of this section repeat the main section above exactly, so
             // edits there belong here too.
             section = new Section(StringTable.Get(916912560));
             section.Columns = 2;
-            section.Style = StringTable.Get(916912411);
-            section.Placement = StringTable.Get(916908312);
+            section.Heading = StringTable.Get(916912411);
+            section.Body = StringTable.Get(916908312);
             layer = new Layer();
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty));
@@ -460,7 +460,7 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912861), StringTable.Get(916912577), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912268), StringTable.Get(916912617), string.Empty));
             cell = new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912585), string.Empty));
             section.AddLayer(layer);
@@ -486,13 +486,13 @@ public sealed class ToolbarBuilder
             // hidden layer, but with no hidden flag, Depth or title.
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912756), StringTable.Get(916912441), string.Empty);
-            cell.ColumnSpan = 4;
+            cell.Span = 4;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912298), StringTable.Get(916912593), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912305), StringTable.Get(916912609), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912577), string.Empty));
             cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -508,7 +508,7 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912640), StringTable.Get(916912601), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912298), StringTable.Get(916912593), string.Empty));
             cell = new Cell(StringTable.Get(916912283), StringTable.Get(916912601), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty));
             section.AddLayer(layer);
@@ -522,16 +522,16 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912305), StringTable.Get(916912609), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // Floating section for this tab: eight selectable layers, then five non-selectable
             // ones. These repeat the extra layers' leading keys 916912861, 916912741, 916912756,
             // 916912762 and 916912512.
             section = new Section(StringTable.Get(916912662));
             section.Columns = 2;
-            section.IsFloating = true;
-            section.Style = StringTable.Get(916912549);
-            section.Placement = StringTable.Get(916908312);
+            section.IsLocked = true;
+            section.Heading = StringTable.Get(916912549);
+            section.Body = StringTable.Get(916908312);
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty);
             layer.AddPrimary(cell);
@@ -544,7 +544,7 @@ public sealed class ToolbarBuilder
             section.AddLayer(layer);
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -583,7 +583,7 @@ public sealed class ToolbarBuilder
             layer.IsSelectable = false;
             layer.AddPrimary(new Cell(StringTable.Get(916912512), StringTable.Get(916912609), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
         }
 
         /// <summary>
@@ -595,8 +595,8 @@ public sealed class ToolbarBuilder
         {
             Section section = new Section(StringTable.Get(916912355));
             section.Columns = 2;
-            section.Style = StringTable.Get(916912411);
-            section.Placement = StringTable.Get(916908308);
+            section.Heading = StringTable.Get(916912411);
+            section.Body = StringTable.Get(916908308);
             Layer layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912585), string.Empty));
@@ -673,14 +673,14 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912577), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912476), StringTable.Get(916912585), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // Second section: the fifteen leading keys in main-section order, one per layer. Keys
             // 916912276 and 916912476 are stretched, the fourth and eleventh entries.
             section = new Section(StringTable.Get(916912534));
             section.Columns = 2;
-            section.Style = StringTable.Get(916912549);
-            section.Placement = StringTable.Get(916908308);
+            section.Heading = StringTable.Get(916912549);
+            section.Body = StringTable.Get(916908308);
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty));
             section.AddLayer(layer);
@@ -692,7 +692,7 @@ public sealed class ToolbarBuilder
             section.AddLayer(layer);
             layer = new Layer();
             Cell cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -715,7 +715,7 @@ public sealed class ToolbarBuilder
             section.AddLayer(layer);
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912476), StringTable.Get(916912585), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -730,14 +730,14 @@ public sealed class ToolbarBuilder
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912953), StringTable.Get(916912577), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // The first fifteen layers repeat the main section; twenty extra layers follow,
             // thirty-five in all.
             section = new Section(StringTable.Get(916912560));
             section.Columns = 2;
-            section.Style = StringTable.Get(916912411);
-            section.Placement = StringTable.Get(916908312);
+            section.Heading = StringTable.Get(916912411);
+            section.Body = StringTable.Get(916908312);
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912585), string.Empty));
@@ -820,7 +820,7 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912861), StringTable.Get(916912577), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912268), StringTable.Get(916912617), string.Empty));
             cell = new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912585), string.Empty));
             section.AddLayer(layer);
@@ -846,13 +846,13 @@ public sealed class ToolbarBuilder
             // the default.
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912756), StringTable.Get(916912441), string.Empty);
-            cell.ColumnSpan = 4;
+            cell.Span = 4;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912298), StringTable.Get(916912593), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912305), StringTable.Get(916912609), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912625), StringTable.Get(916912577), string.Empty));
             cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -868,7 +868,7 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912640), StringTable.Get(916912601), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912298), StringTable.Get(916912593), string.Empty));
             cell = new Cell(StringTable.Get(916912283), StringTable.Get(916912601), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty));
             section.AddLayer(layer);
@@ -886,7 +886,7 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912312), StringTable.Get(916912577), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912462), StringTable.Get(916912617), string.Empty));
             cell = new Cell(StringTable.Get(916912625), StringTable.Get(916912577), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912476), StringTable.Get(916912585), string.Empty));
             section.AddLayer(layer);
@@ -912,13 +912,13 @@ public sealed class ToolbarBuilder
             // from the keys added in this tab. Its last cell, key 916912476, is the default.
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912201), StringTable.Get(916912441), string.Empty);
-            cell.ColumnSpan = 4;
+            cell.Span = 4;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912483), StringTable.Get(916912593), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912946), StringTable.Get(916912609), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912953), StringTable.Get(916912577), string.Empty));
             cell = new Cell(StringTable.Get(916912476), StringTable.Get(916912441), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -936,7 +936,7 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912696), StringTable.Get(916912601), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912483), StringTable.Get(916912593), string.Empty));
             cell = new Cell(StringTable.Get(916912504), StringTable.Get(916912601), string.Empty);
-            cell.IsDefault = true;
+            cell.IsMarked = true;
             layer.AddPrimary(cell);
             layer.AddPrimary(new Cell(StringTable.Get(916912476), StringTable.Get(916912441), string.Empty));
             section.AddLayer(layer);
@@ -950,16 +950,16 @@ public sealed class ToolbarBuilder
             layer.AddPrimary(new Cell(StringTable.Get(916912946), StringTable.Get(916912609), string.Empty));
             layer.AddPrimary(new Cell(StringTable.Get(916912476), StringTable.Get(916912441), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
 
             // Floating section: fifteen selectable layers in main-section order, then eleven
             // non-selectable ones, twenty-six in all. Each non-selectable layer repeats the
             // leading key of one extra layer in the third section.
             section = new Section(StringTable.Get(916912662));
-            section.IsFloating = true;
+            section.IsLocked = true;
             section.Columns = 2;
-            section.Style = StringTable.Get(916912549);
-            section.Placement = StringTable.Get(916908312);
+            section.Heading = StringTable.Get(916912549);
+            section.Body = StringTable.Get(916908312);
             layer = new Layer();
             layer.AddPrimary(new Cell(StringTable.Get(916912237), StringTable.Get(916912577), string.Empty));
             section.AddLayer(layer);
@@ -971,7 +971,7 @@ public sealed class ToolbarBuilder
             section.AddLayer(layer);
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912276), StringTable.Get(916912441), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -994,7 +994,7 @@ public sealed class ToolbarBuilder
             section.AddLayer(layer);
             layer = new Layer();
             cell = new Cell(StringTable.Get(916912476), StringTable.Get(916912585), string.Empty);
-            cell.IsStretched = true;
+            cell.IsBold = true;
             layer.AddPrimary(cell);
             section.AddLayer(layer);
             layer = new Layer();
@@ -1055,7 +1055,7 @@ public sealed class ToolbarBuilder
             layer.IsSelectable = false;
             layer.AddPrimary(new Cell(StringTable.Get(916912195), StringTable.Get(916912609), string.Empty));
             section.AddLayer(layer);
-            report.Sections.Add(section);
+            report.Sections.AddSection(section);
         }
 
         /// <summary>
@@ -1090,16 +1090,16 @@ public sealed class ToolbarBuilder
             }
             else
             {
-                // Returns before Level and the caption are set, so an unknown index never yields a
+                // Returns before Mode and the title are set, so an unknown index never yields a
                 // partly set report.
                 return null;
             }
             // Set only after the tab's build method has run, and set the same way for all three
             // tabs.
-            report.Level = 1;
-            // Caption key 916908501 is shared by all three tabs; only the id passed to the
+            report.Mode = 1;
+            // Title key 916908501 is shared by all three tabs; only the id passed to the
             // constructor tells them apart.
-            report.SetCaption(StringTable.Get(916908501));
+            report.SetTitle(StringTable.Get(916908501));
             return report;
         }
     }

@@ -17,11 +17,11 @@ public sealed class ToolbarCommandFactory
         // The same string is used as both key and title. The numeric command id is set afterwards
         // with a second SetKey call.
         report.SetKey(StringTable.Get(916896600));
-        report.Style = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916896600));
         // The offset 142 also appears as a message-code offset in ModeItemFactory2, but here it is
         // added to CommandIds.Base instead.
-        report.SetKey(CommandIds.Base + 142);
+        report.SetId(CommandIds.Base + 142);
         return report;
     }
     
@@ -34,9 +34,9 @@ public sealed class ToolbarCommandFactory
         columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
         Report report = panels.BuildPanel(provider.GetSecondaryColumns(), 1, 0, columns);
         report.SetKey(StringTable.Get(916896630));
-        report.Style = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916896630));
-        report.SetKey(CommandIds.Base + 143);
+        report.SetId(CommandIds.Base + 143);
         return report;
     }
 
@@ -49,9 +49,9 @@ public sealed class ToolbarCommandFactory
         columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
         Report report = panels.BuildPanel(provider.GetTertiaryColumns(), 1, 0, columns);
         report.SetKey(StringTable.Get(916896516));
-        report.Style = 1;
+        report.Mode = 1;
         report.SetTitle(StringTable.Get(916896516));
-        report.SetKey(CommandIds.Base + 144);
+        report.SetId(CommandIds.Base + 144);
         return report;
     }
 }

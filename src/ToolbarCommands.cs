@@ -35,7 +35,7 @@ public sealed class ToolbarCommands
 		report.SetTitle(StringTable.aln(916906987));
 		// Offset 17 and 18 go to the second and third layouts, so each layout gets a distinct
 		// code.
-		report.SetKey(CommandIds.Base + 16);
+		report.SetId(CommandIds.Base + 16);
 		return report;
 	}
 
@@ -55,7 +55,7 @@ public sealed class ToolbarCommands
 		report.SetKey(StringTable.aln(916907000));
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916907000));
-		report.SetKey(CommandIds.Base + 17);
+		report.SetId(CommandIds.Base + 17);
 		return report;
 	}
 
@@ -75,7 +75,7 @@ public sealed class ToolbarCommands
 		report.SetKey(StringTable.aln(916906901));
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916906901));
-		report.SetKey(CommandIds.Base + 18);
+		report.SetId(CommandIds.Base + 18);
 		return report;
 	}
 }

@@ -20,10 +20,10 @@ columns[5] = new Cell(StringTable.Get(916912037), string.Empty, string.Empty);
 // No marker-row pass is done here; the rows come out of the composer as they are.
 Report report = panels.Compose(views.BuildGroupedView(), -1, 0, columns);
 report.SetTitle(StringTable.Get(916904160));
-report.Style = 1;
-report.SetCaption(StringTable.Get(916904160));
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916904160));
 // Codes 127 to 129 match the ones the dispatcher adds to its own base for modes 0 to 2.
-report.SetCommandId(CommandIds.Base + 127);
+report.SetId(CommandIds.Base + 127);
 return report;
 }
 public Report BuildSupplierReport() {
@@ -38,9 +38,9 @@ columns[4] = new Cell(StringTable.Get(916913250), string.Empty, string.Empty);
 columns[5] = new Cell(StringTable.Get(916912037), string.Empty, string.Empty);
 Report report = panels.Compose(views.BuildSummaryView(), -1, 0, columns);
 report.SetTitle(StringTable.Get(916904189));
-report.Style = 1;
-report.SetCaption(StringTable.Get(916904189));
-report.SetCommandId(CommandIds.Base + 128);
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916904189));
+report.SetId(CommandIds.Base + 128);
 return report;
 }
 public Report BuildStaffReport() {
@@ -55,9 +55,9 @@ columns[4] = new Cell(StringTable.Get(916913250), string.Empty, string.Empty);
 columns[5] = new Cell(StringTable.Get(916912037), string.Empty, string.Empty);
 Report report = panels.Compose(views.BuildDetailView(), -1, 0, columns);
 report.SetTitle(StringTable.Get(916904074));
-report.Style = 1;
-report.SetCaption(StringTable.Get(916904074));
-report.SetCommandId(CommandIds.Base + 129);
+report.Mode = 1;
+report.SetTitle(StringTable.Get(916904074));
+report.SetId(CommandIds.Base + 129);
 return report;
 }
 }

@@ -85,7 +85,7 @@ public sealed class TrackLayoutFactoryOne
         layer.AddPrimary(new Cell("Pokgroj", string.Empty, string.Empty));
         layer.AddPrimary(new Cell("Pokgroj", string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 }

@@ -85,7 +85,7 @@ public sealed class TrackLayoutFactoryTwo
         layer.AddPrimary(new Cell("Entrj", string.Empty, string.Empty));
         layer.AddPrimary(new Cell("Entrj", string.Empty, string.Empty));
         section.AddLayer(layer);
-        report.Sections.Add(section);
+        report.Sections.AddSection(section);
         return report;
     }
 }

@@ -13,13 +13,13 @@ public sealed class ReportModelTests
 		}
 		layer.AddSecondary(new Cell("f#4", string.Empty, string.Empty));
 		section.AddLayer(layer);
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 
 	private static string Text(Report report, int layer, int cell)
 	{
-		return report.Sections.At(0).GetLayer(layer).GetPrimary(cell).GetText();
+		return report.Sections.GetSection(0).GetLayer(layer).GetPrimary(cell).GetText();
 	}
 
 	[Fact]
@@ -34,18 +34,18 @@ public sealed class ReportModelTests
 		Report[] reports = { first, second, third };
 		for (int i = 0; i < 3; i++)
 		{
-			for (int s = 0; s < reports[i].Sections.Count(); s++)
+			for (int s = 0; s < reports[i].Sections.CountSections(); s++)
 			{
-				for (int l = 0; l < reports[i].Sections.At(s).LayerCount(); l++)
+				for (int l = 0; l < reports[i].Sections.GetSection(s).LayerCount(); l++)
 				{
-					texts[i] += reports[i].Sections.At(s).GetLayer(l).GetPrimary(0).GetText() + ",";
+					texts[i] += reports[i].Sections.GetSection(s).GetLayer(l).GetPrimary(0).GetText() + ",";
 				}
 			}
 		}
 		Assert.NotEqual(texts[0], texts[1]);
 		Assert.NotEqual(texts[0], texts[2]);
 		Assert.NotEqual(texts[1], texts[2]);
-		Assert.Equal(2, second.Sections.At(0).GetLayer(0).SecondaryCount());
+		Assert.Equal(2, second.Sections.GetSection(0).GetLayer(0).SecondaryCount());
 		Assert.Null(builder.CreateReport(3));
 	}
 
@@ -63,8 +63,8 @@ public sealed class ReportModelTests
 		Assert.Equal("eb4", Text(minor, 0, 0));
 		Report chained = factory.CreatePanel(factory.Create(source, 1, 1, cells), 3, 1, cells);
 		Assert.Equal(Text(factory.Build(source, 4, 2, cells), 0, 1), Text(chained, 0, 1));
-		Assert.Equal(1, octave.Sections.At(0).GetLayer(0).SecondaryCount());
-		Assert.Equal("key", octave.Sections.At(0).GetLayer(0).GetSecondary(0).GetText());
+		Assert.Equal(1, octave.Sections.GetSection(0).GetLayer(0).SecondaryCount());
+		Assert.Equal("key", octave.Sections.GetSection(0).GetLayer(0).GetSecondary(0).GetText());
 		Assert.Equal("c4", Text(source, 0, 0));
 		Assert.Equal(7, octave.GetId());
 	}
@@ -72,7 +72,7 @@ public sealed class ReportModelTests
 	[Fact]
 	public void DerivingALayerRespellsItsNotesAtTheSamePitch()
 	{
-		Layer original = NoteReport("c#4", "e4").Sections.At(0).GetLayer(0);
+		Layer original = NoteReport("c#4", "e4").Sections.GetSection(0).GetLayer(0);
 		PanelFactory factory = new PanelFactory();
 		Layer copy = factory.DeriveLayer(original, -1);
 		Assert.Equal(0, copy.PrimaryCount());

@@ -18,7 +18,7 @@ public sealed class StaffWorkTests
 			}
 			section.AddLayer(bar);
 		}
-		report.Sections.Add(section);
+		report.Sections.AddSection(section);
 		return report;
 	}
 
