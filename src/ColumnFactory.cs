@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Builds three column tables from the first, second and third marker sets, all with the same seven
-/// cell values. Only the source set, the title and the id differ, with ids BaseId + 103 to + 105.
+/// cell values. Only the source set, the title and the id differ, with ids CommandIds.Base + 103 to + 105.
 /// </summary>
 public sealed class ColumnFactory
 {
@@ -31,7 +31,7 @@ public sealed class ColumnFactory
         report.SetTitle(StringTable.Get(916911967));
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916911967));
-        report.SetId(CommandIds.BaseId + 103);
+        report.SetId(CommandIds.Base + 103);
         return report;
     }
     public Report CreateSecondaryColumns()
@@ -50,7 +50,7 @@ public sealed class ColumnFactory
         report.SetTitle(StringTable.Get(916911980));
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916911980));
-        report.SetId(CommandIds.BaseId + 104);
+        report.SetId(CommandIds.Base + 104);
         return report;
     }
     public Report CreateTertiaryColumns()
@@ -69,7 +69,7 @@ public sealed class ColumnFactory
         report.SetTitle(StringTable.Get(916911993));
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916911993));
-        report.SetId(CommandIds.BaseId + 105);
+        report.SetId(CommandIds.Base + 105);
         return report;
     }
 }

@@ -11,10 +11,4 @@ public sealed class ColumnSource
     public Report CreateFirstReport() { return Page(0); }
     public Report CreateSecondReport() { return Page(1); }
     public Report CreateThirdReport() { return Page(2); }
-    public Report GetFirst() { return Page(0); }
-    public Report GetSecond() { return Page(1); }
-    public Report GetThird() { return Page(2); }
-    public Report GetFirstSource() { return Page(0); }
-    public Report GetSecondSource() { return Page(1); }
-    public Report GetThirdSource() { return Page(2); }
 }

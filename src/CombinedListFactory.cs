@@ -4,7 +4,7 @@ public sealed class CombinedListFactory
     {
         // The key string and the title string differ on this page, while the item group page uses
         // one string for both.
-        Report report = new Report(StringTable.Get(916906731), TimeoutLimits.MaxWaitMs + 38);
+        Report report = new Report(StringTable.Get(916906731), TimeoutLimits.Base + 38);
 
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916906636));

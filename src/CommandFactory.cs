@@ -19,7 +19,7 @@ public sealed class CommandFactory
 		cells[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
 		// The arguments 1 and 0 are passed unchanged to CreatePanel; the panel built from the
 		// column report is what gets returned.
-		Report report = panelFactory.CreatePanel(columnSource.CreateFirstReport(), 1, 0, cells);
+		Report report = panelFactory.Build(columnSource.CreateFirstReport(), 1, 0, cells);
 		report.SetTitle(StringTable.Get(916904455));
 		report.Mode = 1;
 		// The description is set to the same string as the title.
@@ -38,7 +38,7 @@ public sealed class CommandFactory
 		cells[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 		cells[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
 		cells[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
-		Report report = panelFactory.CreatePanel(columnSource.CreateSecondReport(), 1, 0, cells);
+		Report report = panelFactory.Build(columnSource.CreateSecondReport(), 1, 0, cells);
 		report.SetTitle(StringTable.Get(916904468));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916904468));
@@ -54,7 +54,7 @@ public sealed class CommandFactory
 		cells[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 		cells[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
 		cells[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
-		Report report = panelFactory.CreatePanel(columnSource.CreateThirdReport(), 1, 0, cells);
+		Report report = panelFactory.Build(columnSource.CreateThirdReport(), 1, 0, cells);
 		report.SetTitle(StringTable.Get(916904481));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916904481));

@@ -5,8 +5,6 @@
 public sealed class CommandIds
 {
     public static int Base = 14000;
-    public static int BaseId { get { return Base; } }
-    public static int PanelBase { get { return Base; } }
 
     // The reports the catalog loads; a branch with no builder in the sources throws.
     public Report BuildFirstGroup1() { return new ToolbarCommands().BuildPrimaryItem(); }

@@ -12,10 +12,10 @@ public DefaultLayoutBuilder() {
 /// prefix.
 /// </summary>
 public Report BuildDefaultLayout() {
-// The id is derived from TimeoutLimits.MaxWaitMs plus 31. ExtendedLayoutBuilder uses plus 32, so
+// The id is derived from TimeoutLimits.Base plus 31. ExtendedLayoutBuilder uses plus 32, so
 // the two screens stay distinct only while these offsets differ. The same string key serves as
 // both the report name and the caption set below.
-Report report = new Report(StringTable.Get(916906434), TimeoutLimits.MaxWaitMs + 31);
+Report report = new Report(StringTable.Get(916906434), TimeoutLimits.Base + 31);
 // Every predefined screen in these builders starts at revision 1.
 report.Mode = 1;
 report.SetTitle(StringTable.Get(916906434));

@@ -6,9 +6,9 @@ public sealed class ExtendedLayoutBuilder {
 public ExtendedLayoutBuilder() {
 }
 public Report BuildExtendedLayout() {
-// The id is MaxWaitMs plus 32, one more than the default layout, and the name is a different
+// The id is TimeoutLimits.Base plus 32, one more than the default layout, and the name is a different
 // string key.
-Report report = new Report(StringTable.Get(916906456), TimeoutLimits.MaxWaitMs + 32);
+Report report = new Report(StringTable.Get(916906456), TimeoutLimits.Base + 32);
 report.Mode = 1;
 report.SetTitle(StringTable.Get(916906456));
 Section section = new Section("");

@@ -4,7 +4,7 @@ public sealed class ExtendedListFactory
     {
         // Offset 39 follows the combined list's 38. The key string and the title string differ
         // here as well.
-        Report report     = new Report(StringTable.Get(916906657), TimeoutLimits.MaxWaitMs + 39);
+        Report report     = new Report(StringTable.Get(916906657), TimeoutLimits.Base + 39);
 
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916906831));

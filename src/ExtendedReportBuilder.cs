@@ -17,7 +17,7 @@ public sealed class ExtendedReportBuilder
 	public Report BuildExtendedReport()
 	{
 		// Offset 34, one past the 33 used by ReportBuilder2.
-		Report report = new Report(StringTable.aln(916906411), TimeoutLimits.BaseIndex + 34);
+		Report report = new Report(StringTable.aln(916906411), TimeoutLimits.Base + 34);
 
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916906599));

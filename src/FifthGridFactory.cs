@@ -6,7 +6,7 @@ public sealed class FifthGridFactory
 	public Report CreateFifthGrid()
 	{
 		// Offset 25, the highest of the five grid report numbers.
-		Report report = new Report(StringTable.Get(916906024), TimeoutLimits.MaxWaitMs + 25);
+		Report report = new Report(StringTable.Get(916906024), TimeoutLimits.Base + 25);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906189));
 		// Shared section values; keep them in step with the other grid factories.

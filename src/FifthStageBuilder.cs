@@ -11,7 +11,7 @@ public sealed class FifthStageBuilder
     {
         // Offset 45 from the shared base, e.g. base 100 gives 145. This sits between the third
         // builder's 44 and the fourth's 46.
-        Report report = new Report(StringTable.Get(916909459), TimeoutLimits.BaseIndex + 45);
+        Report report = new Report(StringTable.Get(916909459), TimeoutLimits.Base + 45);
         report.Mode = 1;
         // The title uses its own string id, not the constructor's, so both must be edited to
         // rename this report.

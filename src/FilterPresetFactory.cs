@@ -14,11 +14,11 @@ public sealed class FilterPresetFactory {
     /// follows whatever the table holds then.
     /// </summary>
     public Report CreateDefaultFilter() {
-        // The second argument follows TimeoutLimits.BaseIndex with a fixed offset of 29, so moving
+        // The second argument follows TimeoutLimits.Base with a fixed offset of 29, so moving
         // the base moves this value too. For example, a base of 100 passes 129 and a base of 200
         // passes 229. The first argument and the title on the next lines use two different keys,
         // so the two texts can differ.
-        Report report = new Report(StringTable.Get(916906241), TimeoutLimits.BaseIndex + 29);
+        Report report = new Report(StringTable.Get(916906241), TimeoutLimits.Base + 29);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916906265));
         // The section is created with an empty string, and its visible caption is assigned right

@@ -30,9 +30,9 @@ public sealed class FirstDialogFactory
         Report report;
         Section section;
         Layer layer;
-        // The second argument is TimeoutLimits.MaxWaitMs plus 26; the other two factories use 27
+        // The second argument is TimeoutLimits.Base plus 26; the other two factories use 27
         // and 28, so each report gets its own value.
-        report = new Report(StringTable.GetString(916906228), TimeoutLimits.MaxWaitMs + 26);
+        report = new Report(StringTable.GetString(916906228), TimeoutLimits.Base + 26);
         report.Mode = 1;
         report.SetTitle(StringTable.GetString(916906132));
         // Section name, caption and style are the same in all three factories.

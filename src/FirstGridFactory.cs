@@ -6,9 +6,9 @@ public sealed class FirstGridFactory
 {
 	public Report CreateFirstGrid()
 	{
-		// The report number is an offset from TimeoutLimits.MaxWaitMs: 21 here, 23, 22, 24 and 25
+		// The report number is an offset from TimeoutLimits.Base: 21 here, 23, 22, 24 and 25
 		// in the other four grids, so each grid keeps its own number.
-		Report report = new Report(StringTable.Get(916909965), TimeoutLimits.MaxWaitMs + 21);
+		Report report = new Report(StringTable.Get(916909965), TimeoutLimits.Base + 21);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916909989));
 		// The section name, caption, subtitle and two-column setting are the same in all five

@@ -7,7 +7,7 @@ public sealed class FourthGridFactory
 	{
 		// The same table entry serves as both the report name and, two lines below, the title; the
 		// other grids use two different entries.
-		Report report = new Report(StringTable.Get(916906004), TimeoutLimits.MaxWaitMs + 24);
+		Report report = new Report(StringTable.Get(916906004), TimeoutLimits.Base + 24);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906004));
 		// The section values match the other four grids.

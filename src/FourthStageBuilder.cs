@@ -13,7 +13,7 @@ public sealed class FourthStageBuilder
     {
         // Base plus 46, e.g. base 100 gives 146. The same string id feeds the constructor and
         // SetTitle.
-        Report report = new Report(StringTable.Get(916909639), TimeoutLimits.BaseIndex + 46);
+        Report report = new Report(StringTable.Get(916909639), TimeoutLimits.Base + 46);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916909639));
         Section section = new Section(StringTable.Get(916912355));

@@ -11,7 +11,7 @@ public sealed class GroupedViewFactory {
 		PanelFactory panels = new PanelFactory();
 		Cell[] columns = new Cell[1];
 		columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
-		Report report = panels.Create(layouts.BuildCalendarLayout(), 2, 1, columns);
+		Report report = panels.Build(layouts.BuildCalendarLayout(), 2, 1, columns);
 		// Without an argument, Group() gives the group count. With an index, it returns that
 		// group.
 		for (int group = 0; group < report.Sections.CountSections(); group++) {
@@ -22,8 +22,8 @@ public sealed class GroupedViewFactory {
 					Layer layer = report.Sections.GetSection(group).GetLayer(index);
 					// A copy is made with -1, filled from the original layer, and stored back at
 					// the same index. The layer count and order stay unchanged.
-					Layer copy = panels.Create(layer, -1);
-					panels.Create(copy, layer);
+					Layer copy = panels.DeriveLayer(layer, -1);
+					panels.MergeLayer(copy, layer);
 					report.Sections.GetSection(group).SetLayer(copy, index);
 				}
 			}
@@ -43,7 +43,7 @@ public sealed class GroupedViewFactory {
 		PanelFactory panels = new PanelFactory();
 		Cell[] columns = new Cell[1];
 		columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
-		Report report = panels.Create(layouts.BuildScheduleLayout(), 2, 1, columns);
+		Report report = panels.Build(layouts.BuildScheduleLayout(), 2, 1, columns);
 		report.SetKey(StringTable.Get(916907808));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907808));
@@ -60,7 +60,7 @@ public sealed class GroupedViewFactory {
 		PanelFactory panels = new PanelFactory();
 		Cell[] columns = new Cell[1];
 		columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
-		Report report = panels.Create(layouts.BuildRosterLayout(), 2, 1, columns);
+		Report report = panels.Build(layouts.BuildRosterLayout(), 2, 1, columns);
 		report.SetKey(StringTable.Get(916907838));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907838));

@@ -27,7 +27,7 @@ public sealed class IndexedChoiceFactory
         int steps = -1;
         if (variant == 0)
         {
-            report = panels.BuildPanel(source, semitones,steps, columns, variant);
+            report = panels.Build(source, semitones,steps, columns, variant);
             report.SetId(MessageCodes.Base + 43);
         }
         else if (variant == 1)
@@ -36,12 +36,12 @@ public sealed class IndexedChoiceFactory
             // BuildPanel.
             semitones = 11;
             steps = 6;
-            report = panels.BuildPanel(source, semitones, steps, columns, variant);
+            report = panels.Build(source, semitones, steps, columns, variant);
             report.SetId(MessageCodes.Base + 44);
         }
         else if (variant == 2)
         {
-            report = panels.BuildPanel(source, semitones, steps, columns, variant);
+            report = panels.Build(source, semitones, steps, columns, variant);
             report.SetId(MessageCodes.Base + 45);
         }
         // A second SetKey runs for every variant, using a string key, after the variant-specific

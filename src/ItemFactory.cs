@@ -26,19 +26,19 @@ public sealed class ItemFactory
 		int j = 1;
 		if (index == 0)
 		{
-			result = panelFactory.CreatePanel(page, i, j, cells, index);
+			result = panelFactory.Build(page, i, j, cells, index);
 			// The ids here are MessageCodes.Base plus 133 to 135 by index, so index 0 gets Base +
 			// 133.
 			result.SetId(MessageCodes.Base + 133);
 		}
 		else if (index == 1)
 		{
-			result = panelFactory.CreatePanel(page, i, j, cells, index);
+			result = panelFactory.Build(page, i, j, cells, index);
 			result.SetId(MessageCodes.Base + 134);
 		}
 		else if (index == 2)
 		{
-			result = panelFactory.CreatePanel(page, i, j, cells, index);
+			result = panelFactory.Build(page, i, j, cells, index);
 			result.SetId(MessageCodes.Base + 135);
 		}
 		result.SetTitle(StringTable.Get(916904508));

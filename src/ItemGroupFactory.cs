@@ -5,7 +5,7 @@ public sealed class ItemGroupFactory
         // The second argument is a base value plus a per-page offset. This page uses 36, the
         // combined list uses 38 and the extended list uses 39, so keep offsets distinct when
         // adding a page.
-        Report report = new Report(StringTable.Get(916906694), TimeoutLimits.MaxWaitMs + 36);
+        Report report = new Report(StringTable.Get(916906694), TimeoutLimits.Base + 36);
         
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916906694));

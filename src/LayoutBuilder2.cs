@@ -13,9 +13,9 @@ public sealed class LayoutBuilder2
 	/// </summary>
 	public Report BuildLayout()
 	{
-		// The second argument is an offset of 30 from TimeoutLimits.BaseIndex, so it moves
-		// whenever BaseIndex changes. For example, with BaseIndex at 100 it would be 130.
-		Report report = new Report(StringTable.Get(916906294), TimeoutLimits.BaseIndex + 30);
+		// The second argument is an offset of 30 from TimeoutLimits.Base, so it moves
+		// whenever TimeoutLimits.Base changes. For example, with TimeoutLimits.Base at 100 it would be 130.
+		Report report = new Report(StringTable.Get(916906294), TimeoutLimits.Base + 30);
 		report.Mode = 1;
 		// This uses the same key as the constructor's first argument, so both places show the same
 		// text. To change the title, change both keys together.

@@ -4,9 +4,9 @@ public sealed class LayoutBuilder3
 	{
 		// The same string table key serves as both the report's constructor text and, two lines
 		// down, its title. Changing one key without the other makes them differ. The second
-		// argument is the shared MaxWaitMs value plus a fixed 56. For example, if MaxWaitMs were
+		// argument is the shared TimeoutLimits.Base value plus a fixed 56. For example, if TimeoutLimits.Base were
 		// 1000, the report would receive 1056. It tracks any change to that constant.
-		var result = new Report(StringTable.Get(916906973), TimeoutLimits.MaxWaitMs + 56);
+		var result = new Report(StringTable.Get(916906973), TimeoutLimits.Base + 56);
 		// The zoom is fixed at 1 for every report built here. BuildLayout takes no input, so each
 		// call yields a new Report with identical content.
 		result.Mode = 1;

@@ -14,7 +14,7 @@ public sealed class LayoutFactory3 {
 		columns[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
 		columns[3] = new Cell(StringTable.Get(916912690), string.Empty, string.Empty);
 		// Start 1 and offset 0 match the primary view, with rows taken from the sorted source.
-		Report report = panels.Create(tables.CreateSortedPrimary(), 1, 0, columns);
+		Report report = panels.Build(tables.CreateSortedPrimary(), 1, 0, columns);
 		report.SetKey(StringTable.Get(916907094));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907094));
@@ -32,7 +32,7 @@ public sealed class LayoutFactory3 {
 		columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
 		columns[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
 		columns[3] = new Cell(StringTable.Get(916912690), string.Empty, string.Empty);
-		Report report = panels.Create(tables.CreateSortedSecondary(), 1, 0, columns);
+		Report report = panels.Build(tables.CreateSortedSecondary(), 1, 0, columns);
 		report.SetKey(StringTable.Get(916907107));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907107));
@@ -48,7 +48,7 @@ public sealed class LayoutFactory3 {
 		columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
 		columns[2] = new Cell(StringTable.Get(916912223), string.Empty, string.Empty);
 		columns[3] = new Cell(StringTable.Get(916912690), string.Empty, string.Empty);
-		Report report = panels.Create(tables.CreateSortedTertiary(), 1, 0, columns);
+		Report report = panels.Build(tables.CreateSortedTertiary(), 1, 0, columns);
 		report.SetKey(StringTable.Get(916907120));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916907120));

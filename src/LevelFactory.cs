@@ -11,7 +11,7 @@ public sealed class LevelFactory
     public Report CreateLevel()
     {
         // The same string id is given to the constructor and to SetTitle, so both carry one title.
-        Report report = new Report(StringTable.Get(916906951), TimeoutLimits.BaseIndex + 55);
+        Report report = new Report(StringTable.Get(916906951), TimeoutLimits.Base + 55);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916906951));
 

@@ -6,7 +6,7 @@ public sealed class MenuBuilder
 
 	public Report BuildMenu()
 	{
-		Report report = new Report(StringTable.Get(916906849), TimeoutLimits.BaseIndex + 52);
+		Report report = new Report(StringTable.Get(916906849), TimeoutLimits.Base + 52);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906876));
 

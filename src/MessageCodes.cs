@@ -5,8 +5,6 @@
 public sealed class MessageCodes
 {
     public static int Base = 13000;
-    public static int PageBase { get { return Base; } }
-    public static int PanelBase { get { return Base; } }
 
     // The reports the catalog loads by variant; a branch with no builder in the sources throws.
     public Report BuildFirstGroup1(int variant) { return new ContextMenuBuilder().BuildItemForIndex(variant); }

@@ -22,17 +22,17 @@ public sealed class ModeItemFactory2
         int steps = 1;
         if (variant == 0)
         {
-            report = panels.BuildPanel(source, semitones, steps, columns, variant);
+            report = panels.Build(source, semitones, steps, columns, variant);
             report.SetId(MessageCodes.Base + 142);
         }
         else if (variant == 1)
         {
-            report = panels.BuildPanel(source, semitones, steps, columns, variant);
+            report = panels.Build(source, semitones, steps, columns, variant);
             report.SetId(MessageCodes.Base + 143);
         }
         else if (variant == 2)
         {
-            report = panels.BuildPanel(source, semitones, steps, columns, variant);
+            report = panels.Build(source, semitones, steps, columns, variant);
             report.SetId(MessageCodes.Base + 144);
         }
         // As in the other variant builders, a string key is set after the numeric message code

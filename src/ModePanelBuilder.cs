@@ -23,18 +23,18 @@ int offsetY = 2;
 if (mode == 0) {
 offsetX = -9;
 offsetY = -5;
-panel = panels.CreatePanel(layout, offsetX, offsetY, cells, mode);
+panel = panels.Build(layout, offsetX, offsetY, cells, mode);
 // These codes come from MessageCodes, not the CommandIds used by the summary panels, even though
 // the offsets 40 to 42 are the same.
-panel.SetId(MessageCodes.PanelBase + 40);
+panel.SetId(MessageCodes.Base + 40);
 }
 else if (mode == 1) {
-panel = panels.CreatePanel(layout, offsetX, offsetY, cells, mode);
-panel.SetId(MessageCodes.PanelBase + 41);
+panel = panels.Build(layout, offsetX, offsetY, cells, mode);
+panel.SetId(MessageCodes.Base + 41);
 }
 else if (mode == 2) {
-panel = panels.CreatePanel(layout, offsetX, offsetY, cells, mode);
-panel.SetId(MessageCodes.PanelBase + 42);
+panel = panels.Build(layout, offsetX, offsetY, cells, mode);
+panel.SetId(MessageCodes.Base + 42);
 }
 panel.SetKey(StringTable.Get(916896367));
 panel.Mode = 1;

@@ -13,7 +13,7 @@ public sealed class OpeningStageBuilder
     {
         // The number is the shared base plus 42. For example, a base of 100 gives 142. The seven
         // builders use offsets 42 to 48, each once, so a new stage needs an unused offset.
-        Report report = new Report(StringTable.Get(916909510), TimeoutLimits.BaseIndex + 42);
+        Report report = new Report(StringTable.Get(916909510), TimeoutLimits.Base + 42);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916909510));
         // The section id, title and subtitle strings, Columns 2 and Mode 1 are identical in all

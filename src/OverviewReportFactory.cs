@@ -17,7 +17,7 @@ columns[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
 columns[2] = new Cell(StringTable.Get(916913256), string.Empty, string.Empty);
 Report source = summaries.BuildSummaryReport();
 // Composed with 1 and 1 instead of the 2 and 1 used for the base tables.
-Report report = panels.Compose(source, 1, 1, columns);
+Report report = panels.Build(source, 1, 1, columns);
 // The marker rows are checked again after composing because the composer produces new rows. The
 // check is case-insensitive, since the first letter is lowered before comparing.
 for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
@@ -28,8 +28,8 @@ for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).L
 if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
 {
 Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
-Layer copy = panels.Compose(original, -1);
-panels.Compose(copy, original);
+Layer copy = panels.DeriveLayer(original, -1);
+panels.MergeLayer(copy, original);
 report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
 }
@@ -50,7 +50,7 @@ columns[0] = new Cell(StringTable.Get(916913001), string.Empty, string.Empty);
 columns[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
 columns[2] = new Cell(StringTable.Get(916913256), string.Empty, string.Empty);
 Report source = summaries.BuildDetailReport();
-Report report = panels.Compose(source, 1, 1, columns);
+Report report = panels.Build(source, 1, 1, columns);
 for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
 {
 for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++) 
@@ -58,8 +58,8 @@ for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).L
 if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
 {
 Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
-Layer copy = panels.Compose(original, -1);
-panels.Compose(copy, original);
+Layer copy = panels.DeriveLayer(original, -1);
+panels.MergeLayer(copy, original);
 report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
 }
@@ -78,7 +78,7 @@ columns[0] = new Cell(StringTable.Get(916913001), string.Empty, string.Empty);
 columns[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
 columns[2] = new Cell(StringTable.Get(916913256), string.Empty, string.Empty);
 Report source = summaries.BuildTotalsReport();
-Report report = panels.Compose(source, 1, 1, columns);
+Report report = panels.Build(source, 1, 1, columns);
 for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
 {
 for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++) 
@@ -86,8 +86,8 @@ for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).L
 if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(916912268))) 
 {
 Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
-Layer copy = panels.Compose(original, -1);
-panels.Compose(copy, original);
+Layer copy = panels.DeriveLayer(original, -1);
+panels.MergeLayer(copy, original);
 report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
 }

@@ -287,7 +287,7 @@ public sealed class PageBuilder
     }
 
     /// <summary>
-    /// Only indexes 0, 1 and 2 build a page, using message codes PageBase + 124, 125 and 126; every
+    /// Only indexes 0, 1 and 2 build a page, using message codes MessageCodes.Base + 124, 125 and 126; every
     /// other index, negative ones included, returns null before Mode and the title are set.
     /// </summary>
     public Report CreatePage(int index)
@@ -295,7 +295,7 @@ public sealed class PageBuilder
         Report report = null;
         if (index == 0)
         {
-            report = new Report(StringTable.Get(916907922), MessageCodes.PageBase + 124);
+            report = new Report(StringTable.Get(916907922), MessageCodes.Base + 124);
             AddFirstLayout(report);
             // This must run after the layout is built, because only layers present at that moment
             // receive the shared cell; layers added afterwards get none.
@@ -303,13 +303,13 @@ public sealed class PageBuilder
         }
         else if (index == 1)
         {
-            report = new Report(StringTable.Get(916907922), MessageCodes.PageBase + 125);
+            report = new Report(StringTable.Get(916907922), MessageCodes.Base + 125);
             AddSecondLayout(report);
             AddSharedCell(report);
         }
         else if (index == 2)
         {
-            report = new Report(StringTable.Get(916907922), MessageCodes.PageBase + 126);
+            report = new Report(StringTable.Get(916907922), MessageCodes.Base + 126);
             AddThirdLayout(report);
             AddSharedCell(report);
         }

@@ -21,7 +21,7 @@ public sealed class PanelBuilder
         };
 
         // Arguments 3 and 1 give the fixed three-by-one layout.
-        var mode = effectHelper.Create(soundEffects.GetFirstSource(), 3, 1, effectNames);
+        var mode = effectHelper.Build(soundEffects.CreateFirstReport(), 3, 1, effectNames);
 
         // The same string id feeds both Add and SetTitle, so header and title always match;
         // changing one id without the other splits them.
@@ -49,7 +49,7 @@ public sealed class PanelBuilder
             new Cell(StringTable.Get(916912677), string.Empty, string.Empty)
         };
 
-        var mode = effectHelper.Create(soundEffects.GetSecondSource(), 3, 1, effectNames);
+        var mode = effectHelper.Build(soundEffects.CreateSecondReport(), 3, 1, effectNames);
 
         mode.SetKey(StringTable.Get(916896290));
         mode.Mode = 1;
@@ -73,7 +73,7 @@ public sealed class PanelBuilder
             new Cell(StringTable.Get(916912677), string.Empty, string.Empty)
         };
 
-        var mode = effectHelper.Create(soundEffects.GetThirdSource(), 3, 1, effectNames);
+        var mode = effectHelper.Build(soundEffects.CreateThirdReport(), 3, 1, effectNames);
 
         mode.SetKey(StringTable.Get(916896319));
         mode.Mode = 1;

@@ -1,7 +1,7 @@
 /// <summary>
 /// Derives one report from another: every note of the source moves by a number of semitones and
 /// of staff steps (12 and 7 are an octave), and the given cells become each layer's secondary
-/// cells. The builder files call the one operation by several names.
+/// cells.
 /// </summary>
 public sealed class PanelFactory
 {
@@ -9,21 +9,9 @@ public sealed class PanelFactory
 
     public Report Build(Report source, int semitones, int steps, Cell[] cells) { return this.Shift(source, semitones, steps, cells); }
     public Report Build(Report source, int semitones, int steps, Cell[] cells, int mode) { return this.Shift(source, semitones, steps, cells); }
-    public Report BuildPanel(Report source, int semitones, int steps, Cell[] cells) { return this.Shift(source, semitones, steps, cells); }
-    public Report BuildPanel(Report source, int semitones, int steps, Cell[] cells, int mode) { return this.Shift(source, semitones, steps, cells); }
-    public Report Compose(Report source, int semitones, int steps, Cell[] cells) { return this.Shift(source, semitones, steps, cells); }
-    public Report Compose(Report source, int semitones, int steps, Cell[] cells, int mode) { return this.Shift(source, semitones, steps, cells); }
-    public Report Create(Report source, int semitones, int steps, Cell[] cells) { return this.Shift(source, semitones, steps, cells); }
-    public Report Create(Report source, int semitones, int steps, Cell[] cells, int mode) { return this.Shift(source, semitones, steps, cells); }
-    public Report CreatePanel(Report source, int semitones, int steps, Cell[] cells) { return this.Shift(source, semitones, steps, cells); }
-    public Report CreatePanel(Report source, int semitones, int steps, Cell[] cells, int mode) { return this.Shift(source, semitones, steps, cells); }
 
     public Layer DeriveLayer(Layer layer, int steps) { return this.Derive(layer, steps); }
-    public Layer Compose(Layer layer, int steps) { return this.Derive(layer, steps); }
-    public Layer Create(Layer layer, int steps) { return this.Derive(layer, steps); }
     public void MergeLayer(Layer target, Layer source) { this.Merge(target, source); }
-    public void Compose(Layer target, Layer source) { this.Merge(target, source); }
-    public void Create(Layer target, Layer source) { this.Merge(target, source); }
 
     /// <summary>
     /// A new report with the source's name, id, flag and title, and new sections and layers whose

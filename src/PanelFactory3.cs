@@ -20,7 +20,7 @@ public sealed class PanelFactory3 {
 		columns[5] = new Cell(StringTable.Get(916912037), string.Empty, string.Empty);
 		columns[6] = new Cell(StringTable.Get(916912043), string.Empty, string.Empty);
 		// Start -1 and offset 0 differ from the positive starts used by the other factories.
-		Report report = panels.Create(tables.CreateFirstTable(), -1, 0, columns);
+		Report report = panels.Build(tables.CreateFirstTable(), -1, 0, columns);
 		// The same string is used for the entry and for the title.
 		report.SetKey(StringTable.Get(916908613));
 		report.Mode = 1;
@@ -42,7 +42,7 @@ public sealed class PanelFactory3 {
 		columns[4] = new Cell(StringTable.Get(916913250), string.Empty, string.Empty);
 		columns[5] = new Cell(StringTable.Get(916912037), string.Empty, string.Empty);
 		columns[6] = new Cell(StringTable.Get(916912043), string.Empty, string.Empty);
-		Report report = panels.Create(tables.CreateSecondTable(), -1, 0, columns);
+		Report report = panels.Build(tables.CreateSecondTable(), -1, 0, columns);
 		report.SetKey(StringTable.Get(916908626));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916908626));
@@ -61,7 +61,7 @@ public sealed class PanelFactory3 {
 		columns[4] = new Cell(StringTable.Get(916913250), string.Empty, string.Empty);
 		columns[5] = new Cell(StringTable.Get(916912037), string.Empty, string.Empty);
 		columns[6] = new Cell(StringTable.Get(916912043), string.Empty, string.Empty);
-		Report report = panels.Create(tables.CreateThirdTable(), -1, 0, columns);
+		Report report = panels.Build(tables.CreateThirdTable(), -1, 0, columns);
 		report.SetKey(StringTable.Get(916908655));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916908655));

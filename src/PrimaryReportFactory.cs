@@ -12,7 +12,7 @@ public sealed class PrimaryReportFactory
 
 	public Report CreatePrimaryReport()
 	{
-		Report report = new Report(StringTable.Get(916906502), TimeoutLimits.BaseIndex + 35);
+		Report report = new Report(StringTable.Get(916906502), TimeoutLimits.Base + 35);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906532));
 		Section section = new Section(string.Empty);

@@ -23,13 +23,13 @@ public sealed class PrimaryViewFactory {
 		int start = 1;
 		int offset = 0;
 		if (variant == 0) {
-			report = panels.Create(source, start, offset, columns, variant);
+			report = panels.Build(source, start, offset, columns, variant);
 			report.SetId(MessageCodes.Base + 103);
 		} else if (variant == 1) {
-			report = panels.Create(source, start, offset, columns, variant);
+			report = panels.Build(source, start, offset, columns, variant);
 			report.SetId(MessageCodes.Base + 104);
 		} else if (variant == 2) {
-			report = panels.Create(source, start, offset, columns, variant);
+			report = panels.Build(source, start, offset, columns, variant);
 			report.SetId(MessageCodes.Base + 105);
 		}
 		// This entry and the title are added after the variant's message code, so that code always

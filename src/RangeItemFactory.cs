@@ -12,7 +12,7 @@ public sealed class RangeItemFactory
 		Cell[] cells = new Cell[2];
 		cells[0] = new Cell(StringTable.Get(916913001), string.Empty, string.Empty);
 		cells[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
-		Report report = panelFactory.Build(source.GetFirst(), 2, 1, cells);
+		Report report = panelFactory.Build(source.CreateFirstReport(), 2, 1, cells);
 		// A table key is set first and a numeric key afterwards, as in the action items.
 		report.SetKey(StringTable.Get(916896116));
 		report.Mode = 1;
@@ -29,7 +29,7 @@ public sealed class RangeItemFactory
 		Cell[] cells = new Cell[2];
 		cells[0] = new Cell(StringTable.Get(916913001), string.Empty, string.Empty);
 		cells[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
-		Report report = panelFactory.Build(source.GetSecond(), 2, 1, cells);
+		Report report = panelFactory.Build(source.CreateSecondReport(), 2, 1, cells);
 		report.SetKey(StringTable.Get(916896002));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916896002));
@@ -44,7 +44,7 @@ public sealed class RangeItemFactory
 		Cell[] cells = new Cell[2];
 		cells[0] = new Cell(StringTable.Get(916913001), string.Empty, string.Empty);
 		cells[1] = new Cell(StringTable.Get(916912696), string.Empty, string.Empty);
-		Report report = panelFactory.Build(source.GetThird(), 2, 1, cells);
+		Report report = panelFactory.Build(source.CreateThirdReport(), 2, 1, cells);
 		report.SetKey(StringTable.Get(916896016));
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916896016));

@@ -16,9 +16,9 @@ public sealed class ReportBuilder2
 
 	public Report BuildReport()
 	{
-		// Offset 33 from BaseIndex. ExtendedReportBuilder uses 34, so the two grids never share
+		// Offset 33 from TimeoutLimits.Base. ExtendedReportBuilder uses 34, so the two grids never share
 		// this value.
-		Report report = new Report(StringTable.aln(916906481), TimeoutLimits.BaseIndex + 33);
+		Report report = new Report(StringTable.aln(916906481), TimeoutLimits.Base + 33);
 
 		report.Mode = 1;
 		report.SetTitle(StringTable.aln(916906387));

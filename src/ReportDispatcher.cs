@@ -21,17 +21,17 @@ int start = -1;
 int offset = 0;
 if (mode == 0) 
 {
-report = panels.Compose(page, start, offset, columns, mode);
+report = panels.Build(page, start, offset, columns, mode);
 report.SetId(MessageCodes.Base + 127);
 }
 else if (mode == 1) 
 {
-report = panels.Compose(page, start, offset, columns, mode);
+report = panels.Build(page, start, offset, columns, mode);
 report.SetId(MessageCodes.Base + 128);
 }
 else if (mode == 2) 
 {
-report = panels.Compose(page, start, offset, columns, mode);
+report = panels.Build(page, start, offset, columns, mode);
 report.SetId(MessageCodes.Base + 129);
 }
 // The title and caption use two different keys, unlike the other pages, where both use the same

@@ -9,8 +9,8 @@ public sealed class ScreenBuilderFive
 
 	public Report CreateScreenFive()
 	{
-		// Uses a per-screen offset of 9 from MaxWaitMs, the largest of the five.
-		Report report = new Report(StringTable.Get(916909136), TimeoutLimits.MaxWaitMs + 9);
+		// Uses a per-screen offset of 9 from TimeoutLimits.Base, the largest of the five.
+		Report report = new Report(StringTable.Get(916909136), TimeoutLimits.Base + 9);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916909160));
 		Section section = new Section(StringTable.Get(916912355));

@@ -9,8 +9,8 @@ public sealed class ScreenBuilderFour
 
 	public Report CreateScreenFour()
 	{
-		// Uses a per-screen offset of 8 from MaxWaitMs.
-		Report report = new Report(StringTable.Get(916908957), TimeoutLimits.MaxWaitMs + 8);
+		// Uses a per-screen offset of 8 from TimeoutLimits.Base.
+		Report report = new Report(StringTable.Get(916908957), TimeoutLimits.Base + 8);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916908977));
 		Section section = new Section(StringTable.Get(916912355));

@@ -10,9 +10,9 @@ public sealed class ScreenBuilderOne
 
 	public Report CreateScreenOne()
 	{
-		// The second argument is offset from TimeoutLimits.MaxWaitMs by a small per-screen amount
+		// The second argument is offset from TimeoutLimits.Base by a small per-screen amount
 		// (here 5; the other builders use 6 to 9), so each builder passes a different value.
-		Report report = new Report(StringTable.Get(916908827), TimeoutLimits.MaxWaitMs + 5);
+		Report report = new Report(StringTable.Get(916908827), TimeoutLimits.Base + 5);
 		// Every tip screen and every menu built here sets Mode to 1.
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916908859));

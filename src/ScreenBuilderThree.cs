@@ -9,8 +9,8 @@ public sealed class ScreenBuilderThree
 
 	public Report CreateScreenThree()
 	{
-		// Uses a per-screen offset of 6 from MaxWaitMs.
-		Report report = new Report(StringTable.Get(916909009), TimeoutLimits.MaxWaitMs + 6);
+		// Uses a per-screen offset of 6 from TimeoutLimits.Base.
+		Report report = new Report(StringTable.Get(916909009), TimeoutLimits.Base + 6);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916909032));
 		Section section = new Section(StringTable.Get(916912355));

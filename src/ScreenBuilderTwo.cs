@@ -10,8 +10,8 @@ public sealed class ScreenBuilderTwo
 
 	public Report CreateScreenTwo()
 	{
-		// Uses a per-screen offset of 7 from MaxWaitMs.
-		Report report = new Report(StringTable.Get(916908931), TimeoutLimits.MaxWaitMs + 7);
+		// Uses a per-screen offset of 7 from TimeoutLimits.Base.
+		Report report = new Report(StringTable.Get(916908931), TimeoutLimits.Base + 7);
 		report.Mode = 1;
 		// The same string id serves as both the report's title and its description here, unlike
 		// the other tip screens.

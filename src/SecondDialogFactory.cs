@@ -30,8 +30,8 @@ public sealed class SecondDialogFactory
         Report report;
         Section section;
         Layer layer;
-        // The second argument is TimeoutLimits.MaxWaitMs plus 27, one more than the first factory.
-        report = new Report(StringTable.GetString(916906154), TimeoutLimits.MaxWaitMs + 27);
+        // The second argument is TimeoutLimits.Base plus 27, one more than the first factory.
+        report = new Report(StringTable.GetString(916906154), TimeoutLimits.Base + 27);
         report.Mode = 1;
         report.SetTitle(StringTable.GetString(916906305));
         section = new Section(StringTable.GetString(916912355));

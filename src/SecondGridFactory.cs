@@ -8,7 +8,7 @@ public sealed class SecondGridFactory
 	{
 		// Offset 23 sits between the third grid's 22 and the fourth grid's 24, so the offsets do
 		// not follow the class order.
-		Report report = new Report(StringTable.Get(916906095), TimeoutLimits.MaxWaitMs + 23);
+		Report report = new Report(StringTable.Get(916906095), TimeoutLimits.Base + 23);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906105));
 		// These section settings match the other grids entry for entry.

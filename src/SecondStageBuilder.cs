@@ -13,7 +13,7 @@ public sealed class SecondStageBuilder
     {
         // Offset 43 from the shared base, e.g. base 100 gives 143. This builder passes the same
         // string id to the constructor and to SetTitle.
-        Report report = new Report(StringTable.Get(916909522), TimeoutLimits.BaseIndex + 43);
+        Report report = new Report(StringTable.Get(916909522), TimeoutLimits.Base + 43);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916909522));
         Section section = new Section(StringTable.Get(916912355));

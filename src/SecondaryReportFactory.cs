@@ -14,9 +14,9 @@ public sealed class SecondaryReportFactory
 	public Report CreateSecondaryReport()
 	{
 		// Unlike the primary report, this one passes the same text id as both the constructor name
-		// and the title. Its offset of 37 from TimeoutLimits.BaseIndex differs from the primary
+		// and the title. Its offset of 37 from TimeoutLimits.Base differs from the primary
 		// report's 35, so the two reports never get the same value.
-		Report report = new Report(StringTable.Get(916906719), TimeoutLimits.BaseIndex + 37);
+		Report report = new Report(StringTable.Get(916906719), TimeoutLimits.Base + 37);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906719));
 		Section section = new Section(string.Empty);

@@ -18,17 +18,17 @@ public sealed class SecondaryViewFactory {
 		int start = 3;
 		int offset = 2;
 		if (variant == 0) {
-			report = panels.Create(source, start, offset, columns, variant);
+			report = panels.Build(source, start, offset, columns, variant);
 			report.SetId(MessageCodes.Base + 112);
 		} else if (variant == 1) {
 			// Variant 1 replaces the shared start 3 and offset 2 with -9 and -5 before the panel
 			// is created. Variants 0 and 2 keep 3 and 2.
 			start = -9;
 			offset = -5;
-			report = panels.Create(source, start, offset, columns, variant);
+			report = panels.Build(source, start, offset, columns, variant);
 			report.SetId(MessageCodes.Base + 113);
 		} else if (variant == 2) {
-			report = panels.Create(source, start, offset, columns, variant);
+			report = panels.Build(source, start, offset, columns, variant);
 			report.SetId(MessageCodes.Base + 114);
 		}
 		// Added after the variant's message code, so the code stays first in entry order.

@@ -11,7 +11,7 @@ public sealed class SeventhStageBuilder
     public Report Create()
     {
         // Offset 48, the highest of the seven, e.g. base 100 gives 148.
-        Report report = new Report(StringTable.Get(916909679), TimeoutLimits.BaseIndex + 48);
+        Report report = new Report(StringTable.Get(916909679), TimeoutLimits.Base + 48);
         report.Mode = 1;
         // The title is read from a different string id than the constructor's, so a rename must
         // touch both.

@@ -12,7 +12,7 @@ public sealed class SixthStageBuilder
     {
         // Offset 47 from the shared base, e.g. base 100 gives 147. The constructor and SetTitle
         // share one string id.
-        Report report = new Report(StringTable.Get(916909651), TimeoutLimits.BaseIndex + 47);
+        Report report = new Report(StringTable.Get(916909651), TimeoutLimits.Base + 47);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916909651));
         Section section = new Section(StringTable.Get(916912355));

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 /// <summary>
-/// Builds three tables from the marker sets and then rewrites some of their layers. Ids are BaseId
+/// Builds three tables from the marker sets and then rewrites some of their layers. Ids are CommandIds.Base
 /// + 112 to + 114.
 /// </summary>
 public sealed class SortedTableFactory
@@ -48,7 +48,7 @@ public sealed class SortedTableFactory
         report.SetTitle(StringTable.Get(916908517));
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916908517));
-        report.SetId(CommandIds.BaseId + 112);
+        report.SetId(CommandIds.Base + 112);
         return report;
     }
     public Report CreateSortedSecondary()
@@ -76,7 +76,7 @@ public sealed class SortedTableFactory
         report.SetTitle(StringTable.Get(916908531));
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916908531));
-        report.SetId(CommandIds.BaseId + 113);
+        report.SetId(CommandIds.Base + 113);
         return report;
     }
     public Report CreateSortedTertiary()
@@ -104,7 +104,7 @@ public sealed class SortedTableFactory
         report.SetTitle(StringTable.Get(916908417));
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916908417));
-        report.SetId(CommandIds.BaseId + 114);
+        report.SetId(CommandIds.Base + 114);
         return report;
     }
 }

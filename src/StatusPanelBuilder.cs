@@ -19,21 +19,21 @@ Report panel = null;
 int offsetX = -8;
 int offsetY = -5;
 if (mode == 0) {
-panel = panels.CreatePanel(page, offsetX, offsetY, cells, mode);
-// The message codes are PanelBase + 139, 140 and 141 for modes 0, 1 and 2.
-panel.SetId(MessageCodes.PanelBase + 139);
+panel = panels.Build(page, offsetX, offsetY, cells, mode);
+// The message codes are MessageCodes.Base + 139, 140 and 141 for modes 0, 1 and 2.
+panel.SetId(MessageCodes.Base + 139);
 }
 else if (mode == 1) {
 offsetX = 4;
 offsetY = 2;
-panel = panels.CreatePanel(page, offsetX, offsetY, cells, mode);
-panel.SetId(MessageCodes.PanelBase + 140);
+panel = panels.Build(page, offsetX, offsetY, cells, mode);
+panel.SetId(MessageCodes.Base + 140);
 }
 else if (mode == 2) {
 offsetX = 4;
 offsetY = 2;
-panel = panels.CreatePanel(page, offsetX, offsetY, cells, mode);
-panel.SetId(MessageCodes.PanelBase + 141);
+panel = panels.Build(page, offsetX, offsetY, cells, mode);
+panel.SetId(MessageCodes.Base + 141);
 }
 panel.SetKey(StringTable.Get(916896458));
 panel.Mode = 1;

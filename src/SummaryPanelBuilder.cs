@@ -19,13 +19,13 @@ cells[4] = new Cell(StringTable.Get(916913250), "", "");
 cells[5] = new Cell(StringTable.Get(916912037), "", "");
 // An offset of -1 and 0 is used for all three panels. The key is applied after creation, so it
 // overrides whatever CreatePanel assigns.
-Report report = panels.CreatePanel(actions.CreateActionA(), - 1, 0, cells);
+Report report = panels.Build(actions.CreateActionA(), - 1, 0, cells);
 report.SetKey(StringTable.Get(916896170));
 report.Mode = 1;
 report.SetTitle(StringTable.Get(916896170));
-// The codes come from CommandIds: PanelBase + 40, 41 and 42 for the first, second and third panel.
+// The codes come from CommandIds: CommandIds.Base + 40, 41 and 42 for the first, second and third panel.
 // Each panel must keep a different offset.
-report.SetId(CommandIds.PanelBase + 40);
+report.SetId(CommandIds.Base + 40);
 return report;
 }
 public Report CreateSecondSummaryPanel() {
@@ -38,11 +38,11 @@ cells[2] = new Cell(StringTable.Get(916913256), "", "");
 cells[3] = new Cell(StringTable.Get(916913285), "", "");
 cells[4] = new Cell(StringTable.Get(916913250), "", "");
 cells[5] = new Cell(StringTable.Get(916912037), "", "");
-Report report = panels.CreatePanel(actions.CreateActionB(), - 1, 0, cells);
+Report report = panels.Build(actions.CreateActionB(), - 1, 0, cells);
 report.SetKey(StringTable.Get(916896327));
 report.Mode = 1;
 report.SetTitle(StringTable.Get(916896327));
-report.SetId(CommandIds.PanelBase + 41);
+report.SetId(CommandIds.Base + 41);
 return report;
 }
 public Report CreateThirdSummaryPanel() {
@@ -55,11 +55,11 @@ cells[2] = new Cell(StringTable.Get(916913256), "", "");
 cells[3] = new Cell(StringTable.Get(916913285), "", "");
 cells[4] = new Cell(StringTable.Get(916913250), "", "");
 cells[5] = new Cell(StringTable.Get(916912037), "", "");
-Report report = panels.CreatePanel(actions.CreateActionC(), - 1, 0, cells);
+Report report = panels.Build(actions.CreateActionC(), - 1, 0, cells);
 report.SetKey(StringTable.Get(916896340));
 report.Mode = 1;
 report.SetTitle(StringTable.Get(916896340));
-report.SetId(CommandIds.PanelBase + 42);
+report.SetId(CommandIds.Base + 42);
 return report;
 }
 }

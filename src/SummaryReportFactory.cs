@@ -14,7 +14,7 @@ columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
 // The two arguments 2 and 1 are passed straight to the composer together with the two-column
 // header; the other pages in this file use the same values.
-Report report = panels.Compose(tables.CreateFirstTable(), 2, 1, columns);
+Report report = panels.Build(tables.CreateFirstTable(), 2, 1, columns);
 // The loop bound is read again on each pass, so a section whose layer count changes during the
 // replacement is still fully visited.
 for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
@@ -28,8 +28,8 @@ if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).
 Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
 // The copy is made first and then filled from the original, so the section never holds a
 // half-built row while the replacement is prepared.
-Layer copy = panels.Compose(original, -1);
-panels.Compose(copy, original);
+Layer copy = panels.DeriveLayer(original, -1);
+panels.MergeLayer(copy, original);
 // The copy goes back at the same index, so row order on the page is kept.
 report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
@@ -49,7 +49,7 @@ PanelFactory panels = new PanelFactory();
 Cell[] columns = new Cell[2];
 columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
-Report report = panels.Compose(tables.CreateSecondTable(), 2, 1, columns);
+Report report = panels.Build(tables.CreateSecondTable(), 2, 1, columns);
 for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
 {
 for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++) 
@@ -57,8 +57,8 @@ for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).L
 if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).Equals(StringTable.Get(916912268))) 
 {
 Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
-Layer copy = panels.Compose(original, -1);
-panels.Compose(copy, original);
+Layer copy = panels.DeriveLayer(original, -1);
+panels.MergeLayer(copy, original);
 report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
 }
@@ -75,7 +75,7 @@ PanelFactory panels = new PanelFactory();
 Cell[] columns = new Cell[2];
 columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
 columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
-Report report = panels.Compose(tables.CreateThirdTable(), 2, 1, columns);
+Report report = panels.Build(tables.CreateThirdTable(), 2, 1, columns);
 for (int sectionIndex = 0; sectionIndex < report.Sections.CountSections(); sectionIndex++) 
 {
 for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).LayerCount(); layerIndex++) 
@@ -83,8 +83,8 @@ for (int layerIndex = 0; layerIndex < report.Sections.GetSection(sectionIndex).L
 if (report.Sections.GetSection(sectionIndex).GetLayer(layerIndex).GetPrimary(0).GetText().Substring(0, 1).Equals(StringTable.Get(916912268))) 
 {
 Layer original = report.Sections.GetSection(sectionIndex).GetLayer(layerIndex);
-Layer copy = panels.Compose(original, -1);
-panels.Compose(copy, original);
+Layer copy = panels.DeriveLayer(original, -1);
+panels.MergeLayer(copy, original);
 report.Sections.GetSection(sectionIndex).SetLayer(copy, layerIndex);
 }
 }

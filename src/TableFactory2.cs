@@ -14,9 +14,9 @@ public sealed class TableFactory2
     }
     public Report CreateFirstTable()
     {
-        // The report name and label are the same string. The id is BaseId + 10 here, + 11 and + 12
+        // The report name and label are the same string. The id is CommandIds.Base + 10 here, + 11 and + 12
         // for the next two tables.
-        Report report = new Report(StringTable.Get(916908380), CommandIds.BaseId + 10);
+        Report report = new Report(StringTable.Get(916908380), CommandIds.Base + 10);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916908380));
         Section section = new Section(StringTable.Get(916912355));
@@ -65,7 +65,7 @@ public sealed class TableFactory2
     }
     public Report CreateSecondTable()
     {
-        Report report = new Report(StringTable.Get(916908394), CommandIds.BaseId + 11);
+        Report report = new Report(StringTable.Get(916908394), CommandIds.Base + 11);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916908394));
         Section section = new Section(StringTable.Get(916912355));
@@ -112,7 +112,7 @@ public sealed class TableFactory2
     }
     public Report CreateThirdTable()
     {
-        Report report = new Report(StringTable.Get(916908408), CommandIds.BaseId + 12);
+        Report report = new Report(StringTable.Get(916908408), CommandIds.Base + 12);
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916908408));
         Section section = new Section(StringTable.Get(916912355));

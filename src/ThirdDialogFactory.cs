@@ -30,9 +30,9 @@ public sealed class ThirdDialogFactory
         Report report;
         Section section;
         Layer layer;
-        // The second argument is TimeoutLimits.MaxWaitMs plus 28, one more than the second
+        // The second argument is TimeoutLimits.Base plus 28, one more than the second
         // factory.
-        report = new Report(StringTable.GetString(916906332), TimeoutLimits.MaxWaitMs + 28);
+        report = new Report(StringTable.GetString(916906332), TimeoutLimits.Base + 28);
         report.Mode = 1;
         report.SetTitle(StringTable.GetString(916906358));
         section = new Section(StringTable.GetString(916912355));

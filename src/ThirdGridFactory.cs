@@ -6,7 +6,7 @@ public sealed class ThirdGridFactory
 	public Report CreateThirdGrid()
 	{
 		// Offset 22 sets this grid's report number; it must stay distinct from 21, 23, 24 and 25.
-		Report report = new Report(StringTable.Get(916910014), TimeoutLimits.MaxWaitMs + 22);
+		Report report = new Report(StringTable.Get(916910014), TimeoutLimits.Base + 22);
 		report.Mode = 1;
 		report.SetTitle(StringTable.Get(916906068));
 		// The shared section values repeat those in the other grid factories.

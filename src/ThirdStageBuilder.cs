@@ -10,7 +10,7 @@ public sealed class ThirdStageBuilder
     public Report Create()
     {
         // Offset 44 from the shared base, e.g. base 100 gives 144.
-        Report report = new Report(StringTable.Get(916909550), TimeoutLimits.BaseIndex + 44);
+        Report report = new Report(StringTable.Get(916909550), TimeoutLimits.Base + 44);
         report.Mode = 1;
         // The title comes from a different string id than the one given to the constructor, so
         // changing one leaves the other as it is.

@@ -7,14 +7,10 @@ public sealed class TimeoutLimits
 	}
 
 	/// <summary>
-	/// 12000 ms is 12 seconds; the field is static and writable, so changes apply process-wide.
+	/// The id base of the reports the catalog builder loads; the field is static and writable, so
+	/// changes apply process-wide.
 	/// </summary>
-	public static int MaxWaitMs=12000;
-
-	/// <summary>
-	/// The same base, as the report builders name it.
-	/// </summary>
-	public static int BaseIndex { get { return MaxWaitMs; } }
+	public static int Base=12000;
 
 	// The reports the catalog builder loads; a branch with no builder in the sources throws.
 	public Report BuildStandard1() { throw new AppException(StringTable.Get(916913916)); }

@@ -13,7 +13,7 @@ public sealed class ToolbarCommandFactory
         columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
         // A shift of 1 semitone and 0 steps is passed unchanged to every command panel. No variant argument
         // is supplied here, unlike the variant-based builders.
-        Report report = panels.BuildPanel(provider.GetPrimaryColumns(), 1, 0, columns);
+        Report report = panels.Build(provider.GetPrimaryColumns(), 1, 0, columns);
         // The same string is used as both key and title. The numeric command id is set afterwards
         // with a second SetKey call.
         report.SetKey(StringTable.Get(916896600));
@@ -32,7 +32,7 @@ public sealed class ToolbarCommandFactory
         Cell[] columns = new Cell[2];
         columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
         columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
-        Report report = panels.BuildPanel(provider.GetSecondaryColumns(), 1, 0, columns);
+        Report report = panels.Build(provider.GetSecondaryColumns(), 1, 0, columns);
         report.SetKey(StringTable.Get(916896630));
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916896630));
@@ -47,7 +47,7 @@ public sealed class ToolbarCommandFactory
         Cell[] columns = new Cell[2];
         columns[0] = new Cell(StringTable.Get(916912195), string.Empty, string.Empty);
         columns[1] = new Cell(StringTable.Get(916912201), string.Empty, string.Empty);
-        Report report = panels.BuildPanel(provider.GetTertiaryColumns(), 1, 0, columns);
+        Report report = panels.Build(provider.GetTertiaryColumns(), 1, 0, columns);
         report.SetKey(StringTable.Get(916896516));
         report.Mode = 1;
         report.SetTitle(StringTable.Get(916896516));

@@ -6,7 +6,7 @@ public sealed class TrackLayoutFactoryOne
     }
     public Report CreateLayout()
     {
-        Report report = new Report("Pokgroj", TimeoutLimits.MaxWaitMs + 3);
+        Report report = new Report("Pokgroj", TimeoutLimits.Base + 3);
         report.Mode = 1;
         report.SetTitle("Pokgroj");
         Section section = new Section("Pokgroj");

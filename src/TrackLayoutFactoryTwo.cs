@@ -6,7 +6,7 @@ public sealed class TrackLayoutFactoryTwo
     }
     public Report CreateLayout()
     {
-        Report report = new Report("Entrj", TimeoutLimits.MaxWaitMs + 4);
+        Report report = new Report("Entrj", TimeoutLimits.Base + 4);
         report.Mode = 1;
         report.SetTitle("Entrj");
         Section section = new Section("Entrj");

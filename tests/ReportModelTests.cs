@@ -59,9 +59,9 @@ public sealed class ReportModelTests
 		Assert.Equal(new[] { "c5", "f#5", "bb4", "rest" }, new[] { Text(octave, 0, 0), Text(octave, 0, 1), Text(octave, 0, 2), Text(octave, 0, 3) });
 		Report third = factory.Build(source, 4, 2, cells, 0);
 		Assert.Equal(new[] { "e4", "a#4", "d4" }, new[] { Text(third, 0, 0), Text(third, 0, 1), Text(third, 0, 2) });
-		Report minor = factory.Compose(source, 3, 2, cells);
+		Report minor = factory.Build(source, 3, 2, cells);
 		Assert.Equal("eb4", Text(minor, 0, 0));
-		Report chained = factory.CreatePanel(factory.Create(source, 1, 1, cells), 3, 1, cells);
+		Report chained = factory.Build(factory.Build(source, 1, 1, cells), 3, 1, cells);
 		Assert.Equal(Text(factory.Build(source, 4, 2, cells), 0, 1), Text(chained, 0, 1));
 		Assert.Equal(1, octave.Sections.GetSection(0).GetLayer(0).SecondaryCount());
 		Assert.Equal("key", octave.Sections.GetSection(0).GetLayer(0).GetSecondary(0).GetText());
