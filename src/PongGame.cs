@@ -232,8 +232,7 @@ public sealed class PongGame : IDisposable
 			{
 				try
 				{
-					// DateTime ticks are 100 ns units, so dividing by 10000 gives milliseconds. A
-					// hit sound plays at most once every 100 ms, so rapid repeated contacts don't
+					// A hit sound plays at most once every 100 ms, so rapid repeated contacts don't
 					// stack sounds.
 					long elapsed = (DateTime.Now.Ticks - this.lastSoundTicks) / TimeSpan.TicksPerMillisecond;
 					if (elapsed > 100L)

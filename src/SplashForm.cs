@@ -76,8 +76,7 @@ public sealed class SplashForm : Form
 	
 	private void OnTimerTick(object sender, EventArgs e)
 	{
-		// DateTime ticks are 100 ns; dividing by 10000 gives milliseconds, so 1500 means 1.5 s.
-		long elapsedMs = (DateTime.Now.Ticks - this.startTicks) / 10000L;
+		long elapsedMs = (DateTime.Now.Ticks - this.startTicks) / TimeSpan.TicksPerMillisecond;
 		if (elapsedMs > 1500L)
 		{
 			this.Close();

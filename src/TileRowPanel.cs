@@ -61,7 +61,7 @@ public sealed class TileRowPanel : IDisposable
 
     private int groupGap = 3;
 
-    private int tileGap = 12;
+    private int noteGap = 12;
 
     private int rowSpacing = 95;
 
@@ -95,7 +95,7 @@ public sealed class TileRowPanel : IDisposable
 
     private Font smallFont = new Font(StringTable.aln(916897921), 10f, FontStyle.Bold, GraphicsUnit.Pixel);
 
-    public int pageCount = -1;
+    public int rowCount = -1;
 
     private Font mediumFont = new Font(StringTable.aln(916897921), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
 
@@ -156,7 +156,7 @@ public sealed class TileRowPanel : IDisposable
         this.topMargin = (int)(50f * scale);
         Theme.Smooth = true;
         this.rowSpacing = (int)(95f * scale);
-        this.tileGap = (int)(12f * scale);
+        this.noteGap = (int)(12f * scale);
         this.groupGap = (int)(3f * scale);
         // Theme and TileIcons hold the colour as shared state that the next image call reads. Each
         // colour must be set just before the image it applies to.
@@ -348,11 +348,11 @@ public sealed class TileRowPanel : IDisposable
     }
 
     /// <summary>
-    /// pageCount -1 tells DrawRow to work out the row layout again from scratch.
+    /// rowCount -1 tells DrawRow to work out the row layout again from scratch.
     /// </summary>
     public void ResetLayout()
     {
-        this.pageCount = -1;
+        this.rowCount = -1;
         this.overflowing = false;
         this.scrollX = 0;
         this.contentWidth = 0;
@@ -402,7 +402,7 @@ public sealed class TileRowPanel : IDisposable
                 }
             }
         }
-        width += this.tileGap + (int)(2f * scale);
+        width += this.noteGap + (int)(2f * scale);
         int count = group.PrimaryCount();
         // With firstOnly only the first primary is measured. This matches DrawGroup when
         // compactLayout is on, and GetPrimary(0) must exist.
@@ -471,9 +471,9 @@ public sealed class TileRowPanel : IDisposable
                     }
                 }
             }
-            // Each primary slot is head width plus tileGap, whether or not an accidental came
+            // Each primary slot is head width plus noteGap, whether or not an accidental came
             // before it.
-            width += this.HeadImage.Width + this.tileGap;
+            width += this.HeadImage.Width + this.noteGap;
         }
         // A group with exactly one primary, including every group measured with firstOnly, gets
         // 5*scale extra space on the right.
@@ -585,7 +585,7 @@ public sealed class TileRowPanel : IDisposable
                     x += (int)(2f * scale);
                 }
             }
-            x += this.tileGap + (int)(2f * scale);
+            x += this.noteGap + (int)(2f * scale);
             int count = group.PrimaryCount();
             // compactLayout draws only the first primary, matching MeasureGroup's firstOnly as
             // passed by DrawRow.
@@ -704,7 +704,7 @@ public sealed class TileRowPanel : IDisposable
                     {
                         dc.DrawLine(black, (float)x + 6f * scale, (float)top - 2f * scale, (float)x + 6f * scale, (float)top + 2f * scale);
                     }
-                    x += this.HeadImage.Width + this.tileGap;
+                    x += this.HeadImage.Width + this.noteGap;
                 }
                 else
                 {
@@ -1047,7 +1047,7 @@ public sealed class TileRowPanel : IDisposable
                             }
                         }
                     }
-                    x += this.HeadImage.Width + this.tileGap;
+                    x += this.HeadImage.Width + this.noteGap;
                 }
             }
             // A group without front marks gets a single left bar line. A back group gets a double
@@ -1377,7 +1377,7 @@ public sealed class TileRowPanel : IDisposable
                     cursor += (int)(2f * scale);
                 }
             }
-            cursor += this.tileGap + (int)(2f * scale);
+            cursor += this.noteGap + (int)(2f * scale);
             int count = group.PrimaryCount();
             // All primaries are drawn here, whatever compactLayout says.
             for (int k = 0; k < count; k++)
@@ -1471,7 +1471,7 @@ public sealed class TileRowPanel : IDisposable
                 {
                     dc.FillRectangle(linePen.Brush, head.Width + cursor + 3f * scale, y + head.Height + this.staffHeight + this.lineSpacing / 2 - scale - step * this.lineSpacing / 2, 2f * scale, 2f * scale);
                 }
-                cursor += this.HeadImage.Width + this.tileGap;
+                cursor += this.HeadImage.Width + this.noteGap;
             }
             if (!front)
             {
@@ -1541,9 +1541,9 @@ public sealed class TileRowPanel : IDisposable
         Report report = this.config.GetReport();
         Section section = report.GetCurrentSection();
         int rowLimit = height >= 500 ? 3 : this.maxRows;
-        // pageCount is -1 only after ResetLayout. So the row estimate is worked out once per
+        // rowCount is -1 only after ResetLayout. So the row estimate is worked out once per
         // reset; the screen-height row limit (3 rows from 500 pixels high) holds on every call.
-        if (this.pageCount == -1)
+        if (this.rowCount == -1)
         {
             if (height >= 500)
             {
@@ -1554,28 +1554,28 @@ public sealed class TileRowPanel : IDisposable
                 rowLimit = this.maxRows;
             }
             this.contentWidth = this.MeasureSection(section, this.compactLayout);
-            this.pageCount = 1;
+            this.rowCount = 1;
             if (this.contentWidth > w - this.leftMargin)
             {
                 // Split the measured width over as many rows as it needs. With contentWidth 2500,
                 // w 1002 and leftMargin 2 the usable width is 1000, so Ceiling(2.5) gives 3 rows.
                 // When that exceeds the row limit, the count is capped and the layout is marked as
                 // overflowing so it can scroll.
-                this.pageCount = (int)Math.Ceiling((double)this.contentWidth / (double)(w - this.leftMargin));
-                if (this.pageCount > rowLimit)
+                this.rowCount = (int)Math.Ceiling((double)this.contentWidth / (double)(w - this.leftMargin));
+                if (this.rowCount > rowLimit)
                 {
                     this.overflowing = true;
-                    this.pageCount = rowLimit;
+                    this.rowCount = rowLimit;
                 }
                 // This becomes the wrap width per row: the total shared evenly over the rows, plus
                 // 70*scale of slack. With 2500 over 2 rows and scale 1 that is 1250 + 70 = 1320,
                 // so groups are not pushed to a new row by a few pixels.
-                this.contentWidth /= this.pageCount;
+                this.contentWidth /= this.rowCount;
                 this.contentWidth += (int)(70f * scale);
             }
         }
         int centreOffset = 0;
-        if (this.pageCount == 1)
+        if (this.rowCount == 1)
         {
             // A single row is centred horizontally. With several rows the offset stays 0 and rows
             // start at leftMargin.
@@ -1751,10 +1751,10 @@ public sealed class TileRowPanel : IDisposable
             }
         }
         // The estimate from the first pass is replaced by the widest row actually laid out.
-        // pageCount becomes the number of rows used, not the number planned, so later scroll
+        // rowCount becomes the number of rows used, not the number planned, so later scroll
         // limits follow the real layout.
         this.contentWidth = widestRow;
-        this.pageCount = row + 1;
+        this.rowCount = row + 1;
         this.overflowing = false;
         if (this.contentWidth > w - this.leftMargin)
         {
