@@ -222,8 +222,7 @@ public sealed class Base64Codec
 							state.FirstIndex = first.GetIndex();
 							state.SecondIndex = second.GetIndex();
 							state.IsEnabled = true;
-							bool result = true;
-							return result;
+							return true;
 						}
 					}
 				}
@@ -245,44 +244,41 @@ public sealed class Base64Codec
 				state.FirstIndex = first.GetIndex();
 				state.SecondIndex = second.GetIndex();
 				state.IsEnabled = true;
-				bool result = true;
-				return result;
+				return true;
 			}
 		}
-		PointD[] array = new PointD[firstCount];
-		PointD[] array2 = new PointD[secondCount];
+		PointD[] firstPoints = new PointD[firstCount];
+		PointD[] secondPoints = new PointD[secondCount];
 		for (int k = 0; k < firstCount; k++)
 		{
-			array[k] = firstCluster.GetPoint(k);
+			firstPoints[k] = firstCluster.GetPoint(k);
 		}
 		for (int l = 0; l < secondCount; l++)
 		{
-			array2[l] = secondCluster.GetPoint(l);
+			secondPoints[l] = secondCluster.GetPoint(l);
 		}
 		// The containment fallback leaves Provider and IsEnabled as a new ViewState has them,
 		// unlike the edge-hit results.
 		for (int m = 0; m < firstCount; m++)
 		{
-			if (IsPointInPolygon(array[m], array2))
+			if (IsPointInPolygon(firstPoints[m], secondPoints))
 			{
 				state = new ViewState();
-				state.ContactPoint = array[m];
+				state.ContactPoint = firstPoints[m];
 				state.FirstIndex = first.GetIndex();
 				state.SecondIndex = second.GetIndex();
-				bool result = true;
-				return result;
+				return true;
 			}
 		}
 		for (int n = 0; n < secondCount; n++)
 		{
-			if (IsPointInPolygon(array2[n], array))
+			if (IsPointInPolygon(secondPoints[n], firstPoints))
 			{
 				state = new ViewState();
-				state.ContactPoint = array2[n];
+				state.ContactPoint = secondPoints[n];
 				state.FirstIndex = first.GetIndex();
 				state.SecondIndex = second.GetIndex();
-				bool result = true;
-				return result;
+				return true;
 			}
 		}
 		return false;
@@ -309,8 +305,7 @@ public sealed class Base64Codec
 						ViewState state = null;
 						if (FindPolygonIntersection(series, other, ref state))
 						{
-							bool result = true;
-							return result;
+							return true;
 						}
 					}
 				}
@@ -324,8 +319,7 @@ public sealed class Base64Codec
 						ViewState state2 = null;
 						if (FindLineCircleIntersection(series, other, ref state2))
 						{
-							bool result = true;
-							return result;
+							return true;
 						}
 					}
 				}
@@ -422,8 +416,7 @@ public sealed class Base64Codec
 				state.FirstIndex = polygonSeries.GetIndex();
 				state.SecondIndex = circleSeries.GetIndex();
 				state.IsEnabled = true;
-				bool result = true;
-				return result;
+				return true;
 			}
 			// Records at most two single hits, each taken from a different edge, with the first
 			// root preferred. They are used only to place the contact when a vertex lies inside.
@@ -484,27 +477,25 @@ public sealed class Base64Codec
 				}
 				state.FirstIndex = polygonSeries.GetIndex();
 				state.SecondIndex = circleSeries.GetIndex();
-				bool result = true;
-				return result;
+				return true;
 			}
 		}
-		PointD[] array = new PointD[cluster.PointCount()];
+		PointD[] points = new PointD[cluster.PointCount()];
 		for (int k = 0; k < cluster.PointCount(); k++)
 		{
-			array[k] = cluster.GetPoint(k);
+			points[k] = cluster.GetPoint(k);
 		}
 		// Reached only when no edge holds both roots and no vertex is inside. A circle whose
 		// centre is inside the polygon reports the vertex at index 0.
 		for (int l = 0; l < cluster.PointCount(); l++)
 		{
-			if (IsPointInPolygon(circle.GetCenter(), array))
+			if (IsPointInPolygon(circle.GetCenter(), points))
 			{
 				state = new ViewState();
-				state.ContactPoint = array[l];
+				state.ContactPoint = points[l];
 				state.FirstIndex = polygonSeries.GetIndex();
 				state.SecondIndex = circleSeries.GetIndex();
-				bool result = true;
-				return result;
+				return true;
 			}
 		}
 		return false;
@@ -526,8 +517,7 @@ public sealed class Base64Codec
 					// count as overlapping.
 					if (distance <= box.GetRadiusX() + otherBox.GetRadiusX())
 					{
-						bool result = true;
-						return result;
+						return true;
 					}
 				}
 				else
@@ -541,8 +531,7 @@ public sealed class Base64Codec
 							ViewState state = null;
 							if (FindLineCircleIntersection(other, series, ref state))
 							{
-								bool result = true;
-								return result;
+								return true;
 							}
 						}
 					}
@@ -705,18 +694,15 @@ public sealed class Base64Codec
 	public static int TryParseInt(string text)
 	{
 		int result = -1;
-		int result2;
 		try
 		{
 			result = Convert.ToInt32(text);
 		}
 		catch
 		{
-			result2 = -1;
-			return result2;
+			return -1;
 		}
-		result2 = result;
-		return result2;
+		return result;
 	}
 	/// <summary>
 	/// Null or single-character input returns null. An odd trailing character is ignored, and a
