@@ -411,7 +411,7 @@ public sealed class LayoutFactory
         layer.AddPrimary(new Cell(StringTable.aln(916912283), StringTable.aln(916912585), string.Empty));
         section.AddLayer(layer);
         // Ten-row tail; the section ends with 18 rows. This titled row leads with a plain cell,
-        // not an Span cell. The last six tail rows match the standard tail's first six, except that
+        // not a Span cell. The last six tail rows match the standard tail's first six, except that
         // the standard one carries Title and Depth.
         layer = new Layer();
         layer.Depth = 18;
